@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Media;
 using System.Threading;
 using System.Windows.Forms;
-using ILS_Sim_V4.Datenbank;
-using ILS_Sim_V4.Funktionen;
-using ILS_Sim_V4.Daten_Allgemein;
 using System.Linq;
 
 namespace ILS_Sim_V4

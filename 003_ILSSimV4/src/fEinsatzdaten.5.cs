@@ -1,9 +1,5 @@
 using System;
 using System.Drawing;
-using ILS_Sim_Editor;
-using ILS_Sim_Einstellungen;
-using ILS_Sim_function1;
-using ILS_Sim_Fahrzeug;
 using System.Windows.Forms;
 
 namespace ILS_Sim_V4

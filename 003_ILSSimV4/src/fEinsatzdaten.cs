@@ -1,9 +1,68 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Einstellungen;
 
 namespace ILS_Sim_V4 {
     public partial class fEinsatzdaten : Form {
+        #region Deklarationen
+
+        private cSpiel gcspiel;
+        private cSzenario_neu gcszenario;
+        private fTelefon_Funkdisplay h_anrufemonitor;
+        private fHauptbild h_hauptbild;
+        private Funktion1 fu1;
+        private cSimFunktion fu_sim;
+
+        // 0 = neuer, noch nicht gespeicherter Einsatz
+        private int einsatzid = 0;
+        private int einsatznummer = 0;
+        private int id = 0;
+        private int patientenzahl = 0;
+        private string einsatzereignis = "";
+        private bool beendetflag = false;
+        private double temp_lat = 0;
+        private double temp_lon = 0;
+        // von Einsatznummer() gesetzt
+        private int neueEinsatzId = 0;
+        private int neueEinsatznummer = 0;
+        // Zeile der Alarmliste für das Kontextmenü
+        private int row = -1;
+
+        #endregion
+
+        #region EventHandler und Aufrufe
+
+        public event EventHandler RefreshEinsatz;
+
+        protected virtual void OnRefreshEinsatz(EventArgs e)
+        {
+            EventHandler ev = RefreshEinsatz;
+            if (ev != null)
+                ev(this, e);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Einsatzfenster für einen neuen oder (über Einsatz_laden) einen bestehenden Einsatz
+        /// </summary>
+        /// <param name="spiel">Referenz auf Spielklasse</param>
+        /// <param name="szen">Referenz auf Szenarioklasse</param>
+        /// <param name="anrufemonitor">Telefon-/Funkdisplay</param>
+        /// <param name="hauptbild">Hauptfenster</param>
+        public fEinsatzdaten(ref cSpiel spiel, ref cSzenario_neu szen, fTelefon_Funkdisplay anrufemonitor, fHauptbild hauptbild)
+        {
+            InitializeComponent();
+
+            gcspiel = spiel;
+            gcszenario = szen;
+            h_anrufemonitor = anrufemonitor;
+            h_hauptbild = hauptbild;
+            fu1 = new Funktion1();
+
+            fu_sim = new cSimFunktion(ref gcspiel, ref gcszenario);
+        }
+
         /// <summary>
         /// Builds the dispatch proposal for this incident. It totals the vehicles the response plan
         /// asks for from every keyword, subtracts the units already listed in dgv_Alarm, and then
