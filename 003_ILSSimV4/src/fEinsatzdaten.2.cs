@@ -60,6 +60,287 @@ namespace ILS_Sim_V4
             {
             }
         }
+
+        /// <summary>
+        /// Speichert den Einsatz (F2). Ein neuer Einsatz bekommt Nummer, ID und Ablauf, ein
+        /// bestehender wird mit den Feldern der Maske überschrieben. Das Fenster bleibt offen.
+        /// </summary>
+        private void btn_Speichern_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Eingabefelder_pruefen() == 0)
+                {
+                    return;
+                }
+                string module = "";
+                Module_lesen(ref module);
+
+                if (einsatzid == 0)
+                {
+                    // Vorhandene Einsätze an diesem Ort anzeigen
+                    bool vorhanden = false;
+                    foreach (cEinsatzMain em in gcspiel.Einsaetze)
+                    {
+                        if (!em.Beendet && em.Einsatzort.Contains(tb_OrtEinsatzort.Text) && em.Einsatzstrasse.Contains(tb_OrtStrasse.Text))
+                        {
+                            vorhanden = true;
+                        }
+                    }
+                    if (vorhanden)
+                    {
+                        fSuchen fsuchen = new fSuchen(ref gcspiel, false, true, false, false, false, false, false, false, false, false, false, false, "", tb_OrtEinsatzort.Text, tb_OrtStrasse.Text, tb_OrtHausnummer.Text);
+                        if (fsuchen.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
+                    }
+
+                    // Neuer Einsatz
+                    Einsatznummer(true, 0, -1);
+                    einsatznummer = neueEinsatznummer;
+                    einsatzid = neueEinsatzId;
+                    id = 0;
+
+                    string ablauf_rd = "";
+                    string ablauf_rdna = "";
+                    string ablauf_fw = "";
+                    bool flag_NA = false;
+                    bool flag_RTH = false;
+                    bool flag_FW = false;
+                    bool flag_POL = false;
+                    bool flag_KIT = false;
+                    bool flag_ELRD = false;
+                    bool flag_ELFW = false;
+                    int szenario = Convert.ToInt32(lblSzenario.Text);
+                    fu_sim.Masterablauf_Einsatz(ref ablauf_rd, ref ablauf_rdna, ref ablauf_fw, szenario, ref einsatzereignis, ref patientenzahl, ref flag_NA, ref flag_RTH, ref flag_FW, ref flag_POL, ref flag_KIT, ref flag_ELRD, ref flag_ELFW);
+
+                    gcspiel.Einsatz_speichern(einsatznummer, einsatzid, szenario, tb_Name.Text, tb_Melder.Text, tb_Telefonnummer.Text,
+                        tb_OrtEinsatzort.Text, tb_OrtStrasse.Text, tb_OrtHausnummer.Text, tb_OrtStation.Text, tb_OrtLandkreis.Text, tb_OrtGemeinde.Text,
+                        temp_lat, temp_lon, tb_OrtObjekttyp.Text, tb_ZielOrt.Text, tb_ZielStrasse.Text, tb_ZielHausnummer.Text, tb_ZielStation.Text,
+                        dtp_Datum.Value, cb_Dauereinsatz.Checked, cb_Montag.Checked, cb_Dienstag.Checked, cb_Mittwoch.Checked, cb_Donnerstag.Checked,
+                        cb_Freitag.Checked, cb_Samstag.Checked, cb_Sonntag.Checked, cb_Terminzyklus.Text, cb_Vorplanung.Text,
+                        tb_Stichwort.Text, tb_Rueckmeldung.Text, tb_Bemerkung.Text, ablauf_rd, ablauf_rdna, ablauf_fw,
+                        tb_SchlagwortBrand.Text, tb_SchlagwortTHL.Text, tb_SchlagwortRD.Text, tb_SchlagwortSonstige.Text, tb_SchlagwortInfo.Text,
+                        module, cb_SoRe.Checked, cb_Absicherung.Checked, einsatzereignis, patientenzahl,
+                        flag_NA, flag_RTH, flag_FW, flag_POL, flag_KIT, flag_ELRD, flag_ELFW, cbLiegend.Checked, tb_Diagnose.Text);
+
+                    fu_sim.Anfahrtszeiten_ermitteln(einsatzid);
+                    gcspiel.Verlauf.NeuerEintrag("Auftrag angelegt", "", einsatznummer, einsatzid);
+
+                    tb_Einsatznummer.Text = einsatznummer.ToString();
+                    tb_ID.Text = id.ToString();
+                    tb_Aufnahmezeit.Text = GlobaleVariablen.Get_SimulationTime().ToString();
+                    Button(true);
+                }
+                else
+                {
+                    // Bestehender Einsatz
+                    foreach (cEinsatzMain item in gcspiel.Einsaetze)
+                    {
+                        if (item.Einsatzid == einsatzid)
+                        {
+                            item.Melder = tb_Melder.Text;
+                            item.Telefonnummer = tb_Telefonnummer.Text;
+                            item.Einsatzort = tb_OrtEinsatzort.Text;
+                            item.Einsatzstrasse = tb_OrtStrasse.Text;
+                            item.Einsatzhausnummer = tb_OrtHausnummer.Text;
+                            item.Einsatzstation = tb_OrtStation.Text;
+                            item.Einsatzlandkreis = tb_OrtLandkreis.Text;
+                            item.Einsatzobjekt = tb_OrtObjekttyp.Text;
+                            item.Einsatzgemeinde = tb_OrtGemeinde.Text;
+                            item.Einsatz_Lat = temp_lat;
+                            item.Einsatz_Lon = temp_lon;
+                            item.Memo = tb_Bemerkung.Text;
+                            item.Vorplanung = cb_Vorplanung.Text;
+                            item.Stichwort = tb_Stichwort.Text;
+                            item.Schlagwort_brand = tb_SchlagwortBrand.Text;
+                            item.Schlagwort_thl = tb_SchlagwortTHL.Text;
+                            item.Schlagwort_rd = tb_SchlagwortRD.Text;
+                            item.Schlagwort_info = tb_SchlagwortInfo.Text;
+                            item.Schlagwort_sonstige = tb_SchlagwortSonstige.Text;
+                            item.SoRe = cb_SoRe.Checked;
+                            item.Absicherung = cb_Absicherung.Checked;
+                            item.Module = module;
+                            item.Terminzeit = dtp_Datum.Value;
+                            item.Dauerauftrag = cb_Dauereinsatz.Checked;
+                            item.Montag = cb_Montag.Checked;
+                            item.Dienstag = cb_Dienstag.Checked;
+                            item.Mittwoch = cb_Mittwoch.Checked;
+                            item.Donnerstag = cb_Donnerstag.Checked;
+                            item.Freitag = cb_Freitag.Checked;
+                            item.Samstag = cb_Samstag.Checked;
+                            item.Sonntag = cb_Sonntag.Checked;
+                            item.Terminzyklus = cb_Terminzyklus.Text;
+                            foreach (cEinsatz item2 in item.Einsaetze)
+                            {
+                                if (item2.Einsatznummer == einsatznummer)
+                                {
+                                    item2.Name = tb_Name.Text;
+                                    item2.Rueckmeldung = tb_Rueckmeldung.Text;
+                                    item2.Zielstrasse = tb_ZielStrasse.Text;
+                                    item2.Zielort = tb_ZielOrt.Text;
+                                    item2.Zielhausnummer = tb_ZielHausnummer.Text;
+                                    item2.Zielstation = tb_ZielStation.Text;
+                                    item2.Diagnose = tb_Diagnose.Text;
+                                    item2.Liegend = cbLiegend.Checked;
+                                }
+                            }
+                        }
+                    }
+                }
+                Refresh_Verlauf();
+                this.OnRefreshEinsatz(null);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Fehler beim Speichern des Einsatzes", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+        }
+
+        /// <summary>
+        /// Schließt den Einsatz ab (F12): gebundene Fahrzeuge werden entbunden, ohne Fahrzeuge
+        /// wird der Einsatz direkt beendet.
+        /// </summary>
+        private void btn_Abschluss_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (einsatzid != 0)
+                {
+                    gcspiel.Verlauf.NeuerEintrag("Einsatz manuell abgeschlossen", "", einsatznummer, einsatzid);
+                    if (gcspiel.Fahrzeuge.Exists(delegate(cFahrzeug fz) { return fz.Einsatznummer == einsatznummer; }))
+                    {
+                        Fahrzeuge_entbinden(einsatznummer, id);
+                    }
+                    else
+                    {
+                        Einsatz_abschliessen(einsatzid, einsatznummer, 0);
+                    }
+                    beendetflag = true;
+                    Refresh_Fahrzeuge();
+                    Refresh_Verlauf();
+                    this.OnRefreshEinsatz(null);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void btn_Loeschen_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (einsatzid != 0)
+                {
+                    if (DialogResult.Yes == MessageBox.Show("Soll der Einsatz gelöscht werden?", "Einsatz löschen...", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
+                    {
+                        gcspiel.Einsatz_loeschen(einsatznummer, einsatzid);
+                        gcspiel.Verlauf.NeuerEintrag("Einsatz gelöscht", "", einsatznummer, einsatzid);
+                        this.OnRefreshEinsatz(null);
+                        this.Close();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void btn_Kopieren_Click(object sender, EventArgs e)
+        {
+            // Der Einsatz wird neu geladen und als neuer Einsatz gespeichert
+            Einsatz_laden(einsatznummer, 1);
+        }
+
+        private void btn_Rueckfahrt_Click(object sender, EventArgs e)
+        {
+            Einsatz_laden(einsatznummer, 2);
+        }
+
+        /// <summary>
+        /// Leert alle Eingabefelder und die Alarmliste (F11); die Maske steht danach für einen
+        /// neuen Einsatz bereit.
+        /// </summary>
+        private void btn_Felderleer_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                foreach (TextBox tb in new TextBox[] { tb_Name, tb_Melder, tb_Telefonnummer, tb_OrtEinsatzort, tb_OrtStrasse, tb_OrtHausnummer,
+                    tb_OrtStation, tb_OrtLandkreis, tb_OrtGemeinde, tb_OrtObjekttyp, tb_ZielOrt, tb_ZielStrasse, tb_ZielHausnummer, tb_ZielStation,
+                    tb_Stichwort, tb_SchlagwortBrand, tb_SchlagwortTHL, tb_SchlagwortRD, tb_SchlagwortSonstige, tb_SchlagwortInfo,
+                    tb_Bemerkung, tb_Rueckmeldung, tb_Diagnose, tb_Einsatznummer, tb_ID, tb_Aufnahmezeit })
+                {
+                    tb.Clear();
+                }
+                foreach (CheckBox cb in new CheckBox[] { cb_SoRe, cb_Absicherung, cbLiegend, cb_Dauereinsatz, cb_Montag, cb_Dienstag,
+                    cb_Mittwoch, cb_Donnerstag, cb_Freitag, cb_Samstag, cb_Sonntag })
+                {
+                    cb.Checked = false;
+                }
+                cb_Vorplanung.Text = "";
+                cb_Terminzyklus.Text = "";
+                Module_schreiben("");
+                dgv_Alarm.Rows.Clear();
+                dgv_Verlauf.Rows.Clear();
+                temp_lat = 0;
+                temp_lon = 0;
+                einsatzid = 0;
+                einsatznummer = 0;
+                id = 0;
+                einsatzereignis = "";
+                patientenzahl = 0;
+                beendetflag = false;
+                lblSzenario.Text = "-1";
+                Button(false);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void bt_Jetzt_Click(object sender, EventArgs e)
+        {
+            dtp_Datum.Value = GlobaleVariablen.Get_SimulationTime();
+        }
+
+        private void btn_Zuruck_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Zeigt den Einsatzort im Browser auf einer Karte.
+        /// </summary>
+        private void bt_GIS1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (temp_lat != 0 && temp_lon != 0)
+                {
+                    string lat = temp_lat.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    string lon = temp_lon.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    System.Diagnostics.Process.Start("https://www.openstreetmap.org/?mlat=" + lat + "&mlon=" + lon + "#map=17/" + lat + "/" + lon);
+                }
+                else
+                {
+                    MessageBox.Show("Für den Einsatzort sind keine Koordinaten vorhanden", "Info...");
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        // Mehrfachtransport und Größenänderung: die Schaltflächen sind ausgeblendet
+        private void btn_Mehrfach_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btn_Resize_Click(object sender, EventArgs e)
+        {
+        }
         #endregion
 
         #region Buttons-Neu
@@ -184,9 +465,7 @@ namespace ILS_Sim_V4
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // This search takes its term from the object type field, not from the
-                    // municipality field.
-                    fSuchen fsuchen = new fSuchen(ref gcspiel, false, false, false, true, false, false, false, false, false, false, false, false, tb_OrtObjekttyp.Text);
+                    fSuchen fsuchen = new fSuchen(ref gcspiel, false, false, false, true, false, false, false, false, false, false, false, false, tb_OrtGemeinde.Text);
                     if (fsuchen.ShowDialog() == DialogResult.OK)
                     {
                         tb_OrtStrasse.Text = fsuchen.strasse;
@@ -215,9 +494,7 @@ namespace ILS_Sim_V4
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Like the municipality search, this uses the object type text as the search
-                    // term.
-                    fSuchen fsuchen = new fSuchen(ref gcspiel, false, false, false, false, true, false, false, false, false, false, false, false, tb_OrtObjekttyp.Text);
+                    fSuchen fsuchen = new fSuchen(ref gcspiel, false, false, false, false, true, false, false, false, false, false, false, false, tb_OrtLandkreis.Text);
                     if (fsuchen.ShowDialog() == DialogResult.OK)
                     {
                         tb_OrtStrasse.Text = fsuchen.strasse;
@@ -338,6 +615,7 @@ namespace ILS_Sim_V4
                         tb_SchlagwortSonstige.Text = fsuchen.sonstige;
                         cb_SoRe.Checked = fsuchen.sore;
                         cb_Absicherung.Checked = fsuchen.absicherung;
+                        this.Module_schreiben(fsuchen.module);
                     }
                 }
             }
@@ -1013,6 +1291,40 @@ namespace ILS_Sim_V4
             catch (Exception)
             {
                 return 0;
+            }
+        }
+
+        /// <summary>
+        /// Füllt die Alarmliste mit den Fahrzeugen, die an diesen Einsatz gebunden sind, und der
+        /// Polizei, wenn sie zu diesem Einsatz alarmiert wurde.
+        /// </summary>
+        private void Refresh_Fahrzeuge()
+        {
+            try
+            {
+                if (einsatzid == 0)
+                {
+                    return;
+                }
+                dgv_Alarm.Rows.Clear();
+                for (int i = 0; i < gcspiel.Fahrzeuge.Count; i++)
+                {
+                    if (gcspiel.Fahrzeuge[i].Einsatzid == einsatzid)
+                    {
+                        Fahrzeuge_pruefen(i);
+                    }
+                }
+                foreach (verlauftag tag in gcspiel.Verlauf.Verlauf.ToArray())
+                {
+                    if (tag.meldung == "Polizei alarmiert" && tag.einsatzid == einsatzid)
+                    {
+                        Fahrzeuge_pruefen(-2);
+                    }
+                }
+                Alarmgrid_markieren();
+            }
+            catch (Exception)
+            {
             }
         }
         #endregion

@@ -161,56 +161,56 @@ namespace ILS_Sim_V4
 				{
 					// Fahrzeug ist ein NEF ...
 					if (tempErgebnis.Contains("NEF_E;"))
-						tempErgebnis.Replace("NEF_E;", "");
+						tempErgebnis = tempErgebnis.Replace("NEF_E;", "");
 					if (tempErgebnis.Contains("NEF_A;"))
-						tempErgebnis.Replace("NEF_A;", "");
+						tempErgebnis = tempErgebnis.Replace("NEF_A;", "");
 				}
 				// Disinfection is possible only for NAW, RTW and KTW of the rescue service.
 				if ((fztyp != "NAW" && fztyp != "RTW" && fztyp != "KTW") || organisation != 2)
 				{
 					if (tempErgebnis.Contains("DESINF;"))
-						tempErgebnis.Replace("DESINF;", "");
+						tempErgebnis = tempErgebnis.Replace("DESINF;", "");
 				}
 				if (fztyp == "RTH" || fztyp == "ITH")
 				{
 					// RTH => weniger als eine kleine Verletzung geht auch ohne Störung nicht... 
 					if (tempErgebnis.Contains("TANK;"))
-						tempErgebnis.Replace("TANK;", "");
+						tempErgebnis = tempErgebnis.Replace("TANK;", "");
 					if (tempErgebnis.Contains("DESINF;"))
-						tempErgebnis.Replace("DESINF;", "");
+						tempErgebnis = tempErgebnis.Replace("DESINF;", "");
 					if (tempErgebnis.Contains("DEFEKT_Z;"))
-						tempErgebnis.Replace("DEFEKT_Z;", "");
+						tempErgebnis = tempErgebnis.Replace("DEFEKT_Z;", "");
 					if (tempErgebnis.Contains("RTH;"))
-						tempErgebnis.Replace("RTH;", "");
+						tempErgebnis = tempErgebnis.Replace("RTH;", "");
 					if (tempErgebnis.Contains("ITH;"))
-						tempErgebnis.Replace("ITH;", "");
+						tempErgebnis = tempErgebnis.Replace("ITH;", "");
 					if (tempErgebnis.Contains("UNF;"))
-						tempErgebnis.Replace("UNF;", "");
+						tempErgebnis = tempErgebnis.Replace("UNF;", "");
 					if (tempErgebnis.Contains("EIU;"))
-						tempErgebnis.Replace("EIU;", "");
+						tempErgebnis = tempErgebnis.Replace("EIU;", "");
 				}
 				if (organisation != 2)
 				{
 					// Fahrzeug ist kein Fahrzeuge des Rettungsdienstes => keine Patienten oder andere Störungen
 					if (tempErgebnis.Contains("UNAME;"))
-						tempErgebnis.Replace("UNAME;", "");
+						tempErgebnis = tempErgebnis.Replace("UNAME;", "");
 					if (tempErgebnis.Contains("NFNAME;"))
-						tempErgebnis.Replace("NFNAME;", "");
+						tempErgebnis = tempErgebnis.Replace("NFNAME;", "");
 					if (tempErgebnis.Contains("NFDIAGNOSE;"))
-						tempErgebnis.Replace("NFDIAGNOSE;", "");
+						tempErgebnis = tempErgebnis.Replace("NFDIAGNOSE;", "");
 					if (tempErgebnis.Contains("POL_A;"))
-						tempErgebnis.Replace("POL_A;", "");
+						tempErgebnis = tempErgebnis.Replace("POL_A;", "");
 				}
 				// A vehicle does not receive the request code for its own service.
 				if (organisation == 1 && tempErgebnis.Contains("FW;"))
-						tempErgebnis.Replace("FW;", "");
+						tempErgebnis = tempErgebnis.Replace("FW;", "");
 				if (organisation == 2 && tempErgebnis.Contains("RD;"))
-						tempErgebnis.Replace("RD;", "");
+						tempErgebnis = tempErgebnis.Replace("RD;", "");
 				if (organisation == 3 && tempErgebnis.Contains("THW;"))
-						tempErgebnis.Replace("THW;", "");
+						tempErgebnis = tempErgebnis.Replace("THW;", "");
 				// Each random draw decides whether the code stays for this vehicle.
-				if (tempErgebnis.Contains("HNR;") && fu1.Zufallszahl(30) > 10) tempErgebnis.Replace("HNR;", "");
-				if (tempErgebnis.Contains("NFNAME;") && !tempErgebnis.Contains("HNR;") && fu1.Zufallszahl(30) > 10) tempErgebnis.Replace("NFNAME;", "");
+				if (tempErgebnis.Contains("HNR;") && fu1.Zufallszahl(30) > 10) tempErgebnis = tempErgebnis.Replace("HNR;", "");
+				if (tempErgebnis.Contains("NFNAME;") && !tempErgebnis.Contains("HNR;") && fu1.Zufallszahl(30) > 10) tempErgebnis = tempErgebnis.Replace("NFNAME;", "");
 				
 				try
 				{
@@ -250,7 +250,8 @@ namespace ILS_Sim_V4
 							Einsatznummer(true, einsatznummer, einsatzid);
 							cf.Einsatzid = einsatzid;
 							// ein Fahrzeug alarmieren, das ist der "Chef"
-							cf.Einsatznummer = einsatznummer;
+							cf.Einsatznummer = neueEinsatznummer;
+							gcspiel.Untereinsatz_speichern(neueEinsatznummer, einsatzid, index, "", "", "", "", "", cbLiegend.Checked);
 							return 0;
 						}
 					}

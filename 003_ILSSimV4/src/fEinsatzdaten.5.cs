@@ -158,6 +158,78 @@ namespace ILS_Sim_V4
         {
         }
 
+        private void Einsatzdaten_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                // Fahrzeuge für die Vorplanung, dazu die Polizei
+                foreach (cFahrzeug fz in gcspiel.Fahrzeuge)
+                {
+                    this.cb_Vorplanung.Items.Add(fz.Name);
+                }
+                this.cb_Vorplanung.Items.Add("Polizei");
+                // Module, wie sie der Editor in den Stichworten speichert
+                this.clb_Module.Items.AddRange(new object[] { "SUCH", "MESS", "GEFST", "WARN", "RETTZUG", "HORG", "ELBW", "KEZ", "UGOEL", "UGSAN", "OEL", "SANEL", "FUEGK" });
+                // kein Szenario
+                this.lblSzenario.Text = "-1";
+                this.tb_Aufnahmezeit.Text = GlobaleVariablen.Get_SimulationTime().ToString();
+                this.dtp_Datum.Value = GlobaleVariablen.Get_SimulationTime();
+                Button(false);
+                this.ti_Refresh.Start();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        private void Einsatzdaten_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.ti_Refresh.Stop();
+            this.OnRefreshEinsatz(null);
+        }
+
+        /// <summary>
+        /// Zeigt die Einträge des Verlaufs zu diesem Einsatz; Scrollposition und Auswahl bleiben
+        /// erhalten.
+        /// </summary>
+        private void Refresh_Verlauf()
+        {
+            try
+            {
+                int erste = this.dgv_Verlauf.FirstDisplayedScrollingRowIndex;
+                int auswahl = this.dgv_Verlauf.CurrentRow != null ? this.dgv_Verlauf.CurrentRow.Index : -1;
+                this.dgv_Verlauf.Rows.Clear();
+                if (this.einsatzid == 0)
+                {
+                    return;
+                }
+                // Kopie, weil die Simulation während des Lesens Einträge anhängen kann
+                foreach (verlauftag tag in gcspiel.Verlauf.Verlauf.ToArray())
+                {
+                    if (tag.einsatzid == this.einsatzid)
+                    {
+                        string meldung = tag.meldung;
+                        if (tag.fahrzeugname != null && tag.fahrzeugname.Length > 0 && !meldung.Contains(tag.fahrzeugname))
+                        {
+                            meldung = tag.fahrzeugname + " - " + meldung;
+                        }
+                        this.dgv_Verlauf.Rows.Add(tag.zeit.ToString(), meldung);
+                    }
+                }
+                if (erste >= 0 && erste < this.dgv_Verlauf.Rows.Count)
+                {
+                    this.dgv_Verlauf.FirstDisplayedScrollingRowIndex = erste;
+                }
+                if (auswahl >= 0 && auswahl < this.dgv_Verlauf.Rows.Count)
+                {
+                    this.dgv_Verlauf.CurrentCell = this.dgv_Verlauf.Rows[auswahl].Cells[0];
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
         /// <summary>
         /// kurz nachdem Fokus beendet wird - löst vor einem anderen Control aus 
         /// </summary>

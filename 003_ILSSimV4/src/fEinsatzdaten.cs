@@ -792,18 +792,6 @@ namespace ILS_Sim_V4 {
                             }
                         }
 
-                        if (KTW > 0) {
-                            if (FZOrt.ToUpper().Contains("KTW")) {
-                                KTW = KTW - 1;
-                            }
-                        }
-
-                        if (NEF > 0) {
-                            if (FZOrt.ToUpper().Contains("NEF")) {
-                                NEF = NEF - 1;
-                            }
-                        }
-
                         if (HVO > 0) {
                             if (FZOrt.ToUpper().Contains("HVO") || FZOrt.ToUpper().Contains("FIRSTRES")) {
                                 HVO = HVO - 1;
