@@ -967,7 +967,8 @@ namespace ILS_Sim_V4
                 // Every sub-incident whose number matches is loaded in turn, with the field reset
                 // each time, so a later match overwrites an earlier one. tmp_id counts the
                 // matches, which means id shows 0 for the first match and 1 for the second.
-                foreach (cEinsatzMain item in gcspiel.Einsaetze)
+                // Kopie der Liste: Kopieren und Rückfahrt speichern in der Schleife einen neuen Einsatz
+                foreach (cEinsatzMain item in gcspiel.Einsaetze.ToArray())
                 {
                     foreach (cEinsatz item2 in item.Einsaetze)
                     {
