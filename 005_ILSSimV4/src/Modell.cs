@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Einstellungen;
 
 namespace ILS_Sim_V4
 {
