@@ -664,8 +664,9 @@ namespace ILS_Sim_V4
 			try {
 				DateTime bis = neuerTermin;
 				// DayOfWeek counts Sunday as 0 and Monday as 1, while the checks below use 7 for
-				// Sunday.
+				// Sunday, so Sunday is turned into 7.
 				short a = (short) (bis.AddDays(1).DayOfWeek);
+				if (a == 0) a = 7;
 				neuerTermin = DateTime.Now; 
 				bool erledigt = false;
 				
