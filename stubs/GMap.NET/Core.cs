@@ -19,17 +19,10 @@ namespace GMap.NET
 
 		public double Lat {
 			get { return lat; }
-			set { lat = value; }
 		}
 
 		public double Lng {
 			get { return lng; }
-			set { lng = value; }
-		}
-
-		public override string ToString()
-		{
-			return "{Lat=" + lat + ", Lng=" + lng + "}";
 		}
 	}
 
@@ -59,7 +52,6 @@ namespace GMap.NET
 
 		public string Address {
 			get { return address; }
-			set { address = value; }
 		}
 	}
 
