@@ -214,6 +214,7 @@ namespace ILS_Sim_V4
             hauptbild = new ILS_Sim_V4.fHauptbild(ref md1);
             hauptbild.ShowDialog();
             this.Show();
+            LoadSettings();
             }
             catch(Exception ex)
             {
@@ -266,6 +267,7 @@ namespace ILS_Sim_V4
                     hauptbild = new ILS_Sim_V4.fHauptbild(ref md1);
                     hauptbild.ShowDialog();
                     this.Show();
+                    LoadSettings();
 
                 }
                 
@@ -292,7 +294,7 @@ namespace ILS_Sim_V4
 
         private void btn_EditorStart_Click(object sender, EventArgs e)
         {
-            ILS_Sim_V4.Editor.EditorMain form = new Editor.EditorMain();
+            Editor.EditorMain form = new Editor.EditorMain();
             form.ShowDialog();
         }
 
