@@ -80,9 +80,9 @@ namespace ILS_Sim_V4
                        bool sinfo,
                        bool sfahrzeuge,
                        string suchtext,
-                       string eort,
-                       string estrasse,
-                       string ehausnr)
+                       string eort = "",
+                       string estrasse = "",
+                       string ehausnr = "")
         {
             // ref only affects the caller's variable. The field keeps the object reference that
             // was passed, so a later reassignment by the caller does not reach this dialog.
@@ -107,7 +107,7 @@ namespace ILS_Sim_V4
             // Setting Text raises TextChanged, which InitializeComponent has already wired. A
             // search therefore runs here, before Load, and it relies on gcspiel and the mode flags
             // assigned above.
-            tb_Filter.Text = suchtext;
+            tb_Filter.Text = suchtext.ToUpper();
         }
 
         private void Suchen_Load(object sender, EventArgs e)
