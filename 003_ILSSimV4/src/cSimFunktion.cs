@@ -137,7 +137,7 @@ namespace ILS_Sim_V4
             //Transport zwischen 2 KHS
             if (gcszenario.Szenario[szenarioid].Einsatztyp == 3 && patientenzahl == 1)
             {
-                ablauffw += feuerwehr + "#EE";
+                ablauffw += feuerwehr + "#EE#";
                 ablaufrd += Wartezeit(Zufallszahl(60) + 30) + "WALLE#EE#";
                 ablaufrdna += Wartezeit(Zufallszahl(60) + 30) + "WALLE#EE#";
             }
@@ -293,10 +293,10 @@ namespace ILS_Sim_V4
                         orts_id++;
                         if (place.Name == ort && place.Strasse == strasse)
                         {
-                            break;
+                            return orts_id;
                         }
                     }
-                    return orts_id;
+                    return -1;
                 }
                 return -1;
             }
@@ -319,10 +319,10 @@ namespace ILS_Sim_V4
                         fahrzeugid++;
                         if (fahrzeug.Name == rufname)
                         {
-                            break;
+                            return fahrzeugid;
                         }
                     }
-                    return fahrzeugid;
+                    return -1;
                 }
                 else
                     return -1;
@@ -424,7 +424,7 @@ namespace ILS_Sim_V4
                                                                            (gcszenario.Szenario[szenarioid].Firma == true && og.Firma == true) ||
                                                                            (gcszenario.Szenario[szenarioid].Amt == true && og.Amt == true) ||
                                                                            (gcszenario.Szenario[szenarioid].Kirche == true && og.Kirche == true) ||
-                                                                           (gcszenario.Szenario[szenarioid].Berg == true && og.Berg == true))||
+                                                                           (gcszenario.Szenario[szenarioid].Berg == true && og.Berg == true)||
                                                                            (gcszenario.Szenario[szenarioid].Wald == true && og.Wald == true)||
                                                                            (gcszenario.Szenario[szenarioid].Park == true && og.Park == true)||
                                                                            (gcszenario.Szenario[szenarioid].Ski == true && og.Ski == true)||
@@ -441,7 +441,7 @@ namespace ILS_Sim_V4
                                                                            (gcszenario.Szenario[szenarioid].Flughafen == true && og.Flughafen == true)||
                                                                            (gcszenario.Szenario[szenarioid].Tankstelle == true && og.Tankstelle == true)||
                                                                            (gcszenario.Szenario[szenarioid].Center == true && og.Center == true)||
-                                                                           (gcszenario.Szenario[szenarioid].Geschaefte == true && og.Geschaefte == true);
+                                                                           (gcszenario.Szenario[szenarioid].Geschaefte == true && og.Geschaefte == true));
                 
                                                                 });
                 
@@ -1327,7 +1327,7 @@ namespace ILS_Sim_V4
                 bool ist_fahrzeug = gcspiel.Fahrzeuge[fahrzeugindex].Ist_fahrzeug;
                 // A first responder can fail to respond at all when alarm failures are allowed.
                 // The sequence is then only "AL#" and overwrites anything passed in.
-                if (hvo && (!GlobaleVariablen.GetAlarmfehlerHvO()) && Zufallszahl(30) > 27)
+                if (hvo && GlobaleVariablen.GetAlarmfehlerHvO() && Zufallszahl(30) > 27)
                 {
                     fahrzeugablauf = "AL#";
                     return 0;
@@ -1866,7 +1866,7 @@ namespace ILS_Sim_V4
                 }
                 else if (rand < 40)
                 {
-                    anfahrtablauf = anfahrtablauf + "S5#Bei uns gibts gerade eine kleine Fahrzeugpanne. Wir können den Einsatz nicht weiterfahren.S6#" + Wartezeit(Zufallszahl(500) + 300) + "S5#Wieder klar nach Panne!S1#" + Wartezeit(Zufallszahl(40) + 40) + "S2#";
+                    anfahrtablauf = anfahrtablauf + "S5#Bei uns gibts gerade eine kleine Fahrzeugpanne. Wir können den Einsatz nicht weiterfahren.#S6#" + Wartezeit(Zufallszahl(500) + 300) + "S5#Wieder klar nach Panne!#S1#" + Wartezeit(Zufallszahl(40) + 40) + "S2#";
                 }
                 return anfahrtablauf;
             }
