@@ -5,8 +5,8 @@ using Xunit;
 
 namespace ILS_Sim_V4.Tests
 {
-    // GlobaleVariablen ist statisch, und FillParameter legt ein Einstellungen-Formular an.
-    [Collection("Formulare")]
+    // setzt Einstellungen und Spielzeit in GlobaleVariablen: läuft allein mit den Einstellungen-Tests
+    [Collection("Einstellungen")]
     public class SimFunktionTests : IDisposable
     {
         private readonly cSpiel spiel = new cSpiel();
