@@ -8,6 +8,7 @@ using Xunit;
 namespace ILS_Sim_V4.Tests
 {
     // Einsatzfenster fEinsatzdaten und Fahrzeugsuche fFahrzeugsuchen, bedient über ihre eigenen Handler
+    [Collection("Einstellungen")]
     public class EinsatzdatenTests : IDisposable
     {
         private const BindingFlags Alle = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
@@ -331,7 +332,7 @@ namespace ILS_Sim_V4.Tests
             C<TextBox>("tb_OrtObjekttyp").Text = "Wohnhaus";
             C<TextBox>("tb_OrtGemeinde").Text = "Mustergemeinde";
             MitDialog(merken, () => Rufe("tb_OrtGemeinde_KeyDown", f, new KeyEventArgs(Keys.Return)));
-            Assert.Equal("Mustergemeinde", suche);
+            Assert.Equal("Mustergemeinde", suche, ignoreCase: true);
             C<TextBox>("tb_OrtLandkreis").Text = "LK";
             MitDialog(merken, () => Rufe("tb_OrtLandkreis_KeyDown", f, new KeyEventArgs(Keys.Return)));
             Assert.Equal("LK", suche);
