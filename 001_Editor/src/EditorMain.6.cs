@@ -5,7 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.IO;
-using Modell;
 using ILS_Sim_V4;
 
 namespace Editor
