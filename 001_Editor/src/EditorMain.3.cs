@@ -160,7 +160,7 @@ namespace Editor
             {
                 // The import thread is aborted, the user sees an error and the progress bar is
                 // hidden. Locations already added are not removed.
-                th_ImportOrte.Abort();
+                if (th_ImportOrte != null) th_ImportOrte.Abort();
                 MessageBox.Show("Beim Import der Orte ist ein Fehler aufgetreten", "Import-Fehler...");
                 Visible_pbStatusImExport(false);
             }
@@ -377,6 +377,7 @@ namespace Editor
                             fzNew.Gong = 0;
                         fzNew.Dat = cb_FzDat.Checked;
                         fzNew.Fax = cb_FzFax.Checked;                        
+                        fzNew.Telefon = cb_FzTel.Checked;
                         fzNew.Hat_fms = cb_FzFMS.Checked;
                         fzNew.Funkkanal = cb_FzFunkkanal.Text;
                         fzNew.Probealarmgebiet = cb_FzProberuf.Text;

@@ -337,7 +337,7 @@ namespace Editor
 					{
 						this.cb_StichUgsanel.Checked = true;
 					}
-					if (text.Contains("OEL"))
+					if (text.Replace("UGOEL", "").Contains("OEL"))
 					{
 						this.cb_StichOel.Checked = true;
 					}

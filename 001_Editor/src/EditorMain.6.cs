@@ -231,9 +231,9 @@ namespace Editor
                     // highest index used throws and aborts the whole import.
                     newtag.Einsatztyp = ToByte(tmp[0]);
                     newtag.Text = tmp[1];
-                    // Any value other than exactly "0" counts as a repeated call, including
-                    // "False" or an empty column.
-                    if (tmp[2] != "0") { newtag.Mehrfachanruf = true; } else { newtag.Mehrfachanruf = false; }
+                    // The column is read like the other flags: "True"/"1" is a repeated call,
+                    // "False", "0" or an empty column is not.
+                    if (ToBool(tmp[2])) { newtag.Mehrfachanruf = true; } else { newtag.Mehrfachanruf = false; }
                     newtag.Patientenzahl = ToByte(tmp[3]);
                     newtag.Notarzt_erf = ToBool(tmp[4]);
                     newtag.Polizei_erf = ToBool(tmp[5]);
@@ -321,8 +321,8 @@ namespace Editor
                     newtag.DauerFW = ToShort(tmp[69]);
                     newtag.Geschlecht = tmp[70];
                     newtag.Autotelefonist_Orig = tmp[71];
-                    newtag.Desinfektion = ToBool(tmp[72]);
-                    newtag.Reinigung = ToBool(tmp[73]);
+                    newtag.Desinfektion = ToBool(tmp[73]);
+                    newtag.Reinigung = ToBool(tmp[74]);
 
                     //unnötig/Abgelöst
                     newtag.Autotelefonist_Mod = "";

@@ -339,6 +339,7 @@ namespace Editor
             this.btFahrzeugeExport = new System.Windows.Forms.Button();
             this.bt_AlleFahrzeugeloeschen = new System.Windows.Forms.Button();
             this.dataGridView3 = new System.Windows.Forms.DataGridView();
+            this.cAAOID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cAAOStichwort = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cAAOOrtswehr = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cAAOLF = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -924,7 +925,7 @@ namespace Editor
             this.extrasToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(1264, 24);
+            this.menuStrip1.Size = new System.Drawing.Size(1074, 24);
             this.menuStrip1.TabIndex = 0;
             // 
             // dateiToolStripMenuItem
@@ -978,7 +979,7 @@ namespace Editor
             this.pbStatusImExport});
             this.statusStrip1.Location = new System.Drawing.Point(0, 838);
             this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new System.Drawing.Size(1264, 22);
+            this.statusStrip1.Size = new System.Drawing.Size(1074, 22);
             this.statusStrip1.TabIndex = 1;
             // 
             // toolStripStatusLabel1
@@ -1032,7 +1033,7 @@ namespace Editor
             this.tabControl1.Location = new System.Drawing.Point(0, 24);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(1264, 814);
+            this.tabControl1.Size = new System.Drawing.Size(1074, 814);
             this.tabControl1.TabIndex = 2;
             // 
             // tabPage1
@@ -1049,10 +1050,10 @@ namespace Editor
             this.tabPage1.Controls.Add(this.label5);
             this.tabPage1.Controls.Add(this.cb_AllgWachen);
             this.tabPage1.Controls.Add(this.groupBox5);
-            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Location = new System.Drawing.Point(3, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage1.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage1.Size = new System.Drawing.Size(1068, 788);
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "Allgemein";
             this.tabPage1.UseVisualStyleBackColor = true;
@@ -1131,10 +1132,10 @@ namespace Editor
             this.tabPage2.Controls.Add(this.btnOrteAutoWachfolge);
             this.tabPage2.Controls.Add(this.btImportOrte);
             this.tabPage2.Controls.Add(this.btOrteAllesLoeschen);
-            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Location = new System.Drawing.Point(3, 22);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage2.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage2.Size = new System.Drawing.Size(1068, 788);
             this.tabPage2.TabIndex = 1;
             this.tabPage2.Text = "Orte";
             this.tabPage2.UseVisualStyleBackColor = true;
@@ -1152,10 +1153,10 @@ namespace Editor
             this.tabPage3.Controls.Add(this.btFahrzeugeImport);
             this.tabPage3.Controls.Add(this.btFahrzeugeExport);
             this.tabPage3.Controls.Add(this.bt_AlleFahrzeugeloeschen);
-            this.tabPage3.Location = new System.Drawing.Point(4, 22);
+            this.tabPage3.Location = new System.Drawing.Point(3, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage3.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage3.Size = new System.Drawing.Size(1068, 788);
             this.tabPage3.TabIndex = 2;
             this.tabPage3.Text = "Einsatzfahrzeuge";
             this.tabPage3.UseVisualStyleBackColor = true;
@@ -1319,10 +1320,10 @@ namespace Editor
             this.tabPage4.Controls.Add(this.btnAAOSpeichern);
             this.tabPage4.Controls.Add(this.btnAAOFelder);
             this.tabPage4.Controls.Add(this.btnAAOLoeschen);
-            this.tabPage4.Location = new System.Drawing.Point(4, 22);
+            this.tabPage4.Location = new System.Drawing.Point(3, 22);
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage4.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage4.Size = new System.Drawing.Size(1068, 788);
             this.tabPage4.TabIndex = 3;
             this.tabPage4.Text = "AAO";
             this.tabPage4.UseVisualStyleBackColor = true;
@@ -1365,10 +1366,10 @@ namespace Editor
             this.tabPage5.Controls.Add(this.btnStichFelder);
             this.tabPage5.Controls.Add(this.btnStichLoeschen);
             this.tabPage5.Controls.Add(this.btImportStichwort);
-            this.tabPage5.Location = new System.Drawing.Point(4, 22);
+            this.tabPage5.Location = new System.Drawing.Point(3, 22);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage5.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage5.Size = new System.Drawing.Size(1068, 788);
             this.tabPage5.TabIndex = 4;
             this.tabPage5.Text = "Stichworte";
             this.tabPage5.UseVisualStyleBackColor = true;
@@ -1400,10 +1401,10 @@ namespace Editor
             this.tabPage6.Controls.Add(this.cb_KZUNeurologie);
             this.tabPage6.Controls.Add(this.label174);
             this.tabPage6.Controls.Add(this.cb_KZUUnfall);
-            this.tabPage6.Location = new System.Drawing.Point(4, 22);
+            this.tabPage6.Location = new System.Drawing.Point(3, 22);
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage6.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage6.Size = new System.Drawing.Size(1068, 788);
             this.tabPage6.TabIndex = 5;
             this.tabPage6.Text = "KZU";
             this.tabPage6.UseVisualStyleBackColor = true;
@@ -1414,10 +1415,10 @@ namespace Editor
             this.tabPage7.Controls.Add(this.label175);
             this.tabPage7.Controls.Add(this.lbFMSFahrzeuge);
             this.tabPage7.Controls.Add(this.tabControl2);
-            this.tabPage7.Location = new System.Drawing.Point(4, 22);
+            this.tabPage7.Location = new System.Drawing.Point(3, 22);
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage7.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage7.Size = new System.Drawing.Size(1068, 788);
             this.tabPage7.TabIndex = 6;
             this.tabPage7.Text = "FMS";
             this.tabPage7.UseVisualStyleBackColor = true;
@@ -1439,10 +1440,10 @@ namespace Editor
             this.tabPage8.Controls.Add(this.gBOrtsattribute);
             this.tabPage8.Controls.Add(this.gBEinsatzmeldungen);
             this.tabPage8.Controls.Add(this.groupBox6);
-            this.tabPage8.Location = new System.Drawing.Point(4, 22);
+            this.tabPage8.Location = new System.Drawing.Point(3, 22);
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage8.Size = new System.Drawing.Size(1256, 788);
+            this.tabPage8.Size = new System.Drawing.Size(1068, 788);
             this.tabPage8.TabIndex = 7;
             this.tabPage8.Text = "Szenario";
             this.tabPage8.UseVisualStyleBackColor = true;
@@ -1451,16 +1452,16 @@ namespace Editor
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 18);
+            this.label1.Location = new System.Drawing.Point(10, 18);
             this.label1.Name = "label1";
             this.label1.TabIndex = 0;
             this.label1.Text = "Name der eigenen Leitstelle";
             // 
             // tb_EigeneLeitstelle
             // 
-            this.tb_EigeneLeitstelle.Location = new System.Drawing.Point(180, 15);
+            this.tb_EigeneLeitstelle.Location = new System.Drawing.Point(153, 15);
             this.tb_EigeneLeitstelle.Name = "tb_EigeneLeitstelle";
-            this.tb_EigeneLeitstelle.Size = new System.Drawing.Size(300, 20);
+            this.tb_EigeneLeitstelle.Size = new System.Drawing.Size(255, 20);
             this.tb_EigeneLeitstelle.TabIndex = 1;
             // 
             // groupBox2
@@ -1468,46 +1469,46 @@ namespace Editor
             this.groupBox2.Controls.Add(this.rb_ILST);
             this.groupBox2.Controls.Add(this.rb_RLST);
             this.groupBox2.Controls.Add(this.rb_FWEZ);
-            this.groupBox2.Location = new System.Drawing.Point(12, 45);
+            this.groupBox2.Location = new System.Drawing.Point(10, 45);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(468, 50);
+            this.groupBox2.Size = new System.Drawing.Size(398, 50);
             this.groupBox2.TabIndex = 2;
             this.groupBox2.Text = "Leitstellenart";
             // 
             // rb_ILST
             // 
             this.rb_ILST.AutoSize = true;
-            this.rb_ILST.Location = new System.Drawing.Point(10, 20);
+            this.rb_ILST.Location = new System.Drawing.Point(8, 20);
             this.rb_ILST.Name = "rb_ILST";
             this.rb_ILST.TabIndex = 0;
             this.rb_ILST.TabStop = true;
-            this.rb_ILST.Text = "ILST (Integrierte Leitstelle)";
+            this.rb_ILST.Text = "ILST";
             this.rb_ILST.UseVisualStyleBackColor = true;
             // 
             // rb_RLST
             // 
             this.rb_RLST.AutoSize = true;
-            this.rb_RLST.Location = new System.Drawing.Point(160, 20);
+            this.rb_RLST.Location = new System.Drawing.Point(136, 20);
             this.rb_RLST.Name = "rb_RLST";
             this.rb_RLST.TabIndex = 1;
             this.rb_RLST.TabStop = true;
-            this.rb_RLST.Text = "RLST (Rettungsleitstelle)";
+            this.rb_RLST.Text = "RLST";
             this.rb_RLST.UseVisualStyleBackColor = true;
             // 
             // rb_FWEZ
             // 
             this.rb_FWEZ.AutoSize = true;
-            this.rb_FWEZ.Location = new System.Drawing.Point(310, 20);
+            this.rb_FWEZ.Location = new System.Drawing.Point(264, 20);
             this.rb_FWEZ.Name = "rb_FWEZ";
             this.rb_FWEZ.TabIndex = 2;
             this.rb_FWEZ.TabStop = true;
-            this.rb_FWEZ.Text = "FWEZ (Feuerwehreinsatzzentrale)";
+            this.rb_FWEZ.Text = "FWEZ";
             this.rb_FWEZ.UseVisualStyleBackColor = true;
             // 
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 113);
+            this.label2.Location = new System.Drawing.Point(10, 113);
             this.label2.Name = "label2";
             this.label2.TabIndex = 3;
             this.label2.Text = "Landkreise";
@@ -1515,15 +1516,15 @@ namespace Editor
             // cb_AllgLandkreis
             // 
             this.cb_AllgLandkreis.FormattingEnabled = true;
-            this.cb_AllgLandkreis.Location = new System.Drawing.Point(180, 110);
+            this.cb_AllgLandkreis.Location = new System.Drawing.Point(153, 110);
             this.cb_AllgLandkreis.Name = "cb_AllgLandkreis";
-            this.cb_AllgLandkreis.Size = new System.Drawing.Size(300, 21);
+            this.cb_AllgLandkreis.Size = new System.Drawing.Size(255, 21);
             this.cb_AllgLandkreis.TabIndex = 4;
             // 
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(12, 140);
+            this.label3.Location = new System.Drawing.Point(10, 140);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
             this.label3.Text = "Probealarmgebiete";
@@ -1531,15 +1532,15 @@ namespace Editor
             // cb_AllgProbealarm
             // 
             this.cb_AllgProbealarm.FormattingEnabled = true;
-            this.cb_AllgProbealarm.Location = new System.Drawing.Point(180, 137);
+            this.cb_AllgProbealarm.Location = new System.Drawing.Point(153, 137);
             this.cb_AllgProbealarm.Name = "cb_AllgProbealarm";
-            this.cb_AllgProbealarm.Size = new System.Drawing.Size(300, 21);
+            this.cb_AllgProbealarm.Size = new System.Drawing.Size(255, 21);
             this.cb_AllgProbealarm.TabIndex = 6;
             // 
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(12, 167);
+            this.label4.Location = new System.Drawing.Point(10, 167);
             this.label4.Name = "label4";
             this.label4.TabIndex = 7;
             this.label4.Text = "Nachbarleitstellen";
@@ -1547,15 +1548,15 @@ namespace Editor
             // cb_AllgLeitstelle
             // 
             this.cb_AllgLeitstelle.FormattingEnabled = true;
-            this.cb_AllgLeitstelle.Location = new System.Drawing.Point(180, 164);
+            this.cb_AllgLeitstelle.Location = new System.Drawing.Point(153, 164);
             this.cb_AllgLeitstelle.Name = "cb_AllgLeitstelle";
-            this.cb_AllgLeitstelle.Size = new System.Drawing.Size(300, 21);
+            this.cb_AllgLeitstelle.Size = new System.Drawing.Size(255, 21);
             this.cb_AllgLeitstelle.TabIndex = 8;
             // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(12, 194);
+            this.label5.Location = new System.Drawing.Point(10, 194);
             this.label5.Name = "label5";
             this.label5.TabIndex = 9;
             this.label5.Text = "Wachen";
@@ -1563,9 +1564,9 @@ namespace Editor
             // cb_AllgWachen
             // 
             this.cb_AllgWachen.FormattingEnabled = true;
-            this.cb_AllgWachen.Location = new System.Drawing.Point(180, 191);
+            this.cb_AllgWachen.Location = new System.Drawing.Point(153, 191);
             this.cb_AllgWachen.Name = "cb_AllgWachen";
-            this.cb_AllgWachen.Size = new System.Drawing.Size(300, 21);
+            this.cb_AllgWachen.Size = new System.Drawing.Size(255, 21);
             this.cb_AllgWachen.TabIndex = 10;
             // 
             // groupBox5
@@ -1600,16 +1601,16 @@ namespace Editor
             this.groupBox5.Controls.Add(this.cb_AllgTab13);
             this.groupBox5.Controls.Add(this.label20);
             this.groupBox5.Controls.Add(this.cb_AllgTab14);
-            this.groupBox5.Location = new System.Drawing.Point(500, 9);
+            this.groupBox5.Location = new System.Drawing.Point(425, 9);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(330, 410);
+            this.groupBox5.Size = new System.Drawing.Size(280, 410);
             this.groupBox5.TabIndex = 11;
             this.groupBox5.Text = "Tabulatoren im FMS-Tableau";
             // 
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(10, 25);
+            this.label6.Location = new System.Drawing.Point(8, 25);
             this.label6.Name = "label6";
             this.label6.TabIndex = 0;
             this.label6.Text = "Tab 1";
@@ -1617,15 +1618,15 @@ namespace Editor
             // cb_AllgTab0
             // 
             this.cb_AllgTab0.FormattingEnabled = true;
-            this.cb_AllgTab0.Location = new System.Drawing.Point(70, 22);
+            this.cb_AllgTab0.Location = new System.Drawing.Point(60, 22);
             this.cb_AllgTab0.Name = "cb_AllgTab0";
-            this.cb_AllgTab0.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab0.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab0.TabIndex = 1;
             // 
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(10, 50);
+            this.label7.Location = new System.Drawing.Point(8, 50);
             this.label7.Name = "label7";
             this.label7.TabIndex = 2;
             this.label7.Text = "Tab 2";
@@ -1633,15 +1634,15 @@ namespace Editor
             // cb_AllgTab1
             // 
             this.cb_AllgTab1.FormattingEnabled = true;
-            this.cb_AllgTab1.Location = new System.Drawing.Point(70, 47);
+            this.cb_AllgTab1.Location = new System.Drawing.Point(60, 47);
             this.cb_AllgTab1.Name = "cb_AllgTab1";
-            this.cb_AllgTab1.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab1.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab1.TabIndex = 3;
             // 
             // label8
             // 
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(10, 75);
+            this.label8.Location = new System.Drawing.Point(8, 75);
             this.label8.Name = "label8";
             this.label8.TabIndex = 4;
             this.label8.Text = "Tab 3";
@@ -1649,15 +1650,15 @@ namespace Editor
             // cb_AllgTab2
             // 
             this.cb_AllgTab2.FormattingEnabled = true;
-            this.cb_AllgTab2.Location = new System.Drawing.Point(70, 72);
+            this.cb_AllgTab2.Location = new System.Drawing.Point(60, 72);
             this.cb_AllgTab2.Name = "cb_AllgTab2";
-            this.cb_AllgTab2.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab2.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab2.TabIndex = 5;
             // 
             // label9
             // 
             this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(10, 100);
+            this.label9.Location = new System.Drawing.Point(8, 100);
             this.label9.Name = "label9";
             this.label9.TabIndex = 6;
             this.label9.Text = "Tab 4";
@@ -1665,15 +1666,15 @@ namespace Editor
             // cb_AllgTab3
             // 
             this.cb_AllgTab3.FormattingEnabled = true;
-            this.cb_AllgTab3.Location = new System.Drawing.Point(70, 97);
+            this.cb_AllgTab3.Location = new System.Drawing.Point(60, 97);
             this.cb_AllgTab3.Name = "cb_AllgTab3";
-            this.cb_AllgTab3.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab3.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab3.TabIndex = 7;
             // 
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(10, 125);
+            this.label10.Location = new System.Drawing.Point(8, 125);
             this.label10.Name = "label10";
             this.label10.TabIndex = 8;
             this.label10.Text = "Tab 5";
@@ -1681,15 +1682,15 @@ namespace Editor
             // cb_AllgTab4
             // 
             this.cb_AllgTab4.FormattingEnabled = true;
-            this.cb_AllgTab4.Location = new System.Drawing.Point(70, 122);
+            this.cb_AllgTab4.Location = new System.Drawing.Point(60, 122);
             this.cb_AllgTab4.Name = "cb_AllgTab4";
-            this.cb_AllgTab4.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab4.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab4.TabIndex = 9;
             // 
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(10, 150);
+            this.label11.Location = new System.Drawing.Point(8, 150);
             this.label11.Name = "label11";
             this.label11.TabIndex = 10;
             this.label11.Text = "Tab 6";
@@ -1697,15 +1698,15 @@ namespace Editor
             // cb_AllgTab5
             // 
             this.cb_AllgTab5.FormattingEnabled = true;
-            this.cb_AllgTab5.Location = new System.Drawing.Point(70, 147);
+            this.cb_AllgTab5.Location = new System.Drawing.Point(60, 147);
             this.cb_AllgTab5.Name = "cb_AllgTab5";
-            this.cb_AllgTab5.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab5.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab5.TabIndex = 11;
             // 
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(10, 175);
+            this.label12.Location = new System.Drawing.Point(8, 175);
             this.label12.Name = "label12";
             this.label12.TabIndex = 12;
             this.label12.Text = "Tab 7";
@@ -1713,15 +1714,15 @@ namespace Editor
             // cb_AllgTab6
             // 
             this.cb_AllgTab6.FormattingEnabled = true;
-            this.cb_AllgTab6.Location = new System.Drawing.Point(70, 172);
+            this.cb_AllgTab6.Location = new System.Drawing.Point(60, 172);
             this.cb_AllgTab6.Name = "cb_AllgTab6";
-            this.cb_AllgTab6.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab6.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab6.TabIndex = 13;
             // 
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(10, 200);
+            this.label13.Location = new System.Drawing.Point(8, 200);
             this.label13.Name = "label13";
             this.label13.TabIndex = 14;
             this.label13.Text = "Tab 8";
@@ -1729,15 +1730,15 @@ namespace Editor
             // cb_AllgTab7
             // 
             this.cb_AllgTab7.FormattingEnabled = true;
-            this.cb_AllgTab7.Location = new System.Drawing.Point(70, 197);
+            this.cb_AllgTab7.Location = new System.Drawing.Point(60, 197);
             this.cb_AllgTab7.Name = "cb_AllgTab7";
-            this.cb_AllgTab7.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab7.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab7.TabIndex = 15;
             // 
             // label14
             // 
             this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(10, 225);
+            this.label14.Location = new System.Drawing.Point(8, 225);
             this.label14.Name = "label14";
             this.label14.TabIndex = 16;
             this.label14.Text = "Tab 9";
@@ -1745,15 +1746,15 @@ namespace Editor
             // cb_AllgTab8
             // 
             this.cb_AllgTab8.FormattingEnabled = true;
-            this.cb_AllgTab8.Location = new System.Drawing.Point(70, 222);
+            this.cb_AllgTab8.Location = new System.Drawing.Point(60, 222);
             this.cb_AllgTab8.Name = "cb_AllgTab8";
-            this.cb_AllgTab8.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab8.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab8.TabIndex = 17;
             // 
             // label15
             // 
             this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(10, 250);
+            this.label15.Location = new System.Drawing.Point(8, 250);
             this.label15.Name = "label15";
             this.label15.TabIndex = 18;
             this.label15.Text = "Tab 10";
@@ -1761,15 +1762,15 @@ namespace Editor
             // cb_AllgTab9
             // 
             this.cb_AllgTab9.FormattingEnabled = true;
-            this.cb_AllgTab9.Location = new System.Drawing.Point(70, 247);
+            this.cb_AllgTab9.Location = new System.Drawing.Point(60, 247);
             this.cb_AllgTab9.Name = "cb_AllgTab9";
-            this.cb_AllgTab9.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab9.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab9.TabIndex = 19;
             // 
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(10, 275);
+            this.label16.Location = new System.Drawing.Point(8, 275);
             this.label16.Name = "label16";
             this.label16.TabIndex = 20;
             this.label16.Text = "Tab 11";
@@ -1777,15 +1778,15 @@ namespace Editor
             // cb_AllgTab10
             // 
             this.cb_AllgTab10.FormattingEnabled = true;
-            this.cb_AllgTab10.Location = new System.Drawing.Point(70, 272);
+            this.cb_AllgTab10.Location = new System.Drawing.Point(60, 272);
             this.cb_AllgTab10.Name = "cb_AllgTab10";
-            this.cb_AllgTab10.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab10.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab10.TabIndex = 21;
             // 
             // label17
             // 
             this.label17.AutoSize = true;
-            this.label17.Location = new System.Drawing.Point(10, 300);
+            this.label17.Location = new System.Drawing.Point(8, 300);
             this.label17.Name = "label17";
             this.label17.TabIndex = 22;
             this.label17.Text = "Tab 12";
@@ -1793,15 +1794,15 @@ namespace Editor
             // cb_AllgTab11
             // 
             this.cb_AllgTab11.FormattingEnabled = true;
-            this.cb_AllgTab11.Location = new System.Drawing.Point(70, 297);
+            this.cb_AllgTab11.Location = new System.Drawing.Point(60, 297);
             this.cb_AllgTab11.Name = "cb_AllgTab11";
-            this.cb_AllgTab11.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab11.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab11.TabIndex = 23;
             // 
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(10, 325);
+            this.label18.Location = new System.Drawing.Point(8, 325);
             this.label18.Name = "label18";
             this.label18.TabIndex = 24;
             this.label18.Text = "Tab 13";
@@ -1809,15 +1810,15 @@ namespace Editor
             // cb_AllgTab12
             // 
             this.cb_AllgTab12.FormattingEnabled = true;
-            this.cb_AllgTab12.Location = new System.Drawing.Point(70, 322);
+            this.cb_AllgTab12.Location = new System.Drawing.Point(60, 322);
             this.cb_AllgTab12.Name = "cb_AllgTab12";
-            this.cb_AllgTab12.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab12.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab12.TabIndex = 25;
             // 
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(10, 350);
+            this.label19.Location = new System.Drawing.Point(8, 350);
             this.label19.Name = "label19";
             this.label19.TabIndex = 26;
             this.label19.Text = "Tab 14";
@@ -1825,15 +1826,15 @@ namespace Editor
             // cb_AllgTab13
             // 
             this.cb_AllgTab13.FormattingEnabled = true;
-            this.cb_AllgTab13.Location = new System.Drawing.Point(70, 347);
+            this.cb_AllgTab13.Location = new System.Drawing.Point(60, 347);
             this.cb_AllgTab13.Name = "cb_AllgTab13";
-            this.cb_AllgTab13.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab13.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab13.TabIndex = 27;
             // 
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(10, 375);
+            this.label20.Location = new System.Drawing.Point(8, 375);
             this.label20.Name = "label20";
             this.label20.TabIndex = 28;
             this.label20.Text = "Tab 15";
@@ -1841,9 +1842,9 @@ namespace Editor
             // cb_AllgTab14
             // 
             this.cb_AllgTab14.FormattingEnabled = true;
-            this.cb_AllgTab14.Location = new System.Drawing.Point(70, 372);
+            this.cb_AllgTab14.Location = new System.Drawing.Point(60, 372);
             this.cb_AllgTab14.Name = "cb_AllgTab14";
-            this.cb_AllgTab14.Size = new System.Drawing.Size(250, 21);
+            this.cb_AllgTab14.Size = new System.Drawing.Size(212, 21);
             this.cb_AllgTab14.TabIndex = 29;
             // 
             // dataGridView2
@@ -1857,12 +1858,12 @@ namespace Editor
             this.cOrtStrasse,
             this.cOrtLandkreis,
             this.cOrtOrtstyp});
-            this.dataGridView2.Location = new System.Drawing.Point(6, 6);
+            this.dataGridView2.Location = new System.Drawing.Point(5, 6);
             this.dataGridView2.MultiSelect = false;
             this.dataGridView2.Name = "dataGridView2";
             this.dataGridView2.ReadOnly = true;
             this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView2.Size = new System.Drawing.Size(1244, 296);
+            this.dataGridView2.Size = new System.Drawing.Size(1057, 296);
             this.dataGridView2.TabIndex = 0;
             this.dataGridView2.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellClick);
             // 
@@ -1871,116 +1872,116 @@ namespace Editor
             this.cOrtID.HeaderText = "ID";
             this.cOrtID.Name = "cOrtID";
             this.cOrtID.ReadOnly = true;
-            this.cOrtID.Width = 50;
+            this.cOrtID.Width = 42;
             // 
             // cOrtOrtsname
             // 
             this.cOrtOrtsname.HeaderText = "Ortsname";
             this.cOrtOrtsname.Name = "cOrtOrtsname";
             this.cOrtOrtsname.ReadOnly = true;
-            this.cOrtOrtsname.Width = 260;
+            this.cOrtOrtsname.Width = 221;
             // 
             // cOrtStrasse
             // 
             this.cOrtStrasse.HeaderText = "Strasse";
             this.cOrtStrasse.Name = "cOrtStrasse";
             this.cOrtStrasse.ReadOnly = true;
-            this.cOrtStrasse.Width = 260;
+            this.cOrtStrasse.Width = 221;
             // 
             // cOrtLandkreis
             // 
             this.cOrtLandkreis.HeaderText = "Landkreis";
             this.cOrtLandkreis.Name = "cOrtLandkreis";
             this.cOrtLandkreis.ReadOnly = true;
-            this.cOrtLandkreis.Width = 220;
+            this.cOrtLandkreis.Width = 187;
             // 
             // cOrtOrtstyp
             // 
             this.cOrtOrtstyp.HeaderText = "Ortstyp";
             this.cOrtOrtstyp.Name = "cOrtOrtstyp";
             this.cOrtOrtstyp.ReadOnly = true;
-            this.cOrtOrtstyp.Width = 220;
+            this.cOrtOrtstyp.Width = 187;
             // 
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(8, 315);
+            this.label21.Location = new System.Drawing.Point(7, 315);
             this.label21.Name = "label21";
             this.label21.TabIndex = 1;
             this.label21.Text = "ID";
             // 
             // tb_OrtID
             // 
-            this.tb_OrtID.Location = new System.Drawing.Point(95, 312);
+            this.tb_OrtID.Location = new System.Drawing.Point(81, 312);
             this.tb_OrtID.Name = "tb_OrtID";
             this.tb_OrtID.ReadOnly = true;
-            this.tb_OrtID.Size = new System.Drawing.Size(60, 20);
+            this.tb_OrtID.Size = new System.Drawing.Size(51, 20);
             this.tb_OrtID.TabIndex = 2;
             // 
             // label22
             // 
             this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(8, 341);
+            this.label22.Location = new System.Drawing.Point(7, 341);
             this.label22.Name = "label22";
             this.label22.TabIndex = 3;
             this.label22.Text = "Name *";
             // 
             // tb_OrtName
             // 
-            this.tb_OrtName.Location = new System.Drawing.Point(95, 338);
+            this.tb_OrtName.Location = new System.Drawing.Point(81, 338);
             this.tb_OrtName.Name = "tb_OrtName";
-            this.tb_OrtName.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtName.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtName.TabIndex = 4;
             // 
             // label23
             // 
             this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(8, 367);
+            this.label23.Location = new System.Drawing.Point(7, 367);
             this.label23.Name = "label23";
             this.label23.TabIndex = 5;
             this.label23.Text = "Strasse *";
             // 
             // tb_OrtStrasse
             // 
-            this.tb_OrtStrasse.Location = new System.Drawing.Point(95, 364);
+            this.tb_OrtStrasse.Location = new System.Drawing.Point(81, 364);
             this.tb_OrtStrasse.Name = "tb_OrtStrasse";
-            this.tb_OrtStrasse.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtStrasse.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtStrasse.TabIndex = 6;
             // 
             // label24
             // 
             this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(8, 393);
+            this.label24.Location = new System.Drawing.Point(7, 393);
             this.label24.Name = "label24";
             this.label24.TabIndex = 7;
             this.label24.Text = "Hausnummer";
             // 
             // tb_OrtHausnummer
             // 
-            this.tb_OrtHausnummer.Location = new System.Drawing.Point(95, 390);
+            this.tb_OrtHausnummer.Location = new System.Drawing.Point(81, 390);
             this.tb_OrtHausnummer.Name = "tb_OrtHausnummer";
-            this.tb_OrtHausnummer.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtHausnummer.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtHausnummer.TabIndex = 8;
             // 
             // label25
             // 
             this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(8, 419);
+            this.label25.Location = new System.Drawing.Point(7, 419);
             this.label25.Name = "label25";
             this.label25.TabIndex = 9;
             this.label25.Text = "Gemeinde";
             // 
             // tb_OrtGemeinde
             // 
-            this.tb_OrtGemeinde.Location = new System.Drawing.Point(95, 416);
+            this.tb_OrtGemeinde.Location = new System.Drawing.Point(81, 416);
             this.tb_OrtGemeinde.Name = "tb_OrtGemeinde";
-            this.tb_OrtGemeinde.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtGemeinde.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtGemeinde.TabIndex = 10;
             // 
             // label26
             // 
             this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(8, 445);
+            this.label26.Location = new System.Drawing.Point(7, 445);
             this.label26.Name = "label26";
             this.label26.TabIndex = 11;
             this.label26.Text = "Landkreis *";
@@ -1988,45 +1989,45 @@ namespace Editor
             // cb_OrtLandkreis
             // 
             this.cb_OrtLandkreis.FormattingEnabled = true;
-            this.cb_OrtLandkreis.Location = new System.Drawing.Point(95, 442);
+            this.cb_OrtLandkreis.Location = new System.Drawing.Point(81, 442);
             this.cb_OrtLandkreis.Name = "cb_OrtLandkreis";
-            this.cb_OrtLandkreis.Size = new System.Drawing.Size(190, 21);
+            this.cb_OrtLandkreis.Size = new System.Drawing.Size(162, 21);
             this.cb_OrtLandkreis.TabIndex = 12;
             // 
             // label27
             // 
             this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(8, 471);
+            this.label27.Location = new System.Drawing.Point(7, 471);
             this.label27.Name = "label27";
             this.label27.TabIndex = 13;
             this.label27.Text = "Vorwahl";
             // 
             // tb_OrtVorwahl
             // 
-            this.tb_OrtVorwahl.Location = new System.Drawing.Point(95, 468);
+            this.tb_OrtVorwahl.Location = new System.Drawing.Point(81, 468);
             this.tb_OrtVorwahl.Name = "tb_OrtVorwahl";
-            this.tb_OrtVorwahl.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtVorwahl.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtVorwahl.TabIndex = 14;
             // 
             // label28
             // 
             this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(8, 497);
+            this.label28.Location = new System.Drawing.Point(7, 497);
             this.label28.Name = "label28";
             this.label28.TabIndex = 15;
             this.label28.Text = "Telefon";
             // 
             // tb_OrtTelefon
             // 
-            this.tb_OrtTelefon.Location = new System.Drawing.Point(95, 494);
+            this.tb_OrtTelefon.Location = new System.Drawing.Point(81, 494);
             this.tb_OrtTelefon.Name = "tb_OrtTelefon";
-            this.tb_OrtTelefon.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtTelefon.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtTelefon.TabIndex = 16;
             // 
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(8, 523);
+            this.label29.Location = new System.Drawing.Point(7, 523);
             this.label29.Name = "label29";
             this.label29.TabIndex = 17;
             this.label29.Text = "Ortstyp";
@@ -2034,47 +2035,47 @@ namespace Editor
             // cb_OrtOrtstyp
             // 
             this.cb_OrtOrtstyp.FormattingEnabled = true;
-            this.cb_OrtOrtstyp.Location = new System.Drawing.Point(95, 520);
+            this.cb_OrtOrtstyp.Location = new System.Drawing.Point(81, 520);
             this.cb_OrtOrtstyp.Name = "cb_OrtOrtstyp";
-            this.cb_OrtOrtstyp.Size = new System.Drawing.Size(190, 21);
+            this.cb_OrtOrtstyp.Size = new System.Drawing.Size(162, 21);
             this.cb_OrtOrtstyp.TabIndex = 18;
             // 
             // label30
             // 
             this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(8, 549);
+            this.label30.Location = new System.Drawing.Point(7, 549);
             this.label30.Name = "label30";
             this.label30.TabIndex = 19;
             this.label30.Text = "Breite (Lat)";
             // 
             // tb_OrtLat
             // 
-            this.tb_OrtLat.Location = new System.Drawing.Point(95, 546);
+            this.tb_OrtLat.Location = new System.Drawing.Point(81, 546);
             this.tb_OrtLat.Name = "tb_OrtLat";
-            this.tb_OrtLat.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtLat.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtLat.TabIndex = 20;
             this.tb_OrtLat.TextChanged += new System.EventHandler(this.tb_OrtLat_TextChanged);
             // 
             // label31
             // 
             this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(8, 575);
+            this.label31.Location = new System.Drawing.Point(7, 575);
             this.label31.Name = "label31";
             this.label31.TabIndex = 21;
             this.label31.Text = "Länge (Lon)";
             // 
             // tb_OrtLon
             // 
-            this.tb_OrtLon.Location = new System.Drawing.Point(95, 572);
+            this.tb_OrtLon.Location = new System.Drawing.Point(81, 572);
             this.tb_OrtLon.Name = "tb_OrtLon";
-            this.tb_OrtLon.Size = new System.Drawing.Size(190, 20);
+            this.tb_OrtLon.Size = new System.Drawing.Size(162, 20);
             this.tb_OrtLon.TabIndex = 22;
             this.tb_OrtLon.TextChanged += new System.EventHandler(this.tb_OrtLon_TextChanged);
             // 
             // label32
             // 
             this.label32.AutoSize = true;
-            this.label32.Location = new System.Drawing.Point(300, 315);
+            this.label32.Location = new System.Drawing.Point(248, 315);
             this.label32.Name = "label32";
             this.label32.TabIndex = 23;
             this.label32.Text = "Wache 1";
@@ -2082,15 +2083,15 @@ namespace Editor
             // cb_OrtWache1
             // 
             this.cb_OrtWache1.FormattingEnabled = true;
-            this.cb_OrtWache1.Location = new System.Drawing.Point(360, 312);
+            this.cb_OrtWache1.Location = new System.Drawing.Point(298, 312);
             this.cb_OrtWache1.Name = "cb_OrtWache1";
-            this.cb_OrtWache1.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache1.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache1.TabIndex = 24;
             // 
             // label33
             // 
             this.label33.AutoSize = true;
-            this.label33.Location = new System.Drawing.Point(300, 341);
+            this.label33.Location = new System.Drawing.Point(248, 341);
             this.label33.Name = "label33";
             this.label33.TabIndex = 25;
             this.label33.Text = "Wache 2";
@@ -2098,15 +2099,15 @@ namespace Editor
             // cb_OrtWache2
             // 
             this.cb_OrtWache2.FormattingEnabled = true;
-            this.cb_OrtWache2.Location = new System.Drawing.Point(360, 338);
+            this.cb_OrtWache2.Location = new System.Drawing.Point(298, 338);
             this.cb_OrtWache2.Name = "cb_OrtWache2";
-            this.cb_OrtWache2.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache2.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache2.TabIndex = 26;
             // 
             // label34
             // 
             this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(300, 367);
+            this.label34.Location = new System.Drawing.Point(248, 367);
             this.label34.Name = "label34";
             this.label34.TabIndex = 27;
             this.label34.Text = "Wache 3";
@@ -2114,15 +2115,15 @@ namespace Editor
             // cb_OrtWache3
             // 
             this.cb_OrtWache3.FormattingEnabled = true;
-            this.cb_OrtWache3.Location = new System.Drawing.Point(360, 364);
+            this.cb_OrtWache3.Location = new System.Drawing.Point(298, 364);
             this.cb_OrtWache3.Name = "cb_OrtWache3";
-            this.cb_OrtWache3.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache3.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache3.TabIndex = 28;
             // 
             // label35
             // 
             this.label35.AutoSize = true;
-            this.label35.Location = new System.Drawing.Point(300, 393);
+            this.label35.Location = new System.Drawing.Point(248, 393);
             this.label35.Name = "label35";
             this.label35.TabIndex = 29;
             this.label35.Text = "Wache 4";
@@ -2130,15 +2131,15 @@ namespace Editor
             // cb_OrtWache4
             // 
             this.cb_OrtWache4.FormattingEnabled = true;
-            this.cb_OrtWache4.Location = new System.Drawing.Point(360, 390);
+            this.cb_OrtWache4.Location = new System.Drawing.Point(298, 390);
             this.cb_OrtWache4.Name = "cb_OrtWache4";
-            this.cb_OrtWache4.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache4.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache4.TabIndex = 30;
             // 
             // label36
             // 
             this.label36.AutoSize = true;
-            this.label36.Location = new System.Drawing.Point(300, 419);
+            this.label36.Location = new System.Drawing.Point(248, 419);
             this.label36.Name = "label36";
             this.label36.TabIndex = 31;
             this.label36.Text = "Wache 5";
@@ -2146,15 +2147,15 @@ namespace Editor
             // cb_OrtWache5
             // 
             this.cb_OrtWache5.FormattingEnabled = true;
-            this.cb_OrtWache5.Location = new System.Drawing.Point(360, 416);
+            this.cb_OrtWache5.Location = new System.Drawing.Point(298, 416);
             this.cb_OrtWache5.Name = "cb_OrtWache5";
-            this.cb_OrtWache5.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache5.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache5.TabIndex = 32;
             // 
             // label37
             // 
             this.label37.AutoSize = true;
-            this.label37.Location = new System.Drawing.Point(300, 445);
+            this.label37.Location = new System.Drawing.Point(248, 445);
             this.label37.Name = "label37";
             this.label37.TabIndex = 33;
             this.label37.Text = "Wache 6";
@@ -2162,15 +2163,15 @@ namespace Editor
             // cb_OrtWache6
             // 
             this.cb_OrtWache6.FormattingEnabled = true;
-            this.cb_OrtWache6.Location = new System.Drawing.Point(360, 442);
+            this.cb_OrtWache6.Location = new System.Drawing.Point(298, 442);
             this.cb_OrtWache6.Name = "cb_OrtWache6";
-            this.cb_OrtWache6.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache6.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache6.TabIndex = 34;
             // 
             // label38
             // 
             this.label38.AutoSize = true;
-            this.label38.Location = new System.Drawing.Point(300, 471);
+            this.label38.Location = new System.Drawing.Point(248, 471);
             this.label38.Name = "label38";
             this.label38.TabIndex = 35;
             this.label38.Text = "Wache 7";
@@ -2178,15 +2179,15 @@ namespace Editor
             // cb_OrtWache7
             // 
             this.cb_OrtWache7.FormattingEnabled = true;
-            this.cb_OrtWache7.Location = new System.Drawing.Point(360, 468);
+            this.cb_OrtWache7.Location = new System.Drawing.Point(298, 468);
             this.cb_OrtWache7.Name = "cb_OrtWache7";
-            this.cb_OrtWache7.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache7.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache7.TabIndex = 36;
             // 
             // label39
             // 
             this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(300, 497);
+            this.label39.Location = new System.Drawing.Point(248, 497);
             this.label39.Name = "label39";
             this.label39.TabIndex = 37;
             this.label39.Text = "Wache 8";
@@ -2194,15 +2195,15 @@ namespace Editor
             // cb_OrtWache8
             // 
             this.cb_OrtWache8.FormattingEnabled = true;
-            this.cb_OrtWache8.Location = new System.Drawing.Point(360, 494);
+            this.cb_OrtWache8.Location = new System.Drawing.Point(298, 494);
             this.cb_OrtWache8.Name = "cb_OrtWache8";
-            this.cb_OrtWache8.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache8.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache8.TabIndex = 38;
             // 
             // label40
             // 
             this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(300, 523);
+            this.label40.Location = new System.Drawing.Point(248, 523);
             this.label40.Name = "label40";
             this.label40.TabIndex = 39;
             this.label40.Text = "Wache 9";
@@ -2210,15 +2211,15 @@ namespace Editor
             // cb_OrtWache9
             // 
             this.cb_OrtWache9.FormattingEnabled = true;
-            this.cb_OrtWache9.Location = new System.Drawing.Point(360, 520);
+            this.cb_OrtWache9.Location = new System.Drawing.Point(298, 520);
             this.cb_OrtWache9.Name = "cb_OrtWache9";
-            this.cb_OrtWache9.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache9.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache9.TabIndex = 40;
             // 
             // label41
             // 
             this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(300, 549);
+            this.label41.Location = new System.Drawing.Point(248, 549);
             this.label41.Name = "label41";
             this.label41.TabIndex = 41;
             this.label41.Text = "Wache 10";
@@ -2226,15 +2227,15 @@ namespace Editor
             // cb_OrtWache10
             // 
             this.cb_OrtWache10.FormattingEnabled = true;
-            this.cb_OrtWache10.Location = new System.Drawing.Point(360, 546);
+            this.cb_OrtWache10.Location = new System.Drawing.Point(298, 546);
             this.cb_OrtWache10.Name = "cb_OrtWache10";
-            this.cb_OrtWache10.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache10.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache10.TabIndex = 42;
             // 
             // label42
             // 
             this.label42.AutoSize = true;
-            this.label42.Location = new System.Drawing.Point(545, 315);
+            this.label42.Location = new System.Drawing.Point(431, 315);
             this.label42.Name = "label42";
             this.label42.TabIndex = 43;
             this.label42.Text = "Wache 11";
@@ -2242,15 +2243,15 @@ namespace Editor
             // cb_OrtWache11
             // 
             this.cb_OrtWache11.FormattingEnabled = true;
-            this.cb_OrtWache11.Location = new System.Drawing.Point(605, 312);
+            this.cb_OrtWache11.Location = new System.Drawing.Point(480, 312);
             this.cb_OrtWache11.Name = "cb_OrtWache11";
-            this.cb_OrtWache11.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache11.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache11.TabIndex = 44;
             // 
             // label43
             // 
             this.label43.AutoSize = true;
-            this.label43.Location = new System.Drawing.Point(545, 341);
+            this.label43.Location = new System.Drawing.Point(431, 341);
             this.label43.Name = "label43";
             this.label43.TabIndex = 45;
             this.label43.Text = "Wache 12";
@@ -2258,15 +2259,15 @@ namespace Editor
             // cb_OrtWache12
             // 
             this.cb_OrtWache12.FormattingEnabled = true;
-            this.cb_OrtWache12.Location = new System.Drawing.Point(605, 338);
+            this.cb_OrtWache12.Location = new System.Drawing.Point(480, 338);
             this.cb_OrtWache12.Name = "cb_OrtWache12";
-            this.cb_OrtWache12.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache12.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache12.TabIndex = 46;
             // 
             // label44
             // 
             this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(545, 367);
+            this.label44.Location = new System.Drawing.Point(431, 367);
             this.label44.Name = "label44";
             this.label44.TabIndex = 47;
             this.label44.Text = "Wache 13";
@@ -2274,15 +2275,15 @@ namespace Editor
             // cb_OrtWache13
             // 
             this.cb_OrtWache13.FormattingEnabled = true;
-            this.cb_OrtWache13.Location = new System.Drawing.Point(605, 364);
+            this.cb_OrtWache13.Location = new System.Drawing.Point(480, 364);
             this.cb_OrtWache13.Name = "cb_OrtWache13";
-            this.cb_OrtWache13.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache13.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache13.TabIndex = 48;
             // 
             // label45
             // 
             this.label45.AutoSize = true;
-            this.label45.Location = new System.Drawing.Point(545, 393);
+            this.label45.Location = new System.Drawing.Point(431, 393);
             this.label45.Name = "label45";
             this.label45.TabIndex = 49;
             this.label45.Text = "Wache 14";
@@ -2290,15 +2291,15 @@ namespace Editor
             // cb_OrtWache14
             // 
             this.cb_OrtWache14.FormattingEnabled = true;
-            this.cb_OrtWache14.Location = new System.Drawing.Point(605, 390);
+            this.cb_OrtWache14.Location = new System.Drawing.Point(480, 390);
             this.cb_OrtWache14.Name = "cb_OrtWache14";
-            this.cb_OrtWache14.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache14.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache14.TabIndex = 50;
             // 
             // label46
             // 
             this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(545, 419);
+            this.label46.Location = new System.Drawing.Point(431, 419);
             this.label46.Name = "label46";
             this.label46.TabIndex = 51;
             this.label46.Text = "Wache 15";
@@ -2306,15 +2307,15 @@ namespace Editor
             // cb_OrtWache15
             // 
             this.cb_OrtWache15.FormattingEnabled = true;
-            this.cb_OrtWache15.Location = new System.Drawing.Point(605, 416);
+            this.cb_OrtWache15.Location = new System.Drawing.Point(480, 416);
             this.cb_OrtWache15.Name = "cb_OrtWache15";
-            this.cb_OrtWache15.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache15.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache15.TabIndex = 52;
             // 
             // label47
             // 
             this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(545, 445);
+            this.label47.Location = new System.Drawing.Point(431, 445);
             this.label47.Name = "label47";
             this.label47.TabIndex = 53;
             this.label47.Text = "Wache 16";
@@ -2322,15 +2323,15 @@ namespace Editor
             // cb_OrtWache16
             // 
             this.cb_OrtWache16.FormattingEnabled = true;
-            this.cb_OrtWache16.Location = new System.Drawing.Point(605, 442);
+            this.cb_OrtWache16.Location = new System.Drawing.Point(480, 442);
             this.cb_OrtWache16.Name = "cb_OrtWache16";
-            this.cb_OrtWache16.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache16.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache16.TabIndex = 54;
             // 
             // label48
             // 
             this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(545, 471);
+            this.label48.Location = new System.Drawing.Point(431, 471);
             this.label48.Name = "label48";
             this.label48.TabIndex = 55;
             this.label48.Text = "Wache 17";
@@ -2338,15 +2339,15 @@ namespace Editor
             // cb_OrtWache17
             // 
             this.cb_OrtWache17.FormattingEnabled = true;
-            this.cb_OrtWache17.Location = new System.Drawing.Point(605, 468);
+            this.cb_OrtWache17.Location = new System.Drawing.Point(480, 468);
             this.cb_OrtWache17.Name = "cb_OrtWache17";
-            this.cb_OrtWache17.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache17.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache17.TabIndex = 56;
             // 
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(545, 497);
+            this.label49.Location = new System.Drawing.Point(431, 497);
             this.label49.Name = "label49";
             this.label49.TabIndex = 57;
             this.label49.Text = "Wache 18";
@@ -2354,15 +2355,15 @@ namespace Editor
             // cb_OrtWache18
             // 
             this.cb_OrtWache18.FormattingEnabled = true;
-            this.cb_OrtWache18.Location = new System.Drawing.Point(605, 494);
+            this.cb_OrtWache18.Location = new System.Drawing.Point(480, 494);
             this.cb_OrtWache18.Name = "cb_OrtWache18";
-            this.cb_OrtWache18.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache18.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache18.TabIndex = 58;
             // 
             // label50
             // 
             this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(545, 523);
+            this.label50.Location = new System.Drawing.Point(431, 523);
             this.label50.Name = "label50";
             this.label50.TabIndex = 59;
             this.label50.Text = "Wache 19";
@@ -2370,15 +2371,15 @@ namespace Editor
             // cb_OrtWache19
             // 
             this.cb_OrtWache19.FormattingEnabled = true;
-            this.cb_OrtWache19.Location = new System.Drawing.Point(605, 520);
+            this.cb_OrtWache19.Location = new System.Drawing.Point(480, 520);
             this.cb_OrtWache19.Name = "cb_OrtWache19";
-            this.cb_OrtWache19.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache19.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache19.TabIndex = 60;
             // 
             // label51
             // 
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(545, 549);
+            this.label51.Location = new System.Drawing.Point(431, 549);
             this.label51.Name = "label51";
             this.label51.TabIndex = 61;
             this.label51.Text = "Wache 20";
@@ -2386,9 +2387,9 @@ namespace Editor
             // cb_OrtWache20
             // 
             this.cb_OrtWache20.FormattingEnabled = true;
-            this.cb_OrtWache20.Location = new System.Drawing.Point(605, 546);
+            this.cb_OrtWache20.Location = new System.Drawing.Point(480, 546);
             this.cb_OrtWache20.Name = "cb_OrtWache20";
-            this.cb_OrtWache20.Size = new System.Drawing.Size(175, 21);
+            this.cb_OrtWache20.Size = new System.Drawing.Size(128, 21);
             this.cb_OrtWache20.TabIndex = 62;
             // 
             // groupBox1
@@ -2443,458 +2444,458 @@ namespace Editor
             this.groupBox1.Controls.Add(this.cb_OrtGeschaefte);
             this.groupBox1.Controls.Add(this.cb_Ort_IstNotfallKHS);
             this.groupBox1.BackColor = System.Drawing.Color.Gray;
-            this.groupBox1.Location = new System.Drawing.Point(800, 306);
+            this.groupBox1.Location = new System.Drawing.Point(615, 306);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(450, 300);
+            this.groupBox1.Size = new System.Drawing.Size(447, 300);
             this.groupBox1.TabIndex = 63;
             this.groupBox1.Text = "Ortsattribute *";
             // 
             // cb_OrtPolizei
             // 
-            this.cb_OrtPolizei.Location = new System.Drawing.Point(10, 18);
+            this.cb_OrtPolizei.Location = new System.Drawing.Point(7, 18);
             this.cb_OrtPolizei.Name = "cb_OrtPolizei";
-            this.cb_OrtPolizei.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtPolizei.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtPolizei.TabIndex = 0;
             this.cb_OrtPolizei.Text = "Polizei";
             this.cb_OrtPolizei.UseVisualStyleBackColor = true;
             // 
             // cb_OrtRettungswache
             // 
-            this.cb_OrtRettungswache.Location = new System.Drawing.Point(120, 18);
+            this.cb_OrtRettungswache.Location = new System.Drawing.Point(116, 18);
             this.cb_OrtRettungswache.Name = "cb_OrtRettungswache";
-            this.cb_OrtRettungswache.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtRettungswache.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtRettungswache.TabIndex = 1;
             this.cb_OrtRettungswache.Text = "Rettungswache";
             this.cb_OrtRettungswache.UseVisualStyleBackColor = true;
             // 
             // cb_OrtFeuerwehr
             // 
-            this.cb_OrtFeuerwehr.Location = new System.Drawing.Point(230, 18);
+            this.cb_OrtFeuerwehr.Location = new System.Drawing.Point(226, 18);
             this.cb_OrtFeuerwehr.Name = "cb_OrtFeuerwehr";
-            this.cb_OrtFeuerwehr.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtFeuerwehr.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtFeuerwehr.TabIndex = 2;
             this.cb_OrtFeuerwehr.Text = "Feuerwehr";
             this.cb_OrtFeuerwehr.UseVisualStyleBackColor = true;
             // 
             // cb_OrtAutobahn
             // 
-            this.cb_OrtAutobahn.Location = new System.Drawing.Point(340, 18);
+            this.cb_OrtAutobahn.Location = new System.Drawing.Point(336, 18);
             this.cb_OrtAutobahn.Name = "cb_OrtAutobahn";
-            this.cb_OrtAutobahn.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtAutobahn.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtAutobahn.TabIndex = 3;
             this.cb_OrtAutobahn.Text = "Autobahn";
             this.cb_OrtAutobahn.UseVisualStyleBackColor = true;
             // 
             // cb_OrtBundesstrasse
             // 
-            this.cb_OrtBundesstrasse.Location = new System.Drawing.Point(10, 39);
+            this.cb_OrtBundesstrasse.Location = new System.Drawing.Point(7, 39);
             this.cb_OrtBundesstrasse.Name = "cb_OrtBundesstrasse";
-            this.cb_OrtBundesstrasse.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtBundesstrasse.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtBundesstrasse.TabIndex = 4;
             this.cb_OrtBundesstrasse.Text = "Bundesstrasse";
             this.cb_OrtBundesstrasse.UseVisualStyleBackColor = true;
             // 
             // cb_OrtLandstrasse
             // 
-            this.cb_OrtLandstrasse.Location = new System.Drawing.Point(120, 39);
+            this.cb_OrtLandstrasse.Location = new System.Drawing.Point(116, 39);
             this.cb_OrtLandstrasse.Name = "cb_OrtLandstrasse";
-            this.cb_OrtLandstrasse.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtLandstrasse.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtLandstrasse.TabIndex = 5;
             this.cb_OrtLandstrasse.Text = "Landstrasse";
             this.cb_OrtLandstrasse.UseVisualStyleBackColor = true;
             // 
             // cb_OrtBahnstrecke
             // 
-            this.cb_OrtBahnstrecke.Location = new System.Drawing.Point(230, 39);
+            this.cb_OrtBahnstrecke.Location = new System.Drawing.Point(226, 39);
             this.cb_OrtBahnstrecke.Name = "cb_OrtBahnstrecke";
-            this.cb_OrtBahnstrecke.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtBahnstrecke.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtBahnstrecke.TabIndex = 6;
             this.cb_OrtBahnstrecke.Text = "Bahnstrecke";
             this.cb_OrtBahnstrecke.UseVisualStyleBackColor = true;
             // 
             // cb_OrtBahnhof
             // 
-            this.cb_OrtBahnhof.Location = new System.Drawing.Point(340, 39);
+            this.cb_OrtBahnhof.Location = new System.Drawing.Point(336, 39);
             this.cb_OrtBahnhof.Name = "cb_OrtBahnhof";
-            this.cb_OrtBahnhof.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtBahnhof.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtBahnhof.TabIndex = 7;
             this.cb_OrtBahnhof.Text = "Bahnhof";
             this.cb_OrtBahnhof.UseVisualStyleBackColor = true;
             // 
             // cb_OrtBahnuebergang
             // 
-            this.cb_OrtBahnuebergang.Location = new System.Drawing.Point(10, 60);
+            this.cb_OrtBahnuebergang.Location = new System.Drawing.Point(7, 60);
             this.cb_OrtBahnuebergang.Name = "cb_OrtBahnuebergang";
-            this.cb_OrtBahnuebergang.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtBahnuebergang.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtBahnuebergang.TabIndex = 8;
             this.cb_OrtBahnuebergang.Text = "Bahnübergang";
             this.cb_OrtBahnuebergang.UseVisualStyleBackColor = true;
             // 
             // cb_OrtSbahn
             // 
-            this.cb_OrtSbahn.Location = new System.Drawing.Point(120, 60);
+            this.cb_OrtSbahn.Location = new System.Drawing.Point(116, 60);
             this.cb_OrtSbahn.Name = "cb_OrtSbahn";
-            this.cb_OrtSbahn.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtSbahn.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtSbahn.TabIndex = 9;
             this.cb_OrtSbahn.Text = "S-Bahn";
             this.cb_OrtSbahn.UseVisualStyleBackColor = true;
             // 
             // cb_OrtUbahn
             // 
-            this.cb_OrtUbahn.Location = new System.Drawing.Point(230, 60);
+            this.cb_OrtUbahn.Location = new System.Drawing.Point(226, 60);
             this.cb_OrtUbahn.Name = "cb_OrtUbahn";
-            this.cb_OrtUbahn.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtUbahn.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtUbahn.TabIndex = 10;
             this.cb_OrtUbahn.Text = "U-Bahn";
             this.cb_OrtUbahn.UseVisualStyleBackColor = true;
             // 
             // cb_OrtMeer
             // 
-            this.cb_OrtMeer.Location = new System.Drawing.Point(340, 60);
+            this.cb_OrtMeer.Location = new System.Drawing.Point(336, 60);
             this.cb_OrtMeer.Name = "cb_OrtMeer";
-            this.cb_OrtMeer.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtMeer.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtMeer.TabIndex = 11;
             this.cb_OrtMeer.Text = "Meer";
             this.cb_OrtMeer.UseVisualStyleBackColor = true;
             // 
             // cb_OrtFluss
             // 
-            this.cb_OrtFluss.Location = new System.Drawing.Point(10, 81);
+            this.cb_OrtFluss.Location = new System.Drawing.Point(7, 81);
             this.cb_OrtFluss.Name = "cb_OrtFluss";
-            this.cb_OrtFluss.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtFluss.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtFluss.TabIndex = 12;
             this.cb_OrtFluss.Text = "Fluss";
             this.cb_OrtFluss.UseVisualStyleBackColor = true;
             // 
             // cb_OrtKanal
             // 
-            this.cb_OrtKanal.Location = new System.Drawing.Point(120, 81);
+            this.cb_OrtKanal.Location = new System.Drawing.Point(116, 81);
             this.cb_OrtKanal.Name = "cb_OrtKanal";
-            this.cb_OrtKanal.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtKanal.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtKanal.TabIndex = 13;
             this.cb_OrtKanal.Text = "Kanal";
             this.cb_OrtKanal.UseVisualStyleBackColor = true;
             // 
             // cb_OrtSee
             // 
-            this.cb_OrtSee.Location = new System.Drawing.Point(230, 81);
+            this.cb_OrtSee.Location = new System.Drawing.Point(226, 81);
             this.cb_OrtSee.Name = "cb_OrtSee";
-            this.cb_OrtSee.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtSee.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtSee.TabIndex = 14;
             this.cb_OrtSee.Text = "See";
             this.cb_OrtSee.UseVisualStyleBackColor = true;
             // 
             // cb_OrtBach
             // 
-            this.cb_OrtBach.Location = new System.Drawing.Point(340, 81);
+            this.cb_OrtBach.Location = new System.Drawing.Point(336, 81);
             this.cb_OrtBach.Name = "cb_OrtBach";
-            this.cb_OrtBach.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtBach.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtBach.TabIndex = 15;
             this.cb_OrtBach.Text = "Bach";
             this.cb_OrtBach.UseVisualStyleBackColor = true;
             // 
             // cb_OrtKrankenhaus
             // 
-            this.cb_OrtKrankenhaus.Location = new System.Drawing.Point(10, 102);
+            this.cb_OrtKrankenhaus.Location = new System.Drawing.Point(7, 102);
             this.cb_OrtKrankenhaus.Name = "cb_OrtKrankenhaus";
-            this.cb_OrtKrankenhaus.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtKrankenhaus.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtKrankenhaus.TabIndex = 16;
             this.cb_OrtKrankenhaus.Text = "Krankenhaus";
             this.cb_OrtKrankenhaus.UseVisualStyleBackColor = true;
             // 
             // cb_OrtPraxis
             // 
-            this.cb_OrtPraxis.Location = new System.Drawing.Point(120, 102);
+            this.cb_OrtPraxis.Location = new System.Drawing.Point(116, 102);
             this.cb_OrtPraxis.Name = "cb_OrtPraxis";
-            this.cb_OrtPraxis.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtPraxis.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtPraxis.TabIndex = 17;
             this.cb_OrtPraxis.Text = "Praxis";
             this.cb_OrtPraxis.UseVisualStyleBackColor = true;
             // 
             // cb_OrtDialyse
             // 
-            this.cb_OrtDialyse.Location = new System.Drawing.Point(230, 102);
+            this.cb_OrtDialyse.Location = new System.Drawing.Point(226, 102);
             this.cb_OrtDialyse.Name = "cb_OrtDialyse";
-            this.cb_OrtDialyse.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtDialyse.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtDialyse.TabIndex = 18;
             this.cb_OrtDialyse.Text = "Dialyse";
             this.cb_OrtDialyse.UseVisualStyleBackColor = true;
             // 
             // cb_OrtHeim
             // 
-            this.cb_OrtHeim.Location = new System.Drawing.Point(340, 102);
+            this.cb_OrtHeim.Location = new System.Drawing.Point(336, 102);
             this.cb_OrtHeim.Name = "cb_OrtHeim";
-            this.cb_OrtHeim.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtHeim.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtHeim.TabIndex = 19;
             this.cb_OrtHeim.Text = "Heim";
             this.cb_OrtHeim.UseVisualStyleBackColor = true;
             // 
             // cb_OrtZuhause
             // 
-            this.cb_OrtZuhause.Location = new System.Drawing.Point(10, 123);
+            this.cb_OrtZuhause.Location = new System.Drawing.Point(7, 123);
             this.cb_OrtZuhause.Name = "cb_OrtZuhause";
-            this.cb_OrtZuhause.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtZuhause.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtZuhause.TabIndex = 20;
             this.cb_OrtZuhause.Text = "Zuhause";
             this.cb_OrtZuhause.UseVisualStyleBackColor = true;
             // 
             // cb_OrtDisko
             // 
-            this.cb_OrtDisko.Location = new System.Drawing.Point(120, 123);
+            this.cb_OrtDisko.Location = new System.Drawing.Point(116, 123);
             this.cb_OrtDisko.Name = "cb_OrtDisko";
-            this.cb_OrtDisko.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtDisko.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtDisko.TabIndex = 21;
             this.cb_OrtDisko.Text = "Disko";
             this.cb_OrtDisko.UseVisualStyleBackColor = true;
             // 
             // cb_OrtRaststaette
             // 
-            this.cb_OrtRaststaette.Location = new System.Drawing.Point(230, 123);
+            this.cb_OrtRaststaette.Location = new System.Drawing.Point(226, 123);
             this.cb_OrtRaststaette.Name = "cb_OrtRaststaette";
-            this.cb_OrtRaststaette.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtRaststaette.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtRaststaette.TabIndex = 22;
             this.cb_OrtRaststaette.Text = "Raststätte";
             this.cb_OrtRaststaette.UseVisualStyleBackColor = true;
             // 
             // cb_OrtGaststaette
             // 
-            this.cb_OrtGaststaette.Location = new System.Drawing.Point(340, 123);
+            this.cb_OrtGaststaette.Location = new System.Drawing.Point(336, 123);
             this.cb_OrtGaststaette.Name = "cb_OrtGaststaette";
-            this.cb_OrtGaststaette.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtGaststaette.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtGaststaette.TabIndex = 23;
             this.cb_OrtGaststaette.Text = "Gaststätte";
             this.cb_OrtGaststaette.UseVisualStyleBackColor = true;
             // 
             // cb_OrtFirma
             // 
-            this.cb_OrtFirma.Location = new System.Drawing.Point(10, 144);
+            this.cb_OrtFirma.Location = new System.Drawing.Point(7, 144);
             this.cb_OrtFirma.Name = "cb_OrtFirma";
-            this.cb_OrtFirma.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtFirma.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtFirma.TabIndex = 24;
             this.cb_OrtFirma.Text = "Firma";
             this.cb_OrtFirma.UseVisualStyleBackColor = true;
             // 
             // cb_OrtAmt
             // 
-            this.cb_OrtAmt.Location = new System.Drawing.Point(120, 144);
+            this.cb_OrtAmt.Location = new System.Drawing.Point(116, 144);
             this.cb_OrtAmt.Name = "cb_OrtAmt";
-            this.cb_OrtAmt.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtAmt.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtAmt.TabIndex = 25;
             this.cb_OrtAmt.Text = "Amt";
             this.cb_OrtAmt.UseVisualStyleBackColor = true;
             // 
             // cb_OrtKirche
             // 
-            this.cb_OrtKirche.Location = new System.Drawing.Point(230, 144);
+            this.cb_OrtKirche.Location = new System.Drawing.Point(226, 144);
             this.cb_OrtKirche.Name = "cb_OrtKirche";
-            this.cb_OrtKirche.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtKirche.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtKirche.TabIndex = 26;
             this.cb_OrtKirche.Text = "Kirche";
             this.cb_OrtKirche.UseVisualStyleBackColor = true;
             // 
             // cb_OrtBerg
             // 
-            this.cb_OrtBerg.Location = new System.Drawing.Point(340, 144);
+            this.cb_OrtBerg.Location = new System.Drawing.Point(336, 144);
             this.cb_OrtBerg.Name = "cb_OrtBerg";
-            this.cb_OrtBerg.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtBerg.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtBerg.TabIndex = 27;
             this.cb_OrtBerg.Text = "Berg";
             this.cb_OrtBerg.UseVisualStyleBackColor = true;
             // 
             // cb_OrtWald
             // 
-            this.cb_OrtWald.Location = new System.Drawing.Point(10, 165);
+            this.cb_OrtWald.Location = new System.Drawing.Point(7, 165);
             this.cb_OrtWald.Name = "cb_OrtWald";
-            this.cb_OrtWald.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtWald.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtWald.TabIndex = 28;
             this.cb_OrtWald.Text = "Wald";
             this.cb_OrtWald.UseVisualStyleBackColor = true;
             // 
             // cb_OrtPark
             // 
-            this.cb_OrtPark.Location = new System.Drawing.Point(120, 165);
+            this.cb_OrtPark.Location = new System.Drawing.Point(116, 165);
             this.cb_OrtPark.Name = "cb_OrtPark";
-            this.cb_OrtPark.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtPark.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtPark.TabIndex = 29;
             this.cb_OrtPark.Text = "Park";
             this.cb_OrtPark.UseVisualStyleBackColor = true;
             // 
             // cb_OrtSki
             // 
-            this.cb_OrtSki.Location = new System.Drawing.Point(230, 165);
+            this.cb_OrtSki.Location = new System.Drawing.Point(226, 165);
             this.cb_OrtSki.Name = "cb_OrtSki";
-            this.cb_OrtSki.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtSki.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtSki.TabIndex = 30;
             this.cb_OrtSki.Text = "Ski";
             this.cb_OrtSki.UseVisualStyleBackColor = true;
             // 
             // cb_OrtSchule
             // 
-            this.cb_OrtSchule.Location = new System.Drawing.Point(340, 165);
+            this.cb_OrtSchule.Location = new System.Drawing.Point(336, 165);
             this.cb_OrtSchule.Name = "cb_OrtSchule";
-            this.cb_OrtSchule.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtSchule.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtSchule.TabIndex = 31;
             this.cb_OrtSchule.Text = "Schule";
             this.cb_OrtSchule.UseVisualStyleBackColor = true;
             // 
             // cb_OrtSportanlage
             // 
-            this.cb_OrtSportanlage.Location = new System.Drawing.Point(10, 186);
+            this.cb_OrtSportanlage.Location = new System.Drawing.Point(7, 186);
             this.cb_OrtSportanlage.Name = "cb_OrtSportanlage";
-            this.cb_OrtSportanlage.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtSportanlage.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtSportanlage.TabIndex = 32;
             this.cb_OrtSportanlage.Text = "Sportanlage";
             this.cb_OrtSportanlage.UseVisualStyleBackColor = true;
             // 
             // cb_OrtBma
             // 
-            this.cb_OrtBma.Location = new System.Drawing.Point(120, 186);
+            this.cb_OrtBma.Location = new System.Drawing.Point(116, 186);
             this.cb_OrtBma.Name = "cb_OrtBma";
-            this.cb_OrtBma.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtBma.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtBma.TabIndex = 33;
             this.cb_OrtBma.Text = "BMA";
             this.cb_OrtBma.UseVisualStyleBackColor = true;
             // 
             // cb_OrtHochhaus
             // 
-            this.cb_OrtHochhaus.Location = new System.Drawing.Point(230, 186);
+            this.cb_OrtHochhaus.Location = new System.Drawing.Point(226, 186);
             this.cb_OrtHochhaus.Name = "cb_OrtHochhaus";
-            this.cb_OrtHochhaus.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtHochhaus.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtHochhaus.TabIndex = 34;
             this.cb_OrtHochhaus.Text = "Hochhaus";
             this.cb_OrtHochhaus.UseVisualStyleBackColor = true;
             // 
             // cb_OrtTunnel
             // 
-            this.cb_OrtTunnel.Location = new System.Drawing.Point(340, 186);
+            this.cb_OrtTunnel.Location = new System.Drawing.Point(336, 186);
             this.cb_OrtTunnel.Name = "cb_OrtTunnel";
-            this.cb_OrtTunnel.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtTunnel.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtTunnel.TabIndex = 35;
             this.cb_OrtTunnel.Text = "Tunnel";
             this.cb_OrtTunnel.UseVisualStyleBackColor = true;
             // 
             // cb_OrtFest
             // 
-            this.cb_OrtFest.Location = new System.Drawing.Point(10, 207);
+            this.cb_OrtFest.Location = new System.Drawing.Point(7, 207);
             this.cb_OrtFest.Name = "cb_OrtFest";
-            this.cb_OrtFest.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtFest.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtFest.TabIndex = 36;
             this.cb_OrtFest.Text = "Fest";
             this.cb_OrtFest.UseVisualStyleBackColor = true;
             // 
             // cb_OrtAllgzielort
             // 
-            this.cb_OrtAllgzielort.Location = new System.Drawing.Point(120, 207);
+            this.cb_OrtAllgzielort.Location = new System.Drawing.Point(116, 207);
             this.cb_OrtAllgzielort.Name = "cb_OrtAllgzielort";
-            this.cb_OrtAllgzielort.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtAllgzielort.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtAllgzielort.TabIndex = 37;
             this.cb_OrtAllgzielort.Text = "Allg. Zielort";
             this.cb_OrtAllgzielort.UseVisualStyleBackColor = true;
             // 
             // cb_OrtNurzielort
             // 
-            this.cb_OrtNurzielort.Location = new System.Drawing.Point(230, 207);
+            this.cb_OrtNurzielort.Location = new System.Drawing.Point(226, 207);
             this.cb_OrtNurzielort.Name = "cb_OrtNurzielort";
-            this.cb_OrtNurzielort.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtNurzielort.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtNurzielort.TabIndex = 38;
             this.cb_OrtNurzielort.Text = "Nur Zielort";
             this.cb_OrtNurzielort.UseVisualStyleBackColor = true;
             // 
             // cb_OrtGrossindustrie
             // 
-            this.cb_OrtGrossindustrie.Location = new System.Drawing.Point(340, 207);
+            this.cb_OrtGrossindustrie.Location = new System.Drawing.Point(336, 207);
             this.cb_OrtGrossindustrie.Name = "cb_OrtGrossindustrie";
-            this.cb_OrtGrossindustrie.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtGrossindustrie.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtGrossindustrie.TabIndex = 39;
             this.cb_OrtGrossindustrie.Text = "Grossindustrie";
             this.cb_OrtGrossindustrie.UseVisualStyleBackColor = true;
             // 
             // cb_OrtGrosseGeschaefte
             // 
-            this.cb_OrtGrosseGeschaefte.Location = new System.Drawing.Point(10, 228);
+            this.cb_OrtGrosseGeschaefte.Location = new System.Drawing.Point(7, 228);
             this.cb_OrtGrosseGeschaefte.Name = "cb_OrtGrosseGeschaefte";
-            this.cb_OrtGrosseGeschaefte.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtGrosseGeschaefte.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtGrosseGeschaefte.TabIndex = 40;
             this.cb_OrtGrosseGeschaefte.Text = "Grosse Geschäfte";
             this.cb_OrtGrosseGeschaefte.UseVisualStyleBackColor = true;
             // 
             // cb_OrtHotel
             // 
-            this.cb_OrtHotel.Location = new System.Drawing.Point(120, 228);
+            this.cb_OrtHotel.Location = new System.Drawing.Point(116, 228);
             this.cb_OrtHotel.Name = "cb_OrtHotel";
-            this.cb_OrtHotel.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtHotel.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtHotel.TabIndex = 41;
             this.cb_OrtHotel.Text = "Hotel";
             this.cb_OrtHotel.UseVisualStyleBackColor = true;
             // 
             // cb_OrtStrassenkreuzung
             // 
-            this.cb_OrtStrassenkreuzung.Location = new System.Drawing.Point(230, 228);
+            this.cb_OrtStrassenkreuzung.Location = new System.Drawing.Point(226, 228);
             this.cb_OrtStrassenkreuzung.Name = "cb_OrtStrassenkreuzung";
-            this.cb_OrtStrassenkreuzung.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtStrassenkreuzung.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtStrassenkreuzung.TabIndex = 42;
             this.cb_OrtStrassenkreuzung.Text = "Strassenkreuzung";
             this.cb_OrtStrassenkreuzung.UseVisualStyleBackColor = true;
             // 
             // cb_OrtStrassenbahn
             // 
-            this.cb_OrtStrassenbahn.Location = new System.Drawing.Point(340, 228);
+            this.cb_OrtStrassenbahn.Location = new System.Drawing.Point(336, 228);
             this.cb_OrtStrassenbahn.Name = "cb_OrtStrassenbahn";
-            this.cb_OrtStrassenbahn.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtStrassenbahn.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtStrassenbahn.TabIndex = 43;
             this.cb_OrtStrassenbahn.Text = "Strassenbahn";
             this.cb_OrtStrassenbahn.UseVisualStyleBackColor = true;
             // 
             // cb_OrtFlughafen
             // 
-            this.cb_OrtFlughafen.Location = new System.Drawing.Point(10, 249);
+            this.cb_OrtFlughafen.Location = new System.Drawing.Point(7, 249);
             this.cb_OrtFlughafen.Name = "cb_OrtFlughafen";
-            this.cb_OrtFlughafen.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtFlughafen.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtFlughafen.TabIndex = 44;
             this.cb_OrtFlughafen.Text = "Flughafen";
             this.cb_OrtFlughafen.UseVisualStyleBackColor = true;
             // 
             // cb_OrtTankstelle
             // 
-            this.cb_OrtTankstelle.Location = new System.Drawing.Point(120, 249);
+            this.cb_OrtTankstelle.Location = new System.Drawing.Point(116, 249);
             this.cb_OrtTankstelle.Name = "cb_OrtTankstelle";
-            this.cb_OrtTankstelle.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtTankstelle.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtTankstelle.TabIndex = 45;
             this.cb_OrtTankstelle.Text = "Tankstelle";
             this.cb_OrtTankstelle.UseVisualStyleBackColor = true;
             // 
             // cb_OrtCenter
             // 
-            this.cb_OrtCenter.Location = new System.Drawing.Point(230, 249);
+            this.cb_OrtCenter.Location = new System.Drawing.Point(226, 249);
             this.cb_OrtCenter.Name = "cb_OrtCenter";
-            this.cb_OrtCenter.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtCenter.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtCenter.TabIndex = 46;
             this.cb_OrtCenter.Text = "Center";
             this.cb_OrtCenter.UseVisualStyleBackColor = true;
             // 
             // cb_OrtGeschaefte
             // 
-            this.cb_OrtGeschaefte.Location = new System.Drawing.Point(340, 249);
+            this.cb_OrtGeschaefte.Location = new System.Drawing.Point(336, 249);
             this.cb_OrtGeschaefte.Name = "cb_OrtGeschaefte";
-            this.cb_OrtGeschaefte.Size = new System.Drawing.Size(105, 17);
+            this.cb_OrtGeschaefte.Size = new System.Drawing.Size(108, 17);
             this.cb_OrtGeschaefte.TabIndex = 47;
             this.cb_OrtGeschaefte.Text = "Geschäfte";
             this.cb_OrtGeschaefte.UseVisualStyleBackColor = true;
             // 
             // cb_Ort_IstNotfallKHS
             // 
-            this.cb_Ort_IstNotfallKHS.Location = new System.Drawing.Point(10, 270);
+            this.cb_Ort_IstNotfallKHS.Location = new System.Drawing.Point(7, 270);
             this.cb_Ort_IstNotfallKHS.Name = "cb_Ort_IstNotfallKHS";
-            this.cb_Ort_IstNotfallKHS.Size = new System.Drawing.Size(105, 17);
+            this.cb_Ort_IstNotfallKHS.Size = new System.Drawing.Size(108, 17);
             this.cb_Ort_IstNotfallKHS.TabIndex = 48;
             this.cb_Ort_IstNotfallKHS.Text = "Notfall-KHS";
             this.cb_Ort_IstNotfallKHS.UseVisualStyleBackColor = true;
             // 
             // btnOrteSpeichern
             // 
-            this.btnOrteSpeichern.Location = new System.Drawing.Point(8, 612);
+            this.btnOrteSpeichern.Location = new System.Drawing.Point(7, 612);
             this.btnOrteSpeichern.Name = "btnOrteSpeichern";
-            this.btnOrteSpeichern.Size = new System.Drawing.Size(160, 28);
+            this.btnOrteSpeichern.Size = new System.Drawing.Size(144, 28);
             this.btnOrteSpeichern.TabIndex = 64;
             this.btnOrteSpeichern.Text = "Speichern";
             this.btnOrteSpeichern.UseVisualStyleBackColor = true;
@@ -2902,9 +2903,9 @@ namespace Editor
             // 
             // btnOrteSpeichernStrasse
             // 
-            this.btnOrteSpeichernStrasse.Location = new System.Drawing.Point(178, 612);
+            this.btnOrteSpeichernStrasse.Location = new System.Drawing.Point(156, 612);
             this.btnOrteSpeichernStrasse.Name = "btnOrteSpeichernStrasse";
-            this.btnOrteSpeichernStrasse.Size = new System.Drawing.Size(160, 28);
+            this.btnOrteSpeichernStrasse.Size = new System.Drawing.Size(144, 28);
             this.btnOrteSpeichernStrasse.TabIndex = 65;
             this.btnOrteSpeichernStrasse.Text = "Speichern, weitere Strasse";
             this.btnOrteSpeichernStrasse.UseVisualStyleBackColor = true;
@@ -2912,9 +2913,9 @@ namespace Editor
             // 
             // btnOrteFelder
             // 
-            this.btnOrteFelder.Location = new System.Drawing.Point(348, 612);
+            this.btnOrteFelder.Location = new System.Drawing.Point(306, 612);
             this.btnOrteFelder.Name = "btnOrteFelder";
-            this.btnOrteFelder.Size = new System.Drawing.Size(160, 28);
+            this.btnOrteFelder.Size = new System.Drawing.Size(144, 28);
             this.btnOrteFelder.TabIndex = 66;
             this.btnOrteFelder.Text = "Felder leeren";
             this.btnOrteFelder.UseVisualStyleBackColor = true;
@@ -2922,9 +2923,9 @@ namespace Editor
             // 
             // btnOrteLoeschen
             // 
-            this.btnOrteLoeschen.Location = new System.Drawing.Point(518, 612);
+            this.btnOrteLoeschen.Location = new System.Drawing.Point(456, 612);
             this.btnOrteLoeschen.Name = "btnOrteLoeschen";
-            this.btnOrteLoeschen.Size = new System.Drawing.Size(160, 28);
+            this.btnOrteLoeschen.Size = new System.Drawing.Size(144, 28);
             this.btnOrteLoeschen.TabIndex = 67;
             this.btnOrteLoeschen.Text = "Löschen";
             this.btnOrteLoeschen.UseVisualStyleBackColor = true;
@@ -2932,9 +2933,9 @@ namespace Editor
             // 
             // btnOrteAutoWachfolge
             // 
-            this.btnOrteAutoWachfolge.Location = new System.Drawing.Point(688, 612);
+            this.btnOrteAutoWachfolge.Location = new System.Drawing.Point(605, 612);
             this.btnOrteAutoWachfolge.Name = "btnOrteAutoWachfolge";
-            this.btnOrteAutoWachfolge.Size = new System.Drawing.Size(160, 28);
+            this.btnOrteAutoWachfolge.Size = new System.Drawing.Size(144, 28);
             this.btnOrteAutoWachfolge.TabIndex = 68;
             this.btnOrteAutoWachfolge.Text = "Wachfolge automatisch";
             this.btnOrteAutoWachfolge.UseVisualStyleBackColor = true;
@@ -2942,9 +2943,9 @@ namespace Editor
             // 
             // btImportOrte
             // 
-            this.btImportOrte.Location = new System.Drawing.Point(858, 612);
+            this.btImportOrte.Location = new System.Drawing.Point(755, 612);
             this.btImportOrte.Name = "btImportOrte";
-            this.btImportOrte.Size = new System.Drawing.Size(160, 28);
+            this.btImportOrte.Size = new System.Drawing.Size(144, 28);
             this.btImportOrte.TabIndex = 69;
             this.btImportOrte.Text = "Import aus Zwischenablage";
             this.btImportOrte.UseVisualStyleBackColor = true;
@@ -2952,9 +2953,9 @@ namespace Editor
             // 
             // btOrteAllesLoeschen
             // 
-            this.btOrteAllesLoeschen.Location = new System.Drawing.Point(1028, 612);
+            this.btOrteAllesLoeschen.Location = new System.Drawing.Point(904, 612);
             this.btOrteAllesLoeschen.Name = "btOrteAllesLoeschen";
-            this.btOrteAllesLoeschen.Size = new System.Drawing.Size(160, 28);
+            this.btOrteAllesLoeschen.Size = new System.Drawing.Size(144, 28);
             this.btOrteAllesLoeschen.TabIndex = 70;
             this.btOrteAllesLoeschen.Text = "Alle Orte löschen";
             this.btOrteAllesLoeschen.UseVisualStyleBackColor = true;
@@ -2991,12 +2992,12 @@ namespace Editor
             this.cTransportplatz,
             this.cGPS,
             this.cOptionen});
-            this.dataGridView1.Location = new System.Drawing.Point(6, 6);
+            this.dataGridView1.Location = new System.Drawing.Point(5, 6);
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new System.Drawing.Size(1244, 296);
+            this.dataGridView1.Size = new System.Drawing.Size(1057, 296);
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             // 
@@ -3005,175 +3006,175 @@ namespace Editor
             this.cID.HeaderText = "ID";
             this.cID.Name = "cID";
             this.cID.ReadOnly = true;
-            this.cID.Width = 40;
+            this.cID.Width = 34;
             // 
             // cName
             // 
             this.cName.HeaderText = "Rufname";
             this.cName.Name = "cName";
             this.cName.ReadOnly = true;
-            this.cName.Width = 150;
+            this.cName.Width = 128;
             // 
             // cFztyp
             // 
             this.cFztyp.HeaderText = "Typ";
             this.cFztyp.Name = "cFztyp";
             this.cFztyp.ReadOnly = true;
-            this.cFztyp.Width = 50;
+            this.cFztyp.Width = 42;
             // 
             // cStandort
             // 
             this.cStandort.HeaderText = "Standort";
             this.cStandort.Name = "cStandort";
             this.cStandort.ReadOnly = true;
-            this.cStandort.Width = 200;
+            this.cStandort.Width = 170;
             // 
             // cLeitstelle
             // 
             this.cLeitstelle.HeaderText = "Leitstelle";
             this.cLeitstelle.Name = "cLeitstelle";
             this.cLeitstelle.ReadOnly = true;
-            this.cLeitstelle.Width = 110;
+            this.cLeitstelle.Width = 94;
             // 
             // cLandkreis
             // 
             this.cLandkreis.HeaderText = "Landkreis";
             this.cLandkreis.Name = "cLandkreis";
             this.cLandkreis.ReadOnly = true;
-            this.cLandkreis.Width = 110;
+            this.cLandkreis.Width = 94;
             // 
             // cOrganisation
             // 
             this.cOrganisation.HeaderText = "Org.";
             this.cOrganisation.Name = "cOrganisation";
             this.cOrganisation.ReadOnly = true;
-            this.cOrganisation.Width = 50;
+            this.cOrganisation.Width = 42;
             // 
             // cDME
             // 
             this.cDME.HeaderText = "DME";
             this.cDME.Name = "cDME";
             this.cDME.ReadOnly = true;
-            this.cDME.Width = 50;
+            this.cDME.Width = 42;
             // 
             // cFME
             // 
             this.cFME.HeaderText = "FME";
             this.cFME.Name = "cFME";
             this.cFME.ReadOnly = true;
-            this.cFME.Width = 50;
+            this.cFME.Width = 42;
             // 
             // cFax
             // 
             this.cFax.HeaderText = "Fax";
             this.cFax.Name = "cFax";
             this.cFax.ReadOnly = true;
-            this.cFax.Width = 50;
+            this.cFax.Width = 42;
             // 
             // cTel
             // 
             this.cTel.HeaderText = "Tel";
             this.cTel.Name = "cTel";
             this.cTel.ReadOnly = true;
-            this.cTel.Width = 50;
+            this.cTel.Width = 42;
             // 
             // cDat
             // 
             this.cDat.HeaderText = "Dat";
             this.cDat.Name = "cDat";
             this.cDat.ReadOnly = true;
-            this.cDat.Width = 50;
+            this.cDat.Width = 42;
             // 
             // cGong
             // 
             this.cGong.HeaderText = "Gong";
             this.cGong.Name = "cGong";
             this.cGong.ReadOnly = true;
-            this.cGong.Width = 50;
+            this.cGong.Width = 42;
             // 
             // cProbealarm
             // 
             this.cProbealarm.HeaderText = "Probealarm";
             this.cProbealarm.Name = "cProbealarm";
             this.cProbealarm.ReadOnly = true;
-            this.cProbealarm.Width = 100;
+            this.cProbealarm.Width = 85;
             // 
             // cIstwache
             // 
             this.cIstwache.HeaderText = "ab Wache";
             this.cIstwache.Name = "cIstwache";
             this.cIstwache.ReadOnly = true;
-            this.cIstwache.Width = 50;
+            this.cIstwache.Width = 42;
             // 
             // cIstfz
             // 
             this.cIstfz.HeaderText = "ist Fz";
             this.cIstfz.Name = "cIstfz";
             this.cIstfz.ReadOnly = true;
-            this.cIstfz.Width = 50;
+            this.cIstfz.Width = 42;
             // 
             // cIstfms
             // 
             this.cIstfms.HeaderText = "FMS";
             this.cIstfms.Name = "cIstfms";
             this.cIstfms.ReadOnly = true;
-            this.cIstfms.Width = 50;
+            this.cIstfms.Width = 42;
             // 
             // cFME1
             // 
             this.cFME1.HeaderText = "FME 1";
             this.cFME1.Name = "cFME1";
             this.cFME1.ReadOnly = true;
-            this.cFME1.Width = 50;
+            this.cFME1.Width = 42;
             // 
             // cFME2
             // 
             this.cFME2.HeaderText = "FME 2";
             this.cFME2.Name = "cFME2";
             this.cFME2.ReadOnly = true;
-            this.cFME2.Width = 50;
+            this.cFME2.Width = 42;
             // 
             // cFME3
             // 
             this.cFME3.HeaderText = "FME 3";
             this.cFME3.Name = "cFME3";
             this.cFME3.ReadOnly = true;
-            this.cFME3.Width = 50;
+            this.cFME3.Width = 42;
             // 
             // cFunkkanal
             // 
             this.cFunkkanal.HeaderText = "Funkkanal";
             this.cFunkkanal.Name = "cFunkkanal";
             this.cFunkkanal.ReadOnly = true;
-            this.cFunkkanal.Width = 70;
+            this.cFunkkanal.Width = 60;
             // 
             // cSchicht
             // 
             this.cSchicht.HeaderText = "Schicht";
             this.cSchicht.Name = "cSchicht";
             this.cSchicht.ReadOnly = true;
-            this.cSchicht.Width = 150;
+            this.cSchicht.Width = 128;
             // 
             // cTransportplatz
             // 
             this.cTransportplatz.HeaderText = "Transportplätze";
             this.cTransportplatz.Name = "cTransportplatz";
             this.cTransportplatz.ReadOnly = true;
-            this.cTransportplatz.Width = 50;
+            this.cTransportplatz.Width = 42;
             // 
             // cGPS
             // 
             this.cGPS.HeaderText = "GPS";
             this.cGPS.Name = "cGPS";
             this.cGPS.ReadOnly = true;
-            this.cGPS.Width = 50;
+            this.cGPS.Width = 42;
             // 
             // cOptionen
             // 
             this.cOptionen.HeaderText = "Optionen";
             this.cOptionen.Name = "cOptionen";
             this.cOptionen.ReadOnly = true;
-            this.cOptionen.Width = 120;
+            this.cOptionen.Width = 102;
             // 
             // groupBox4
             // 
@@ -3216,47 +3217,47 @@ namespace Editor
             this.groupBox4.Controls.Add(this.nudGong);
             this.groupBox4.Controls.Add(this.label65);
             this.groupBox4.Controls.Add(this.clBFahrzeugOption);
-            this.groupBox4.Location = new System.Drawing.Point(6, 306);
+            this.groupBox4.Location = new System.Drawing.Point(5, 306);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(640, 410);
+            this.groupBox4.Size = new System.Drawing.Size(544, 410);
             this.groupBox4.TabIndex = 1;
             this.groupBox4.Text = "Fahrzeugdaten";
             // 
             // label52
             // 
             this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(10, 25);
+            this.label52.Location = new System.Drawing.Point(8, 25);
             this.label52.Name = "label52";
             this.label52.TabIndex = 0;
             this.label52.Text = "ID";
             // 
             // tb_FzID
             // 
-            this.tb_FzID.Location = new System.Drawing.Point(115, 22);
+            this.tb_FzID.Location = new System.Drawing.Point(98, 22);
             this.tb_FzID.Name = "tb_FzID";
             this.tb_FzID.ReadOnly = true;
-            this.tb_FzID.Size = new System.Drawing.Size(60, 20);
+            this.tb_FzID.Size = new System.Drawing.Size(51, 20);
             this.tb_FzID.TabIndex = 1;
             // 
             // label53
             // 
             this.label53.AutoSize = true;
-            this.label53.Location = new System.Drawing.Point(10, 52);
+            this.label53.Location = new System.Drawing.Point(8, 52);
             this.label53.Name = "label53";
             this.label53.TabIndex = 2;
             this.label53.Text = "Rufname *";
             // 
             // tb_FzRufzeichen
             // 
-            this.tb_FzRufzeichen.Location = new System.Drawing.Point(115, 49);
+            this.tb_FzRufzeichen.Location = new System.Drawing.Point(98, 49);
             this.tb_FzRufzeichen.Name = "tb_FzRufzeichen";
-            this.tb_FzRufzeichen.Size = new System.Drawing.Size(200, 20);
+            this.tb_FzRufzeichen.Size = new System.Drawing.Size(170, 20);
             this.tb_FzRufzeichen.TabIndex = 3;
             // 
             // label54
             // 
             this.label54.AutoSize = true;
-            this.label54.Location = new System.Drawing.Point(10, 79);
+            this.label54.Location = new System.Drawing.Point(8, 79);
             this.label54.Name = "label54";
             this.label54.TabIndex = 4;
             this.label54.Text = "Standort *";
@@ -3264,15 +3265,15 @@ namespace Editor
             // cb_FzStandort
             // 
             this.cb_FzStandort.FormattingEnabled = true;
-            this.cb_FzStandort.Location = new System.Drawing.Point(115, 76);
+            this.cb_FzStandort.Location = new System.Drawing.Point(98, 76);
             this.cb_FzStandort.Name = "cb_FzStandort";
-            this.cb_FzStandort.Size = new System.Drawing.Size(200, 21);
+            this.cb_FzStandort.Size = new System.Drawing.Size(170, 21);
             this.cb_FzStandort.TabIndex = 5;
             // 
             // label55
             // 
             this.label55.AutoSize = true;
-            this.label55.Location = new System.Drawing.Point(10, 106);
+            this.label55.Location = new System.Drawing.Point(8, 106);
             this.label55.Name = "label55";
             this.label55.TabIndex = 6;
             this.label55.Text = "Landkreis *";
@@ -3280,15 +3281,15 @@ namespace Editor
             // cb_FzLandkreis
             // 
             this.cb_FzLandkreis.FormattingEnabled = true;
-            this.cb_FzLandkreis.Location = new System.Drawing.Point(115, 103);
+            this.cb_FzLandkreis.Location = new System.Drawing.Point(98, 103);
             this.cb_FzLandkreis.Name = "cb_FzLandkreis";
-            this.cb_FzLandkreis.Size = new System.Drawing.Size(200, 21);
+            this.cb_FzLandkreis.Size = new System.Drawing.Size(170, 21);
             this.cb_FzLandkreis.TabIndex = 7;
             // 
             // label56
             // 
             this.label56.AutoSize = true;
-            this.label56.Location = new System.Drawing.Point(10, 133);
+            this.label56.Location = new System.Drawing.Point(8, 133);
             this.label56.Name = "label56";
             this.label56.TabIndex = 8;
             this.label56.Text = "Leitstelle *";
@@ -3296,15 +3297,15 @@ namespace Editor
             // cb_FzLeitstelle
             // 
             this.cb_FzLeitstelle.FormattingEnabled = true;
-            this.cb_FzLeitstelle.Location = new System.Drawing.Point(115, 130);
+            this.cb_FzLeitstelle.Location = new System.Drawing.Point(98, 130);
             this.cb_FzLeitstelle.Name = "cb_FzLeitstelle";
-            this.cb_FzLeitstelle.Size = new System.Drawing.Size(200, 21);
+            this.cb_FzLeitstelle.Size = new System.Drawing.Size(170, 21);
             this.cb_FzLeitstelle.TabIndex = 9;
             // 
             // label57
             // 
             this.label57.AutoSize = true;
-            this.label57.Location = new System.Drawing.Point(10, 160);
+            this.label57.Location = new System.Drawing.Point(8, 160);
             this.label57.Name = "label57";
             this.label57.TabIndex = 10;
             this.label57.Text = "Organisation *";
@@ -3318,15 +3319,15 @@ namespace Editor
             "Feuerwehr",
             "Rettungsdienst",
             "THW"});
-            this.cb_FzOrganisation.Location = new System.Drawing.Point(115, 157);
+            this.cb_FzOrganisation.Location = new System.Drawing.Point(98, 157);
             this.cb_FzOrganisation.Name = "cb_FzOrganisation";
-            this.cb_FzOrganisation.Size = new System.Drawing.Size(200, 21);
+            this.cb_FzOrganisation.Size = new System.Drawing.Size(170, 21);
             this.cb_FzOrganisation.TabIndex = 11;
             // 
             // label58
             // 
             this.label58.AutoSize = true;
-            this.label58.Location = new System.Drawing.Point(10, 187);
+            this.label58.Location = new System.Drawing.Point(8, 187);
             this.label58.Name = "label58";
             this.label58.TabIndex = 12;
             this.label58.Text = "Fahrzeugtyp *";
@@ -3410,15 +3411,15 @@ namespace Editor
             "AB-RUESTMATERIAL",
             "AB-VENTILATOR",
             "POLIZEI"});
-            this.cb_FzFZTyp.Location = new System.Drawing.Point(115, 184);
+            this.cb_FzFZTyp.Location = new System.Drawing.Point(98, 184);
             this.cb_FzFZTyp.Name = "cb_FzFZTyp";
-            this.cb_FzFZTyp.Size = new System.Drawing.Size(200, 21);
+            this.cb_FzFZTyp.Size = new System.Drawing.Size(170, 21);
             this.cb_FzFZTyp.TabIndex = 13;
             // 
             // label59
             // 
             this.label59.AutoSize = true;
-            this.label59.Location = new System.Drawing.Point(10, 214);
+            this.label59.Location = new System.Drawing.Point(8, 214);
             this.label59.Name = "label59";
             this.label59.TabIndex = 14;
             this.label59.Text = "Funkkanal";
@@ -3426,15 +3427,15 @@ namespace Editor
             // cb_FzFunkkanal
             // 
             this.cb_FzFunkkanal.FormattingEnabled = true;
-            this.cb_FzFunkkanal.Location = new System.Drawing.Point(115, 211);
+            this.cb_FzFunkkanal.Location = new System.Drawing.Point(98, 211);
             this.cb_FzFunkkanal.Name = "cb_FzFunkkanal";
-            this.cb_FzFunkkanal.Size = new System.Drawing.Size(200, 21);
+            this.cb_FzFunkkanal.Size = new System.Drawing.Size(170, 21);
             this.cb_FzFunkkanal.TabIndex = 15;
             // 
             // label60
             // 
             this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(10, 241);
+            this.label60.Location = new System.Drawing.Point(8, 241);
             this.label60.Name = "label60";
             this.label60.TabIndex = 16;
             this.label60.Text = "Probealarmgebiet";
@@ -3442,177 +3443,177 @@ namespace Editor
             // cb_FzProberuf
             // 
             this.cb_FzProberuf.FormattingEnabled = true;
-            this.cb_FzProberuf.Location = new System.Drawing.Point(115, 238);
+            this.cb_FzProberuf.Location = new System.Drawing.Point(98, 238);
             this.cb_FzProberuf.Name = "cb_FzProberuf";
-            this.cb_FzProberuf.Size = new System.Drawing.Size(200, 21);
+            this.cb_FzProberuf.Size = new System.Drawing.Size(170, 21);
             this.cb_FzProberuf.TabIndex = 17;
             // 
             // label61
             // 
             this.label61.AutoSize = true;
-            this.label61.Location = new System.Drawing.Point(10, 268);
+            this.label61.Location = new System.Drawing.Point(8, 268);
             this.label61.Name = "label61";
             this.label61.TabIndex = 18;
             this.label61.Text = "FME-Schleife 1";
             // 
             // tb_FzFME1
             // 
-            this.tb_FzFME1.Location = new System.Drawing.Point(115, 265);
+            this.tb_FzFME1.Location = new System.Drawing.Point(98, 265);
             this.tb_FzFME1.Name = "tb_FzFME1";
-            this.tb_FzFME1.Size = new System.Drawing.Size(200, 20);
+            this.tb_FzFME1.Size = new System.Drawing.Size(170, 20);
             this.tb_FzFME1.TabIndex = 19;
             // 
             // label62
             // 
             this.label62.AutoSize = true;
-            this.label62.Location = new System.Drawing.Point(10, 295);
+            this.label62.Location = new System.Drawing.Point(8, 295);
             this.label62.Name = "label62";
             this.label62.TabIndex = 20;
             this.label62.Text = "FME-Schleife 2";
             // 
             // tb_FzFME2
             // 
-            this.tb_FzFME2.Location = new System.Drawing.Point(115, 292);
+            this.tb_FzFME2.Location = new System.Drawing.Point(98, 292);
             this.tb_FzFME2.Name = "tb_FzFME2";
-            this.tb_FzFME2.Size = new System.Drawing.Size(200, 20);
+            this.tb_FzFME2.Size = new System.Drawing.Size(170, 20);
             this.tb_FzFME2.TabIndex = 21;
             // 
             // label63
             // 
             this.label63.AutoSize = true;
-            this.label63.Location = new System.Drawing.Point(10, 322);
+            this.label63.Location = new System.Drawing.Point(8, 322);
             this.label63.Name = "label63";
             this.label63.TabIndex = 22;
             this.label63.Text = "FME-Schleife 3";
             // 
             // tb_FzFME3
             // 
-            this.tb_FzFME3.Location = new System.Drawing.Point(115, 319);
+            this.tb_FzFME3.Location = new System.Drawing.Point(98, 319);
             this.tb_FzFME3.Name = "tb_FzFME3";
-            this.tb_FzFME3.Size = new System.Drawing.Size(200, 20);
+            this.tb_FzFME3.Size = new System.Drawing.Size(170, 20);
             this.tb_FzFME3.TabIndex = 23;
             // 
             // label64
             // 
             this.label64.AutoSize = true;
-            this.label64.Location = new System.Drawing.Point(10, 349);
+            this.label64.Location = new System.Drawing.Point(8, 349);
             this.label64.Name = "label64";
             this.label64.TabIndex = 24;
             this.label64.Text = "Transportplätze";
             // 
             // nud_FzTransportplaetze
             // 
-            this.nud_FzTransportplaetze.Location = new System.Drawing.Point(115, 346);
+            this.nud_FzTransportplaetze.Location = new System.Drawing.Point(98, 346);
             this.nud_FzTransportplaetze.Name = "nud_FzTransportplaetze";
-            this.nud_FzTransportplaetze.Size = new System.Drawing.Size(60, 20);
+            this.nud_FzTransportplaetze.Size = new System.Drawing.Size(51, 20);
             this.nud_FzTransportplaetze.TabIndex = 25;
             // 
             // cb_FzIstFz
             // 
-            this.cb_FzIstFz.Location = new System.Drawing.Point(335, 22);
+            this.cb_FzIstFz.Location = new System.Drawing.Point(285, 22);
             this.cb_FzIstFz.Name = "cb_FzIstFz";
-            this.cb_FzIstFz.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzIstFz.Size = new System.Drawing.Size(85, 17);
             this.cb_FzIstFz.TabIndex = 26;
             this.cb_FzIstFz.Text = "ist Fahrzeug";
             this.cb_FzIstFz.UseVisualStyleBackColor = true;
             // 
             // cb_FzAbWache
             // 
-            this.cb_FzAbWache.Location = new System.Drawing.Point(335, 47);
+            this.cb_FzAbWache.Location = new System.Drawing.Point(285, 47);
             this.cb_FzAbWache.Name = "cb_FzAbWache";
-            this.cb_FzAbWache.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzAbWache.Size = new System.Drawing.Size(85, 17);
             this.cb_FzAbWache.TabIndex = 27;
             this.cb_FzAbWache.Text = "ab Wache";
             this.cb_FzAbWache.UseVisualStyleBackColor = true;
             // 
             // cb_FzFMS
             // 
-            this.cb_FzFMS.Location = new System.Drawing.Point(335, 72);
+            this.cb_FzFMS.Location = new System.Drawing.Point(285, 72);
             this.cb_FzFMS.Name = "cb_FzFMS";
-            this.cb_FzFMS.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzFMS.Size = new System.Drawing.Size(85, 17);
             this.cb_FzFMS.TabIndex = 28;
             this.cb_FzFMS.Text = "FMS";
             this.cb_FzFMS.UseVisualStyleBackColor = true;
             // 
             // cb_FzGPS
             // 
-            this.cb_FzGPS.Location = new System.Drawing.Point(335, 97);
+            this.cb_FzGPS.Location = new System.Drawing.Point(285, 97);
             this.cb_FzGPS.Name = "cb_FzGPS";
-            this.cb_FzGPS.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzGPS.Size = new System.Drawing.Size(85, 17);
             this.cb_FzGPS.TabIndex = 29;
             this.cb_FzGPS.Text = "GPS";
             this.cb_FzGPS.UseVisualStyleBackColor = true;
             // 
             // cb_FzFME
             // 
-            this.cb_FzFME.Location = new System.Drawing.Point(335, 122);
+            this.cb_FzFME.Location = new System.Drawing.Point(285, 122);
             this.cb_FzFME.Name = "cb_FzFME";
-            this.cb_FzFME.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzFME.Size = new System.Drawing.Size(85, 17);
             this.cb_FzFME.TabIndex = 30;
             this.cb_FzFME.Text = "FME";
             this.cb_FzFME.UseVisualStyleBackColor = true;
             // 
             // cb_FzDME
             // 
-            this.cb_FzDME.Location = new System.Drawing.Point(335, 147);
+            this.cb_FzDME.Location = new System.Drawing.Point(285, 147);
             this.cb_FzDME.Name = "cb_FzDME";
-            this.cb_FzDME.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzDME.Size = new System.Drawing.Size(85, 17);
             this.cb_FzDME.TabIndex = 31;
             this.cb_FzDME.Text = "DME";
             this.cb_FzDME.UseVisualStyleBackColor = true;
             // 
             // cb_FzDat
             // 
-            this.cb_FzDat.Location = new System.Drawing.Point(335, 172);
+            this.cb_FzDat.Location = new System.Drawing.Point(285, 172);
             this.cb_FzDat.Name = "cb_FzDat";
-            this.cb_FzDat.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzDat.Size = new System.Drawing.Size(85, 17);
             this.cb_FzDat.TabIndex = 32;
             this.cb_FzDat.Text = "Dat";
             this.cb_FzDat.UseVisualStyleBackColor = true;
             // 
             // cb_FzFax
             // 
-            this.cb_FzFax.Location = new System.Drawing.Point(335, 197);
+            this.cb_FzFax.Location = new System.Drawing.Point(285, 197);
             this.cb_FzFax.Name = "cb_FzFax";
-            this.cb_FzFax.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzFax.Size = new System.Drawing.Size(85, 17);
             this.cb_FzFax.TabIndex = 33;
             this.cb_FzFax.Text = "Fax";
             this.cb_FzFax.UseVisualStyleBackColor = true;
             // 
             // cb_FzTel
             // 
-            this.cb_FzTel.Location = new System.Drawing.Point(335, 222);
+            this.cb_FzTel.Location = new System.Drawing.Point(285, 222);
             this.cb_FzTel.Name = "cb_FzTel";
-            this.cb_FzTel.Size = new System.Drawing.Size(100, 17);
+            this.cb_FzTel.Size = new System.Drawing.Size(85, 17);
             this.cb_FzTel.TabIndex = 34;
             this.cb_FzTel.Text = "Tel";
             this.cb_FzTel.UseVisualStyleBackColor = true;
             // 
             // cbGong
             // 
-            this.cbGong.Location = new System.Drawing.Point(335, 247);
+            this.cbGong.Location = new System.Drawing.Point(285, 247);
             this.cbGong.Name = "cbGong";
-            this.cbGong.Size = new System.Drawing.Size(100, 17);
+            this.cbGong.Size = new System.Drawing.Size(85, 17);
             this.cbGong.TabIndex = 35;
             this.cbGong.Text = "Gong";
             this.cbGong.UseVisualStyleBackColor = true;
             // 
             // nudGong
             // 
-            this.nudGong.Location = new System.Drawing.Point(440, 247);
+            this.nudGong.Location = new System.Drawing.Point(374, 247);
             this.nudGong.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
             this.nudGong.Name = "nudGong";
-            this.nudGong.Size = new System.Drawing.Size(50, 20);
+            this.nudGong.Size = new System.Drawing.Size(42, 20);
             this.nudGong.TabIndex = 36;
             // 
             // label65
             // 
             this.label65.AutoSize = true;
-            this.label65.Location = new System.Drawing.Point(500, 22);
+            this.label65.Location = new System.Drawing.Point(425, 22);
             this.label65.Name = "label65";
             this.label65.TabIndex = 37;
             this.label65.Text = "Optionen";
@@ -3620,9 +3621,9 @@ namespace Editor
             // clBFahrzeugOption
             // 
             this.clBFahrzeugOption.FormattingEnabled = true;
-            this.clBFahrzeugOption.Location = new System.Drawing.Point(500, 40);
+            this.clBFahrzeugOption.Location = new System.Drawing.Point(425, 40);
             this.clBFahrzeugOption.Name = "clBFahrzeugOption";
-            this.clBFahrzeugOption.Size = new System.Drawing.Size(130, 214);
+            this.clBFahrzeugOption.Size = new System.Drawing.Size(110, 214);
             this.clBFahrzeugOption.TabIndex = 38;
             // 
             // groupBox3
@@ -3670,16 +3671,16 @@ namespace Editor
             this.groupBox3.Controls.Add(this.cb_S3Sa);
             this.groupBox3.Controls.Add(this.cb_S3So);
             this.groupBox3.Controls.Add(this.cb_S3Fe);
-            this.groupBox3.Location = new System.Drawing.Point(652, 306);
+            this.groupBox3.Location = new System.Drawing.Point(554, 306);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(598, 130);
+            this.groupBox3.Size = new System.Drawing.Size(508, 130);
             this.groupBox3.TabIndex = 2;
             this.groupBox3.Text = "Schichten (Beginn, Ende, Tage)";
             // 
             // label66
             // 
             this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(80, 20);
+            this.label66.Location = new System.Drawing.Point(68, 20);
             this.label66.Name = "label66";
             this.label66.TabIndex = 0;
             this.label66.Text = "Beginn";
@@ -3687,7 +3688,7 @@ namespace Editor
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(135, 20);
+            this.label67.Location = new System.Drawing.Point(115, 20);
             this.label67.Name = "label67";
             this.label67.TabIndex = 1;
             this.label67.Text = "Ende";
@@ -3695,7 +3696,7 @@ namespace Editor
             // label68
             // 
             this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(195, 20);
+            this.label68.Location = new System.Drawing.Point(166, 20);
             this.label68.Name = "label68";
             this.label68.TabIndex = 2;
             this.label68.Text = "Mo";
@@ -3703,7 +3704,7 @@ namespace Editor
             // label69
             // 
             this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(240, 20);
+            this.label69.Location = new System.Drawing.Point(204, 20);
             this.label69.Name = "label69";
             this.label69.TabIndex = 3;
             this.label69.Text = "Di";
@@ -3711,7 +3712,7 @@ namespace Editor
             // label70
             // 
             this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(285, 20);
+            this.label70.Location = new System.Drawing.Point(242, 20);
             this.label70.Name = "label70";
             this.label70.TabIndex = 4;
             this.label70.Text = "Mi";
@@ -3719,7 +3720,7 @@ namespace Editor
             // label71
             // 
             this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(330, 20);
+            this.label71.Location = new System.Drawing.Point(280, 20);
             this.label71.Name = "label71";
             this.label71.TabIndex = 5;
             this.label71.Text = "Do";
@@ -3727,7 +3728,7 @@ namespace Editor
             // label72
             // 
             this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(375, 20);
+            this.label72.Location = new System.Drawing.Point(319, 20);
             this.label72.Name = "label72";
             this.label72.TabIndex = 6;
             this.label72.Text = "Fr";
@@ -3735,7 +3736,7 @@ namespace Editor
             // label73
             // 
             this.label73.AutoSize = true;
-            this.label73.Location = new System.Drawing.Point(420, 20);
+            this.label73.Location = new System.Drawing.Point(357, 20);
             this.label73.Name = "label73";
             this.label73.TabIndex = 7;
             this.label73.Text = "Sa";
@@ -3743,7 +3744,7 @@ namespace Editor
             // label74
             // 
             this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(465, 20);
+            this.label74.Location = new System.Drawing.Point(395, 20);
             this.label74.Name = "label74";
             this.label74.TabIndex = 8;
             this.label74.Text = "So";
@@ -3751,7 +3752,7 @@ namespace Editor
             // label75
             // 
             this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(510, 20);
+            this.label75.Location = new System.Drawing.Point(434, 20);
             this.label75.Name = "label75";
             this.label75.TabIndex = 9;
             this.label75.Text = "Fe";
@@ -3759,97 +3760,97 @@ namespace Editor
             // label76
             // 
             this.label76.AutoSize = true;
-            this.label76.Location = new System.Drawing.Point(10, 41);
+            this.label76.Location = new System.Drawing.Point(8, 41);
             this.label76.Name = "label76";
             this.label76.TabIndex = 10;
             this.label76.Text = "Schicht 1";
             // 
             // mtb_FzSchicht1Start
             // 
-            this.mtb_FzSchicht1Start.Location = new System.Drawing.Point(80, 38);
+            this.mtb_FzSchicht1Start.Location = new System.Drawing.Point(68, 38);
             this.mtb_FzSchicht1Start.Mask = "00:00";
             this.mtb_FzSchicht1Start.Name = "mtb_FzSchicht1Start";
-            this.mtb_FzSchicht1Start.Size = new System.Drawing.Size(45, 20);
+            this.mtb_FzSchicht1Start.Size = new System.Drawing.Size(38, 20);
             this.mtb_FzSchicht1Start.TabIndex = 11;
             this.mtb_FzSchicht1Start.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // mtb_FzSchicht1Ende
             // 
-            this.mtb_FzSchicht1Ende.Location = new System.Drawing.Point(135, 38);
+            this.mtb_FzSchicht1Ende.Location = new System.Drawing.Point(115, 38);
             this.mtb_FzSchicht1Ende.Mask = "00:00";
             this.mtb_FzSchicht1Ende.Name = "mtb_FzSchicht1Ende";
-            this.mtb_FzSchicht1Ende.Size = new System.Drawing.Size(45, 20);
+            this.mtb_FzSchicht1Ende.Size = new System.Drawing.Size(38, 20);
             this.mtb_FzSchicht1Ende.TabIndex = 12;
             this.mtb_FzSchicht1Ende.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // cb_S1Mo
             // 
-            this.cb_S1Mo.Location = new System.Drawing.Point(197, 40);
+            this.cb_S1Mo.Location = new System.Drawing.Point(167, 40);
             this.cb_S1Mo.Name = "cb_S1Mo";
-            this.cb_S1Mo.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1Mo.Size = new System.Drawing.Size(14, 17);
             this.cb_S1Mo.TabIndex = 13;
             this.cb_S1Mo.Text = "";
             this.cb_S1Mo.UseVisualStyleBackColor = true;
             // 
             // cb_S1Di
             // 
-            this.cb_S1Di.Location = new System.Drawing.Point(242, 40);
+            this.cb_S1Di.Location = new System.Drawing.Point(206, 40);
             this.cb_S1Di.Name = "cb_S1Di";
-            this.cb_S1Di.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1Di.Size = new System.Drawing.Size(14, 17);
             this.cb_S1Di.TabIndex = 14;
             this.cb_S1Di.Text = "";
             this.cb_S1Di.UseVisualStyleBackColor = true;
             // 
             // cb_S1Mi
             // 
-            this.cb_S1Mi.Location = new System.Drawing.Point(287, 40);
+            this.cb_S1Mi.Location = new System.Drawing.Point(244, 40);
             this.cb_S1Mi.Name = "cb_S1Mi";
-            this.cb_S1Mi.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1Mi.Size = new System.Drawing.Size(14, 17);
             this.cb_S1Mi.TabIndex = 15;
             this.cb_S1Mi.Text = "";
             this.cb_S1Mi.UseVisualStyleBackColor = true;
             // 
             // cb_S1Do
             // 
-            this.cb_S1Do.Location = new System.Drawing.Point(332, 40);
+            this.cb_S1Do.Location = new System.Drawing.Point(282, 40);
             this.cb_S1Do.Name = "cb_S1Do";
-            this.cb_S1Do.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1Do.Size = new System.Drawing.Size(14, 17);
             this.cb_S1Do.TabIndex = 16;
             this.cb_S1Do.Text = "";
             this.cb_S1Do.UseVisualStyleBackColor = true;
             // 
             // cb_S1Fr
             // 
-            this.cb_S1Fr.Location = new System.Drawing.Point(377, 40);
+            this.cb_S1Fr.Location = new System.Drawing.Point(320, 40);
             this.cb_S1Fr.Name = "cb_S1Fr";
-            this.cb_S1Fr.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1Fr.Size = new System.Drawing.Size(14, 17);
             this.cb_S1Fr.TabIndex = 17;
             this.cb_S1Fr.Text = "";
             this.cb_S1Fr.UseVisualStyleBackColor = true;
             // 
             // cb_S1Sa
             // 
-            this.cb_S1Sa.Location = new System.Drawing.Point(422, 40);
+            this.cb_S1Sa.Location = new System.Drawing.Point(359, 40);
             this.cb_S1Sa.Name = "cb_S1Sa";
-            this.cb_S1Sa.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1Sa.Size = new System.Drawing.Size(14, 17);
             this.cb_S1Sa.TabIndex = 18;
             this.cb_S1Sa.Text = "";
             this.cb_S1Sa.UseVisualStyleBackColor = true;
             // 
             // cb_S1So
             // 
-            this.cb_S1So.Location = new System.Drawing.Point(467, 40);
+            this.cb_S1So.Location = new System.Drawing.Point(397, 40);
             this.cb_S1So.Name = "cb_S1So";
-            this.cb_S1So.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1So.Size = new System.Drawing.Size(14, 17);
             this.cb_S1So.TabIndex = 19;
             this.cb_S1So.Text = "";
             this.cb_S1So.UseVisualStyleBackColor = true;
             // 
             // cb_S1Fe
             // 
-            this.cb_S1Fe.Location = new System.Drawing.Point(512, 40);
+            this.cb_S1Fe.Location = new System.Drawing.Point(435, 40);
             this.cb_S1Fe.Name = "cb_S1Fe";
-            this.cb_S1Fe.Size = new System.Drawing.Size(17, 17);
+            this.cb_S1Fe.Size = new System.Drawing.Size(14, 17);
             this.cb_S1Fe.TabIndex = 20;
             this.cb_S1Fe.Text = "";
             this.cb_S1Fe.UseVisualStyleBackColor = true;
@@ -3857,97 +3858,97 @@ namespace Editor
             // label77
             // 
             this.label77.AutoSize = true;
-            this.label77.Location = new System.Drawing.Point(10, 69);
+            this.label77.Location = new System.Drawing.Point(8, 69);
             this.label77.Name = "label77";
             this.label77.TabIndex = 21;
             this.label77.Text = "Schicht 2";
             // 
             // mtb_FzSchicht2Start
             // 
-            this.mtb_FzSchicht2Start.Location = new System.Drawing.Point(80, 66);
+            this.mtb_FzSchicht2Start.Location = new System.Drawing.Point(68, 66);
             this.mtb_FzSchicht2Start.Mask = "00:00";
             this.mtb_FzSchicht2Start.Name = "mtb_FzSchicht2Start";
-            this.mtb_FzSchicht2Start.Size = new System.Drawing.Size(45, 20);
+            this.mtb_FzSchicht2Start.Size = new System.Drawing.Size(38, 20);
             this.mtb_FzSchicht2Start.TabIndex = 22;
             this.mtb_FzSchicht2Start.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // mtb_FzSchicht2Ende
             // 
-            this.mtb_FzSchicht2Ende.Location = new System.Drawing.Point(135, 66);
+            this.mtb_FzSchicht2Ende.Location = new System.Drawing.Point(115, 66);
             this.mtb_FzSchicht2Ende.Mask = "00:00";
             this.mtb_FzSchicht2Ende.Name = "mtb_FzSchicht2Ende";
-            this.mtb_FzSchicht2Ende.Size = new System.Drawing.Size(45, 20);
+            this.mtb_FzSchicht2Ende.Size = new System.Drawing.Size(38, 20);
             this.mtb_FzSchicht2Ende.TabIndex = 23;
             this.mtb_FzSchicht2Ende.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // cb_S2Mo
             // 
-            this.cb_S2Mo.Location = new System.Drawing.Point(197, 68);
+            this.cb_S2Mo.Location = new System.Drawing.Point(167, 68);
             this.cb_S2Mo.Name = "cb_S2Mo";
-            this.cb_S2Mo.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2Mo.Size = new System.Drawing.Size(14, 17);
             this.cb_S2Mo.TabIndex = 24;
             this.cb_S2Mo.Text = "";
             this.cb_S2Mo.UseVisualStyleBackColor = true;
             // 
             // cb_S2Di
             // 
-            this.cb_S2Di.Location = new System.Drawing.Point(242, 68);
+            this.cb_S2Di.Location = new System.Drawing.Point(206, 68);
             this.cb_S2Di.Name = "cb_S2Di";
-            this.cb_S2Di.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2Di.Size = new System.Drawing.Size(14, 17);
             this.cb_S2Di.TabIndex = 25;
             this.cb_S2Di.Text = "";
             this.cb_S2Di.UseVisualStyleBackColor = true;
             // 
             // cb_S2Mi
             // 
-            this.cb_S2Mi.Location = new System.Drawing.Point(287, 68);
+            this.cb_S2Mi.Location = new System.Drawing.Point(244, 68);
             this.cb_S2Mi.Name = "cb_S2Mi";
-            this.cb_S2Mi.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2Mi.Size = new System.Drawing.Size(14, 17);
             this.cb_S2Mi.TabIndex = 26;
             this.cb_S2Mi.Text = "";
             this.cb_S2Mi.UseVisualStyleBackColor = true;
             // 
             // cb_S2Do
             // 
-            this.cb_S2Do.Location = new System.Drawing.Point(332, 68);
+            this.cb_S2Do.Location = new System.Drawing.Point(282, 68);
             this.cb_S2Do.Name = "cb_S2Do";
-            this.cb_S2Do.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2Do.Size = new System.Drawing.Size(14, 17);
             this.cb_S2Do.TabIndex = 27;
             this.cb_S2Do.Text = "";
             this.cb_S2Do.UseVisualStyleBackColor = true;
             // 
             // cb_S2Fr
             // 
-            this.cb_S2Fr.Location = new System.Drawing.Point(377, 68);
+            this.cb_S2Fr.Location = new System.Drawing.Point(320, 68);
             this.cb_S2Fr.Name = "cb_S2Fr";
-            this.cb_S2Fr.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2Fr.Size = new System.Drawing.Size(14, 17);
             this.cb_S2Fr.TabIndex = 28;
             this.cb_S2Fr.Text = "";
             this.cb_S2Fr.UseVisualStyleBackColor = true;
             // 
             // cb_S2Sa
             // 
-            this.cb_S2Sa.Location = new System.Drawing.Point(422, 68);
+            this.cb_S2Sa.Location = new System.Drawing.Point(359, 68);
             this.cb_S2Sa.Name = "cb_S2Sa";
-            this.cb_S2Sa.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2Sa.Size = new System.Drawing.Size(14, 17);
             this.cb_S2Sa.TabIndex = 29;
             this.cb_S2Sa.Text = "";
             this.cb_S2Sa.UseVisualStyleBackColor = true;
             // 
             // cb_S2So
             // 
-            this.cb_S2So.Location = new System.Drawing.Point(467, 68);
+            this.cb_S2So.Location = new System.Drawing.Point(397, 68);
             this.cb_S2So.Name = "cb_S2So";
-            this.cb_S2So.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2So.Size = new System.Drawing.Size(14, 17);
             this.cb_S2So.TabIndex = 30;
             this.cb_S2So.Text = "";
             this.cb_S2So.UseVisualStyleBackColor = true;
             // 
             // cb_S2Fe
             // 
-            this.cb_S2Fe.Location = new System.Drawing.Point(512, 68);
+            this.cb_S2Fe.Location = new System.Drawing.Point(435, 68);
             this.cb_S2Fe.Name = "cb_S2Fe";
-            this.cb_S2Fe.Size = new System.Drawing.Size(17, 17);
+            this.cb_S2Fe.Size = new System.Drawing.Size(14, 17);
             this.cb_S2Fe.TabIndex = 31;
             this.cb_S2Fe.Text = "";
             this.cb_S2Fe.UseVisualStyleBackColor = true;
@@ -3955,106 +3956,106 @@ namespace Editor
             // label78
             // 
             this.label78.AutoSize = true;
-            this.label78.Location = new System.Drawing.Point(10, 97);
+            this.label78.Location = new System.Drawing.Point(8, 97);
             this.label78.Name = "label78";
             this.label78.TabIndex = 32;
             this.label78.Text = "Schicht 3";
             // 
             // mtb_FzSchicht3Start
             // 
-            this.mtb_FzSchicht3Start.Location = new System.Drawing.Point(80, 94);
+            this.mtb_FzSchicht3Start.Location = new System.Drawing.Point(68, 94);
             this.mtb_FzSchicht3Start.Mask = "00:00";
             this.mtb_FzSchicht3Start.Name = "mtb_FzSchicht3Start";
-            this.mtb_FzSchicht3Start.Size = new System.Drawing.Size(45, 20);
+            this.mtb_FzSchicht3Start.Size = new System.Drawing.Size(38, 20);
             this.mtb_FzSchicht3Start.TabIndex = 33;
             this.mtb_FzSchicht3Start.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // mtb_FzSchicht3Ende
             // 
-            this.mtb_FzSchicht3Ende.Location = new System.Drawing.Point(135, 94);
+            this.mtb_FzSchicht3Ende.Location = new System.Drawing.Point(115, 94);
             this.mtb_FzSchicht3Ende.Mask = "00:00";
             this.mtb_FzSchicht3Ende.Name = "mtb_FzSchicht3Ende";
-            this.mtb_FzSchicht3Ende.Size = new System.Drawing.Size(45, 20);
+            this.mtb_FzSchicht3Ende.Size = new System.Drawing.Size(38, 20);
             this.mtb_FzSchicht3Ende.TabIndex = 34;
             this.mtb_FzSchicht3Ende.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // cb_S3Mo
             // 
-            this.cb_S3Mo.Location = new System.Drawing.Point(197, 96);
+            this.cb_S3Mo.Location = new System.Drawing.Point(167, 96);
             this.cb_S3Mo.Name = "cb_S3Mo";
-            this.cb_S3Mo.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3Mo.Size = new System.Drawing.Size(14, 17);
             this.cb_S3Mo.TabIndex = 35;
             this.cb_S3Mo.Text = "";
             this.cb_S3Mo.UseVisualStyleBackColor = true;
             // 
             // cb_S3Di
             // 
-            this.cb_S3Di.Location = new System.Drawing.Point(242, 96);
+            this.cb_S3Di.Location = new System.Drawing.Point(206, 96);
             this.cb_S3Di.Name = "cb_S3Di";
-            this.cb_S3Di.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3Di.Size = new System.Drawing.Size(14, 17);
             this.cb_S3Di.TabIndex = 36;
             this.cb_S3Di.Text = "";
             this.cb_S3Di.UseVisualStyleBackColor = true;
             // 
             // cb_S3Mi
             // 
-            this.cb_S3Mi.Location = new System.Drawing.Point(287, 96);
+            this.cb_S3Mi.Location = new System.Drawing.Point(244, 96);
             this.cb_S3Mi.Name = "cb_S3Mi";
-            this.cb_S3Mi.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3Mi.Size = new System.Drawing.Size(14, 17);
             this.cb_S3Mi.TabIndex = 37;
             this.cb_S3Mi.Text = "";
             this.cb_S3Mi.UseVisualStyleBackColor = true;
             // 
             // cb_S3Do
             // 
-            this.cb_S3Do.Location = new System.Drawing.Point(332, 96);
+            this.cb_S3Do.Location = new System.Drawing.Point(282, 96);
             this.cb_S3Do.Name = "cb_S3Do";
-            this.cb_S3Do.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3Do.Size = new System.Drawing.Size(14, 17);
             this.cb_S3Do.TabIndex = 38;
             this.cb_S3Do.Text = "";
             this.cb_S3Do.UseVisualStyleBackColor = true;
             // 
             // cb_S3Fr
             // 
-            this.cb_S3Fr.Location = new System.Drawing.Point(377, 96);
+            this.cb_S3Fr.Location = new System.Drawing.Point(320, 96);
             this.cb_S3Fr.Name = "cb_S3Fr";
-            this.cb_S3Fr.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3Fr.Size = new System.Drawing.Size(14, 17);
             this.cb_S3Fr.TabIndex = 39;
             this.cb_S3Fr.Text = "";
             this.cb_S3Fr.UseVisualStyleBackColor = true;
             // 
             // cb_S3Sa
             // 
-            this.cb_S3Sa.Location = new System.Drawing.Point(422, 96);
+            this.cb_S3Sa.Location = new System.Drawing.Point(359, 96);
             this.cb_S3Sa.Name = "cb_S3Sa";
-            this.cb_S3Sa.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3Sa.Size = new System.Drawing.Size(14, 17);
             this.cb_S3Sa.TabIndex = 40;
             this.cb_S3Sa.Text = "";
             this.cb_S3Sa.UseVisualStyleBackColor = true;
             // 
             // cb_S3So
             // 
-            this.cb_S3So.Location = new System.Drawing.Point(467, 96);
+            this.cb_S3So.Location = new System.Drawing.Point(397, 96);
             this.cb_S3So.Name = "cb_S3So";
-            this.cb_S3So.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3So.Size = new System.Drawing.Size(14, 17);
             this.cb_S3So.TabIndex = 41;
             this.cb_S3So.Text = "";
             this.cb_S3So.UseVisualStyleBackColor = true;
             // 
             // cb_S3Fe
             // 
-            this.cb_S3Fe.Location = new System.Drawing.Point(512, 96);
+            this.cb_S3Fe.Location = new System.Drawing.Point(435, 96);
             this.cb_S3Fe.Name = "cb_S3Fe";
-            this.cb_S3Fe.Size = new System.Drawing.Size(17, 17);
+            this.cb_S3Fe.Size = new System.Drawing.Size(14, 17);
             this.cb_S3Fe.TabIndex = 42;
             this.cb_S3Fe.Text = "";
             this.cb_S3Fe.UseVisualStyleBackColor = true;
             // 
             // btnFahrzeugSpeichern
             // 
-            this.btnFahrzeugSpeichern.Location = new System.Drawing.Point(652, 446);
+            this.btnFahrzeugSpeichern.Location = new System.Drawing.Point(554, 446);
             this.btnFahrzeugSpeichern.Name = "btnFahrzeugSpeichern";
-            this.btnFahrzeugSpeichern.Size = new System.Drawing.Size(190, 28);
+            this.btnFahrzeugSpeichern.Size = new System.Drawing.Size(162, 28);
             this.btnFahrzeugSpeichern.TabIndex = 3;
             this.btnFahrzeugSpeichern.Text = "Speichern";
             this.btnFahrzeugSpeichern.UseVisualStyleBackColor = true;
@@ -4062,9 +4063,9 @@ namespace Editor
             // 
             // btnFahrzeugFelder
             // 
-            this.btnFahrzeugFelder.Location = new System.Drawing.Point(652, 480);
+            this.btnFahrzeugFelder.Location = new System.Drawing.Point(554, 480);
             this.btnFahrzeugFelder.Name = "btnFahrzeugFelder";
-            this.btnFahrzeugFelder.Size = new System.Drawing.Size(190, 28);
+            this.btnFahrzeugFelder.Size = new System.Drawing.Size(162, 28);
             this.btnFahrzeugFelder.TabIndex = 4;
             this.btnFahrzeugFelder.Text = "Felder leeren";
             this.btnFahrzeugFelder.UseVisualStyleBackColor = true;
@@ -4072,9 +4073,9 @@ namespace Editor
             // 
             // btnFahrzeugLoeschen
             // 
-            this.btnFahrzeugLoeschen.Location = new System.Drawing.Point(652, 514);
+            this.btnFahrzeugLoeschen.Location = new System.Drawing.Point(554, 514);
             this.btnFahrzeugLoeschen.Name = "btnFahrzeugLoeschen";
-            this.btnFahrzeugLoeschen.Size = new System.Drawing.Size(190, 28);
+            this.btnFahrzeugLoeschen.Size = new System.Drawing.Size(162, 28);
             this.btnFahrzeugLoeschen.TabIndex = 5;
             this.btnFahrzeugLoeschen.Text = "Löschen";
             this.btnFahrzeugLoeschen.UseVisualStyleBackColor = true;
@@ -4082,9 +4083,9 @@ namespace Editor
             // 
             // btFahrzeugeruecksetzen
             // 
-            this.btFahrzeugeruecksetzen.Location = new System.Drawing.Point(652, 548);
+            this.btFahrzeugeruecksetzen.Location = new System.Drawing.Point(554, 548);
             this.btFahrzeugeruecksetzen.Name = "btFahrzeugeruecksetzen";
-            this.btFahrzeugeruecksetzen.Size = new System.Drawing.Size(190, 28);
+            this.btFahrzeugeruecksetzen.Size = new System.Drawing.Size(162, 28);
             this.btFahrzeugeruecksetzen.TabIndex = 6;
             this.btFahrzeugeruecksetzen.Text = "Alle auf Status 2 rücksetzen";
             this.btFahrzeugeruecksetzen.UseVisualStyleBackColor = true;
@@ -4092,9 +4093,9 @@ namespace Editor
             // 
             // btFahrzeugeImport
             // 
-            this.btFahrzeugeImport.Location = new System.Drawing.Point(852, 446);
+            this.btFahrzeugeImport.Location = new System.Drawing.Point(724, 446);
             this.btFahrzeugeImport.Name = "btFahrzeugeImport";
-            this.btFahrzeugeImport.Size = new System.Drawing.Size(190, 28);
+            this.btFahrzeugeImport.Size = new System.Drawing.Size(162, 28);
             this.btFahrzeugeImport.TabIndex = 7;
             this.btFahrzeugeImport.Text = "Import aus Zwischenablage";
             this.btFahrzeugeImport.UseVisualStyleBackColor = true;
@@ -4102,9 +4103,9 @@ namespace Editor
             // 
             // btFahrzeugeExport
             // 
-            this.btFahrzeugeExport.Location = new System.Drawing.Point(852, 480);
+            this.btFahrzeugeExport.Location = new System.Drawing.Point(724, 480);
             this.btFahrzeugeExport.Name = "btFahrzeugeExport";
-            this.btFahrzeugeExport.Size = new System.Drawing.Size(190, 28);
+            this.btFahrzeugeExport.Size = new System.Drawing.Size(162, 28);
             this.btFahrzeugeExport.TabIndex = 8;
             this.btFahrzeugeExport.Text = "Export in Zwischenablage";
             this.btFahrzeugeExport.UseVisualStyleBackColor = true;
@@ -4112,9 +4113,9 @@ namespace Editor
             // 
             // bt_AlleFahrzeugeloeschen
             // 
-            this.bt_AlleFahrzeugeloeschen.Location = new System.Drawing.Point(852, 514);
+            this.bt_AlleFahrzeugeloeschen.Location = new System.Drawing.Point(724, 514);
             this.bt_AlleFahrzeugeloeschen.Name = "bt_AlleFahrzeugeloeschen";
-            this.bt_AlleFahrzeugeloeschen.Size = new System.Drawing.Size(190, 28);
+            this.bt_AlleFahrzeugeloeschen.Size = new System.Drawing.Size(162, 28);
             this.bt_AlleFahrzeugeloeschen.TabIndex = 9;
             this.bt_AlleFahrzeugeloeschen.Text = "Alle Fahrzeuge löschen";
             this.bt_AlleFahrzeugeloeschen.UseVisualStyleBackColor = true;
@@ -4126,6 +4127,7 @@ namespace Editor
             this.dataGridView3.AllowUserToDeleteRows = false;
             this.dataGridView3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView3.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cAAOID,
             this.cAAOStichwort,
             this.cAAOOrtswehr,
             this.cAAOLF,
@@ -4201,1686 +4203,1693 @@ namespace Editor
             this.cAAOABRETTMAT,
             this.cAAOABRUESTMATERIAL,
             this.cAAOABVENTILATOR});
-            this.dataGridView3.Location = new System.Drawing.Point(6, 6);
+            this.dataGridView3.Location = new System.Drawing.Point(5, 6);
             this.dataGridView3.MultiSelect = false;
             this.dataGridView3.Name = "dataGridView3";
             this.dataGridView3.ReadOnly = true;
             this.dataGridView3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView3.Size = new System.Drawing.Size(1244, 296);
+            this.dataGridView3.Size = new System.Drawing.Size(1057, 296);
             this.dataGridView3.TabIndex = 0;
             this.dataGridView3.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView3_CellClick);
+            // 
+            // cAAOID
+            // 
+            this.cAAOID.HeaderText = "ID";
+            this.cAAOID.Name = "cAAOID";
+            this.cAAOID.ReadOnly = true;
+            this.cAAOID.Width = 34;
             // 
             // cAAOStichwort
             // 
             this.cAAOStichwort.HeaderText = "Stichwort";
             this.cAAOStichwort.Name = "cAAOStichwort";
             this.cAAOStichwort.ReadOnly = true;
-            this.cAAOStichwort.Width = 160;
+            this.cAAOStichwort.Width = 136;
             // 
             // cAAOOrtswehr
             // 
             this.cAAOOrtswehr.HeaderText = "Ortswehr";
             this.cAAOOrtswehr.Name = "cAAOOrtswehr";
             this.cAAOOrtswehr.ReadOnly = true;
-            this.cAAOOrtswehr.Width = 45;
+            this.cAAOOrtswehr.Width = 38;
             // 
             // cAAOLF
             // 
             this.cAAOLF.HeaderText = "LF";
             this.cAAOLF.Name = "cAAOLF";
             this.cAAOLF.ReadOnly = true;
-            this.cAAOLF.Width = 45;
+            this.cAAOLF.Width = 38;
             // 
             // cAAOTLF
             // 
             this.cAAOTLF.HeaderText = "TLF";
             this.cAAOTLF.Name = "cAAOTLF";
             this.cAAOTLF.ReadOnly = true;
-            this.cAAOTLF.Width = 45;
+            this.cAAOTLF.Width = 38;
             // 
             // cAAOTROTLF
             // 
             this.cAAOTROTLF.HeaderText = "TroTLF";
             this.cAAOTROTLF.Name = "cAAOTROTLF";
             this.cAAOTROTLF.ReadOnly = true;
-            this.cAAOTROTLF.Width = 45;
+            this.cAAOTROTLF.Width = 38;
             // 
             // cAAOHLF
             // 
             this.cAAOHLF.HeaderText = "HLF";
             this.cAAOHLF.Name = "cAAOHLF";
             this.cAAOHLF.ReadOnly = true;
-            this.cAAOHLF.Width = 45;
+            this.cAAOHLF.Width = 38;
             // 
             // cAAODL
             // 
             this.cAAODL.HeaderText = "DL";
             this.cAAODL.Name = "cAAODL";
             this.cAAODL.ReadOnly = true;
-            this.cAAODL.Width = 45;
+            this.cAAODL.Width = 38;
             // 
             // cAAORW
             // 
             this.cAAORW.HeaderText = "RW";
             this.cAAORW.Name = "cAAORW";
             this.cAAORW.ReadOnly = true;
-            this.cAAORW.Width = 45;
+            this.cAAORW.Width = 38;
             // 
             // cAAOTSA
             // 
             this.cAAOTSA.HeaderText = "TSA";
             this.cAAOTSA.Name = "cAAOTSA";
             this.cAAOTSA.ReadOnly = true;
-            this.cAAOTSA.Width = 45;
+            this.cAAOTSA.Width = 38;
             // 
             // cAAOTSF
             // 
             this.cAAOTSF.HeaderText = "TSF";
             this.cAAOTSF.Name = "cAAOTSF";
             this.cAAOTSF.ReadOnly = true;
-            this.cAAOTSF.Width = 45;
+            this.cAAOTSF.Width = 38;
             // 
             // cAAOOEL
             // 
             this.cAAOOEL.HeaderText = "ÖEL";
             this.cAAOOEL.Name = "cAAOOEL";
             this.cAAOOEL.ReadOnly = true;
-            this.cAAOOEL.Width = 45;
+            this.cAAOOEL.Width = 38;
             // 
             // cAAOUGOEL
             // 
             this.cAAOUGOEL.HeaderText = "UG-ÖEL";
             this.cAAOUGOEL.Name = "cAAOUGOEL";
             this.cAAOUGOEL.ReadOnly = true;
-            this.cAAOUGOEL.Width = 45;
+            this.cAAOUGOEL.Width = 38;
             // 
             // cAAOBOOT
             // 
             this.cAAOBOOT.HeaderText = "Boot";
             this.cAAOBOOT.Name = "cAAOBOOT";
             this.cAAOBOOT.ReadOnly = true;
-            this.cAAOBOOT.Width = 45;
+            this.cAAOBOOT.Width = 38;
             // 
             // cAAOGWA
             // 
             this.cAAOGWA.HeaderText = "GW-A";
             this.cAAOGWA.Name = "cAAOGWA";
             this.cAAOGWA.ReadOnly = true;
-            this.cAAOGWA.Width = 45;
+            this.cAAOGWA.Width = 38;
             // 
             // cAAOGWLI
             // 
             this.cAAOGWLI.HeaderText = "GW-Li";
             this.cAAOGWLI.Name = "cAAOGWLI";
             this.cAAOGWLI.ReadOnly = true;
-            this.cAAOGWLI.Width = 45;
+            this.cAAOGWLI.Width = 38;
             // 
             // cAAOGWMESS
             // 
             this.cAAOGWMESS.HeaderText = "GW-Mess";
             this.cAAOGWMESS.Name = "cAAOGWMESS";
             this.cAAOGWMESS.ReadOnly = true;
-            this.cAAOGWMESS.Width = 45;
+            this.cAAOGWMESS.Width = 38;
             // 
             // cAAOGWOEL
             // 
             this.cAAOGWOEL.HeaderText = "GW-Öl";
             this.cAAOGWOEL.Name = "cAAOGWOEL";
             this.cAAOGWOEL.ReadOnly = true;
-            this.cAAOGWOEL.Width = 45;
+            this.cAAOGWOEL.Width = 38;
             // 
             // cAAOGWT
             // 
             this.cAAOGWT.HeaderText = "GW-T";
             this.cAAOGWT.Name = "cAAOGWT";
             this.cAAOGWT.ReadOnly = true;
-            this.cAAOGWT.Width = 45;
+            this.cAAOGWT.Width = 38;
             // 
             // cAAOGWS
             // 
             this.cAAOGWS.HeaderText = "GW-S";
             this.cAAOGWS.Name = "cAAOGWS";
             this.cAAOGWS.ReadOnly = true;
-            this.cAAOGWS.Width = 45;
+            this.cAAOGWS.Width = 38;
             // 
             // cAAOGWG
             // 
             this.cAAOGWG.HeaderText = "GW-G";
             this.cAAOGWG.Name = "cAAOGWG";
             this.cAAOGWG.ReadOnly = true;
-            this.cAAOGWG.Width = 45;
+            this.cAAOGWG.Width = 38;
             // 
             // cAAOGWU
             // 
             this.cAAOGWU.HeaderText = "GW-U";
             this.cAAOGWU.Name = "cAAOGWU";
             this.cAAOGWU.ReadOnly = true;
-            this.cAAOGWU.Width = 45;
+            this.cAAOGWU.Width = 38;
             // 
             // cAAOGWV
             // 
             this.cAAOGWV.HeaderText = "GW-V";
             this.cAAOGWV.Name = "cAAOGWV";
             this.cAAOGWV.ReadOnly = true;
-            this.cAAOGWV.Width = 45;
+            this.cAAOGWV.Width = 38;
             // 
             // cAAOGWW
             // 
             this.cAAOGWW.HeaderText = "GW-W";
             this.cAAOGWW.Name = "cAAOGWW";
             this.cAAOGWW.ReadOnly = true;
-            this.cAAOGWW.Width = 45;
+            this.cAAOGWW.Width = 38;
             // 
             // cAAOMZF
             // 
             this.cAAOMZF.HeaderText = "MZF";
             this.cAAOMZF.Name = "cAAOMZF";
             this.cAAOMZF.ReadOnly = true;
-            this.cAAOMZF.Width = 45;
+            this.cAAOMZF.Width = 38;
             // 
             // cAAOSW
             // 
             this.cAAOSW.HeaderText = "SW";
             this.cAAOSW.Name = "cAAOSW";
             this.cAAOSW.ReadOnly = true;
-            this.cAAOSW.Width = 45;
+            this.cAAOSW.Width = 38;
             // 
             // cAAOMTW
             // 
             this.cAAOMTW.HeaderText = "MTW";
             this.cAAOMTW.Name = "cAAOMTW";
             this.cAAOMTW.ReadOnly = true;
-            this.cAAOMTW.Width = 45;
+            this.cAAOMTW.Width = 38;
             // 
             // cAAOTW
             // 
             this.cAAOTW.HeaderText = "TW";
             this.cAAOTW.Name = "cAAOTW";
             this.cAAOTW.ReadOnly = true;
-            this.cAAOTW.Width = 45;
+            this.cAAOTW.Width = 38;
             // 
             // cAAOVLKW
             // 
             this.cAAOVLKW.HeaderText = "VLKW";
             this.cAAOVLKW.Name = "cAAOVLKW";
             this.cAAOVLKW.ReadOnly = true;
-            this.cAAOVLKW.Width = 45;
+            this.cAAOVLKW.Width = 38;
             // 
             // cAAOSTW
             // 
             this.cAAOSTW.HeaderText = "STW";
             this.cAAOSTW.Name = "cAAOSTW";
             this.cAAOSTW.ReadOnly = true;
-            this.cAAOSTW.Width = 45;
+            this.cAAOSTW.Width = 38;
             // 
             // cAAOTM
             // 
             this.cAAOTM.HeaderText = "TM";
             this.cAAOTM.Name = "cAAOTM";
             this.cAAOTM.ReadOnly = true;
-            this.cAAOTM.Width = 45;
+            this.cAAOTM.Width = 38;
             // 
             // cAAORAUPE
             // 
             this.cAAORAUPE.HeaderText = "Raupe";
             this.cAAORAUPE.Name = "cAAORAUPE";
             this.cAAORAUPE.ReadOnly = true;
-            this.cAAORAUPE.Width = 45;
+            this.cAAORAUPE.Width = 38;
             // 
             // cAAOKRAN
             // 
             this.cAAOKRAN.HeaderText = "Kran";
             this.cAAOKRAN.Name = "cAAOKRAN";
             this.cAAOKRAN.ReadOnly = true;
-            this.cAAOKRAN.Width = 45;
+            this.cAAOKRAN.Width = 38;
             // 
             // cAAODMF
             // 
             this.cAAODMF.HeaderText = "DMF";
             this.cAAODMF.Name = "cAAODMF";
             this.cAAODMF.ReadOnly = true;
-            this.cAAODMF.Width = 45;
+            this.cAAODMF.Width = 38;
             // 
             // cAAOKBM
             // 
             this.cAAOKBM.HeaderText = "KBM";
             this.cAAOKBM.Name = "cAAOKBM";
             this.cAAOKBM.ReadOnly = true;
-            this.cAAOKBM.Width = 45;
+            this.cAAOKBM.Width = 38;
             // 
             // cAAOKBI
             // 
             this.cAAOKBI.HeaderText = "KBI";
             this.cAAOKBI.Name = "cAAOKBI";
             this.cAAOKBI.ReadOnly = true;
-            this.cAAOKBI.Width = 45;
+            this.cAAOKBI.Width = 38;
             // 
             // cAAOKBR
             // 
             this.cAAOKBR.HeaderText = "KBR";
             this.cAAOKBR.Name = "cAAOKBR";
             this.cAAOKBR.ReadOnly = true;
-            this.cAAOKBR.Width = 45;
+            this.cAAOKBR.Width = 38;
             // 
             // cAAOKEZ
             // 
             this.cAAOKEZ.HeaderText = "KEZ";
             this.cAAOKEZ.Name = "cAAOKEZ";
             this.cAAOKEZ.ReadOnly = true;
-            this.cAAOKEZ.Width = 45;
+            this.cAAOKEZ.Width = 38;
             // 
             // cAAOKDOW
             // 
             this.cAAOKDOW.HeaderText = "KdoW";
             this.cAAOKDOW.Name = "cAAOKDOW";
             this.cAAOKDOW.ReadOnly = true;
-            this.cAAOKDOW.Width = 45;
+            this.cAAOKDOW.Width = 38;
             // 
             // cAAOELW1
             // 
             this.cAAOELW1.HeaderText = "ELW 1";
             this.cAAOELW1.Name = "cAAOELW1";
             this.cAAOELW1.ReadOnly = true;
-            this.cAAOELW1.Width = 45;
+            this.cAAOELW1.Width = 38;
             // 
             // cAAOELW2
             // 
             this.cAAOELW2.HeaderText = "ELW 2";
             this.cAAOELW2.Name = "cAAOELW2";
             this.cAAOELW2.ReadOnly = true;
-            this.cAAOELW2.Width = 45;
+            this.cAAOELW2.Width = 38;
             // 
             // cAAOORGL
             // 
             this.cAAOORGL.HeaderText = "OrgL";
             this.cAAOORGL.Name = "cAAOORGL";
             this.cAAOORGL.ReadOnly = true;
-            this.cAAOORGL.Width = 45;
+            this.cAAOORGL.Width = 38;
             // 
             // cAAOELRD
             // 
             this.cAAOELRD.HeaderText = "EL-RD";
             this.cAAOELRD.Name = "cAAOELRD";
             this.cAAOELRD.ReadOnly = true;
-            this.cAAOELRD.Width = 45;
+            this.cAAOELRD.Width = 38;
             // 
             // cAAOLNA
             // 
             this.cAAOLNA.HeaderText = "LNA";
             this.cAAOLNA.Name = "cAAOLNA";
             this.cAAOLNA.ReadOnly = true;
-            this.cAAOLNA.Width = 45;
+            this.cAAOLNA.Width = 38;
             // 
             // cAAOBRF
             // 
             this.cAAOBRF.HeaderText = "BRF";
             this.cAAOBRF.Name = "cAAOBRF";
             this.cAAOBRF.ReadOnly = true;
-            this.cAAOBRF.Width = 45;
+            this.cAAOBRF.Width = 38;
             // 
             // cAAOUGSANEL
             // 
             this.cAAOUGSANEL.HeaderText = "UG-SanEL";
             this.cAAOUGSANEL.Name = "cAAOUGSANEL";
             this.cAAOUGSANEL.ReadOnly = true;
-            this.cAAOUGSANEL.Width = 45;
+            this.cAAOUGSANEL.Width = 38;
             // 
             // cAAOWRTF
             // 
             this.cAAOWRTF.HeaderText = "WRTF";
             this.cAAOWRTF.Name = "cAAOWRTF";
             this.cAAOWRTF.ReadOnly = true;
-            this.cAAOWRTF.Width = 45;
+            this.cAAOWRTF.Width = 38;
             // 
             // cAAOWW
             // 
             this.cAAOWW.HeaderText = "WW";
             this.cAAOWW.Name = "cAAOWW";
             this.cAAOWW.ReadOnly = true;
-            this.cAAOWW.Width = 45;
+            this.cAAOWW.Width = 38;
             // 
             // cAAOWRW
             // 
             this.cAAOWRW.HeaderText = "WRW";
             this.cAAOWRW.Name = "cAAOWRW";
             this.cAAOWRW.ReadOnly = true;
-            this.cAAOWRW.Width = 45;
+            this.cAAOWRW.Width = 38;
             // 
             // cAAORHUNDE
             // 
             this.cAAORHUNDE.HeaderText = "R-Hunde";
             this.cAAORHUNDE.Name = "cAAORHUNDE";
             this.cAAORHUNDE.ReadOnly = true;
-            this.cAAORHUNDE.Width = 45;
+            this.cAAORHUNDE.Width = 38;
             // 
             // cAAORTH
             // 
             this.cAAORTH.HeaderText = "RTH";
             this.cAAORTH.Name = "cAAORTH";
             this.cAAORTH.ReadOnly = true;
-            this.cAAORTH.Width = 45;
+            this.cAAORTH.Width = 38;
             // 
             // cAAOITH
             // 
             this.cAAOITH.HeaderText = "ITH";
             this.cAAOITH.Name = "cAAOITH";
             this.cAAOITH.ReadOnly = true;
-            this.cAAOITH.Width = 45;
+            this.cAAOITH.Width = 38;
             // 
             // cAAOKTW
             // 
             this.cAAOKTW.HeaderText = "KTW";
             this.cAAOKTW.Name = "cAAOKTW";
             this.cAAOKTW.ReadOnly = true;
-            this.cAAOKTW.Width = 45;
+            this.cAAOKTW.Width = 38;
             // 
             // cAAORTW
             // 
             this.cAAORTW.HeaderText = "RTW";
             this.cAAORTW.Name = "cAAORTW";
             this.cAAORTW.ReadOnly = true;
-            this.cAAORTW.Width = 45;
+            this.cAAORTW.Width = 38;
             // 
             // cAAOITW
             // 
             this.cAAOITW.HeaderText = "ITW";
             this.cAAOITW.Name = "cAAOITW";
             this.cAAOITW.ReadOnly = true;
-            this.cAAOITW.Width = 45;
+            this.cAAOITW.Width = 38;
             // 
             // cAAONEF
             // 
             this.cAAONEF.HeaderText = "NEF";
             this.cAAONEF.Name = "cAAONEF";
             this.cAAONEF.ReadOnly = true;
-            this.cAAONEF.Width = 45;
+            this.cAAONEF.Width = 38;
             // 
             // cAAOHVO
             // 
             this.cAAOHVO.HeaderText = "HvO";
             this.cAAOHVO.Name = "cAAOHVO";
             this.cAAOHVO.ReadOnly = true;
-            this.cAAOHVO.Width = 45;
+            this.cAAOHVO.Width = 38;
             // 
             // cAAOSEGSAN
             // 
             this.cAAOSEGSAN.HeaderText = "SEG-San";
             this.cAAOSEGSAN.Name = "cAAOSEGSAN";
             this.cAAOSEGSAN.ReadOnly = true;
-            this.cAAOSEGSAN.Width = 45;
+            this.cAAOSEGSAN.Width = 38;
             // 
             // cAAOSEGBET
             // 
             this.cAAOSEGBET.HeaderText = "SEG-Bet";
             this.cAAOSEGBET.Name = "cAAOSEGBET";
             this.cAAOSEGBET.ReadOnly = true;
-            this.cAAOSEGBET.Width = 45;
+            this.cAAOSEGBET.Width = 38;
             // 
             // cAAOSEGSIC
             // 
             this.cAAOSEGSIC.HeaderText = "SEG-Sic";
             this.cAAOSEGSIC.Name = "cAAOSEGSIC";
             this.cAAOSEGSIC.ReadOnly = true;
-            this.cAAOSEGSIC.Width = 45;
+            this.cAAOSEGSIC.Width = 38;
             // 
             // cAAOSEGSTR
             // 
             this.cAAOSEGSTR.HeaderText = "SEG-Str";
             this.cAAOSEGSTR.Name = "cAAOSEGSTR";
             this.cAAOSEGSTR.ReadOnly = true;
-            this.cAAOSEGSTR.Width = 45;
+            this.cAAOSEGSTR.Width = 38;
             // 
             // cAAOKIT
             // 
             this.cAAOKIT.HeaderText = "KIT";
             this.cAAOKIT.Name = "cAAOKIT";
             this.cAAOKIT.ReadOnly = true;
-            this.cAAOKIT.Width = 45;
+            this.cAAOKIT.Width = 38;
             // 
             // cAAOELWR
             // 
             this.cAAOELWR.HeaderText = "ELW-R";
             this.cAAOELWR.Name = "cAAOELWR";
             this.cAAOELWR.ReadOnly = true;
-            this.cAAOELWR.Width = 45;
+            this.cAAOELWR.Width = 38;
             // 
             // cAAOELBR
             // 
             this.cAAOELBR.HeaderText = "EL-BR";
             this.cAAOELBR.Name = "cAAOELBR";
             this.cAAOELBR.ReadOnly = true;
-            this.cAAOELBR.Width = 45;
+            this.cAAOELBR.Width = 38;
             // 
             // cAAOALBR
             // 
             this.cAAOALBR.HeaderText = "AL-BR";
             this.cAAOALBR.Name = "cAAOALBR";
             this.cAAOALBR.ReadOnly = true;
-            this.cAAOALBR.Width = 45;
+            this.cAAOALBR.Width = 38;
             // 
             // cAAOBABYNAW
             // 
             this.cAAOBABYNAW.HeaderText = "Baby-NAW";
             this.cAAOBABYNAW.Name = "cAAOBABYNAW";
             this.cAAOBABYNAW.ReadOnly = true;
-            this.cAAOBABYNAW.Width = 45;
+            this.cAAOBABYNAW.Width = 38;
             // 
             // cAAORADLADER
             // 
             this.cAAORADLADER.HeaderText = "Radlader";
             this.cAAORADLADER.Name = "cAAORADLADER";
             this.cAAORADLADER.ReadOnly = true;
-            this.cAAORADLADER.Width = 45;
+            this.cAAORADLADER.Width = 38;
             // 
             // cAAOKIPPER
             // 
             this.cAAOKIPPER.HeaderText = "Kipper";
             this.cAAOKIPPER.Name = "cAAOKIPPER";
             this.cAAOKIPPER.ReadOnly = true;
-            this.cAAOKIPPER.Width = 45;
+            this.cAAOKIPPER.Width = 38;
             // 
             // cAAOHR
             // 
             this.cAAOHR.HeaderText = "HR";
             this.cAAOHR.Name = "cAAOHR";
             this.cAAOHR.ReadOnly = true;
-            this.cAAOHR.Width = 45;
+            this.cAAOHR.Width = 38;
             // 
             // cAAOPOLIZEI
             // 
             this.cAAOPOLIZEI.HeaderText = "Polizei";
             this.cAAOPOLIZEI.Name = "cAAOPOLIZEI";
             this.cAAOPOLIZEI.ReadOnly = true;
-            this.cAAOPOLIZEI.Width = 45;
+            this.cAAOPOLIZEI.Width = 38;
             // 
             // cAAOABATEMSCHUTZ
             // 
-            this.cAAOABATEMSCHUTZ.HeaderText = "AB-Atemschutz";
+            this.cAAOABATEMSCHUTZ.HeaderText = "AB-Atemsch.";
             this.cAAOABATEMSCHUTZ.Name = "cAAOABATEMSCHUTZ";
             this.cAAOABATEMSCHUTZ.ReadOnly = true;
-            this.cAAOABATEMSCHUTZ.Width = 45;
+            this.cAAOABATEMSCHUTZ.Width = 38;
             // 
             // cAAOABGEFAHRGUT
             // 
-            this.cAAOABGEFAHRGUT.HeaderText = "AB-Gefahrgut";
+            this.cAAOABGEFAHRGUT.HeaderText = "AB-Gefahrg.";
             this.cAAOABGEFAHRGUT.Name = "cAAOABGEFAHRGUT";
             this.cAAOABGEFAHRGUT.ReadOnly = true;
-            this.cAAOABGEFAHRGUT.Width = 45;
+            this.cAAOABGEFAHRGUT.Width = 38;
             // 
             // cAAOABLUEFTUNG
             // 
             this.cAAOABLUEFTUNG.HeaderText = "AB-Lüftung";
             this.cAAOABLUEFTUNG.Name = "cAAOABLUEFTUNG";
             this.cAAOABLUEFTUNG.ReadOnly = true;
-            this.cAAOABLUEFTUNG.Width = 45;
+            this.cAAOABLUEFTUNG.Width = 38;
             // 
             // cAAOABRETTMAT
             // 
             this.cAAOABRETTMAT.HeaderText = "AB-Rettmat";
             this.cAAOABRETTMAT.Name = "cAAOABRETTMAT";
             this.cAAOABRETTMAT.ReadOnly = true;
-            this.cAAOABRETTMAT.Width = 45;
+            this.cAAOABRETTMAT.Width = 38;
             // 
             // cAAOABRUESTMATERIAL
             // 
             this.cAAOABRUESTMATERIAL.HeaderText = "AB-Rüstmat.";
             this.cAAOABRUESTMATERIAL.Name = "cAAOABRUESTMATERIAL";
             this.cAAOABRUESTMATERIAL.ReadOnly = true;
-            this.cAAOABRUESTMATERIAL.Width = 45;
+            this.cAAOABRUESTMATERIAL.Width = 38;
             // 
             // cAAOABVENTILATOR
             // 
             this.cAAOABVENTILATOR.HeaderText = "AB-Ventilator";
             this.cAAOABVENTILATOR.Name = "cAAOABVENTILATOR";
             this.cAAOABVENTILATOR.ReadOnly = true;
-            this.cAAOABVENTILATOR.Width = 45;
+            this.cAAOABVENTILATOR.Width = 38;
             // 
             // label79
             // 
             this.label79.AutoSize = true;
-            this.label79.Location = new System.Drawing.Point(8, 317);
+            this.label79.Location = new System.Drawing.Point(7, 317);
             this.label79.Name = "label79";
             this.label79.TabIndex = 1;
             this.label79.Text = "ID";
             // 
             // tb_AAOID
             // 
-            this.tb_AAOID.Location = new System.Drawing.Point(40, 314);
+            this.tb_AAOID.Location = new System.Drawing.Point(34, 314);
             this.tb_AAOID.Name = "tb_AAOID";
             this.tb_AAOID.ReadOnly = true;
-            this.tb_AAOID.Size = new System.Drawing.Size(50, 20);
+            this.tb_AAOID.Size = new System.Drawing.Size(42, 20);
             this.tb_AAOID.TabIndex = 2;
             // 
             // label80
             // 
             this.label80.AutoSize = true;
-            this.label80.Location = new System.Drawing.Point(110, 317);
+            this.label80.Location = new System.Drawing.Point(94, 317);
             this.label80.Name = "label80";
             this.label80.TabIndex = 3;
             this.label80.Text = "Stichwort *";
             // 
             // tb_AAOStichwort
             // 
-            this.tb_AAOStichwort.Location = new System.Drawing.Point(180, 314);
+            this.tb_AAOStichwort.Location = new System.Drawing.Point(153, 314);
             this.tb_AAOStichwort.Name = "tb_AAOStichwort";
-            this.tb_AAOStichwort.Size = new System.Drawing.Size(300, 20);
+            this.tb_AAOStichwort.Size = new System.Drawing.Size(255, 20);
             this.tb_AAOStichwort.TabIndex = 4;
             // 
             // label81
             // 
-            this.label81.Location = new System.Drawing.Point(8, 351);
+            this.label81.Location = new System.Drawing.Point(7, 351);
             this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(76, 13);
+            this.label81.Size = new System.Drawing.Size(65, 13);
             this.label81.TabIndex = 5;
             this.label81.Text = "Ortswehr";
             // 
             // nud_Ortswehr
             // 
-            this.nud_Ortswehr.Location = new System.Drawing.Point(84, 348);
+            this.nud_Ortswehr.Location = new System.Drawing.Point(71, 348);
             this.nud_Ortswehr.Name = "nud_Ortswehr";
-            this.nud_Ortswehr.Size = new System.Drawing.Size(42, 20);
+            this.nud_Ortswehr.Size = new System.Drawing.Size(36, 20);
             this.nud_Ortswehr.TabIndex = 6;
             // 
             // label82
             // 
-            this.label82.Location = new System.Drawing.Point(132, 351);
+            this.label82.Location = new System.Drawing.Point(112, 351);
             this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(76, 13);
+            this.label82.Size = new System.Drawing.Size(65, 13);
             this.label82.TabIndex = 7;
             this.label82.Text = "LF";
             // 
             // nud_LF
             // 
-            this.nud_LF.Location = new System.Drawing.Point(208, 348);
+            this.nud_LF.Location = new System.Drawing.Point(177, 348);
             this.nud_LF.Name = "nud_LF";
-            this.nud_LF.Size = new System.Drawing.Size(42, 20);
+            this.nud_LF.Size = new System.Drawing.Size(36, 20);
             this.nud_LF.TabIndex = 8;
             // 
             // label83
             // 
-            this.label83.Location = new System.Drawing.Point(256, 351);
+            this.label83.Location = new System.Drawing.Point(218, 351);
             this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(76, 13);
+            this.label83.Size = new System.Drawing.Size(65, 13);
             this.label83.TabIndex = 9;
             this.label83.Text = "TLF";
             // 
             // nud_TLF
             // 
-            this.nud_TLF.Location = new System.Drawing.Point(332, 348);
+            this.nud_TLF.Location = new System.Drawing.Point(282, 348);
             this.nud_TLF.Name = "nud_TLF";
-            this.nud_TLF.Size = new System.Drawing.Size(42, 20);
+            this.nud_TLF.Size = new System.Drawing.Size(36, 20);
             this.nud_TLF.TabIndex = 10;
             // 
             // label84
             // 
-            this.label84.Location = new System.Drawing.Point(380, 351);
+            this.label84.Location = new System.Drawing.Point(323, 351);
             this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(76, 13);
+            this.label84.Size = new System.Drawing.Size(65, 13);
             this.label84.TabIndex = 11;
             this.label84.Text = "TroTLF";
             // 
             // nud_TroTLF
             // 
-            this.nud_TroTLF.Location = new System.Drawing.Point(456, 348);
+            this.nud_TroTLF.Location = new System.Drawing.Point(388, 348);
             this.nud_TroTLF.Name = "nud_TroTLF";
-            this.nud_TroTLF.Size = new System.Drawing.Size(42, 20);
+            this.nud_TroTLF.Size = new System.Drawing.Size(36, 20);
             this.nud_TroTLF.TabIndex = 12;
             // 
             // label85
             // 
-            this.label85.Location = new System.Drawing.Point(504, 351);
+            this.label85.Location = new System.Drawing.Point(428, 351);
             this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(76, 13);
+            this.label85.Size = new System.Drawing.Size(65, 13);
             this.label85.TabIndex = 13;
             this.label85.Text = "HLF";
             // 
             // nud_HLF
             // 
-            this.nud_HLF.Location = new System.Drawing.Point(580, 348);
+            this.nud_HLF.Location = new System.Drawing.Point(493, 348);
             this.nud_HLF.Name = "nud_HLF";
-            this.nud_HLF.Size = new System.Drawing.Size(42, 20);
+            this.nud_HLF.Size = new System.Drawing.Size(36, 20);
             this.nud_HLF.TabIndex = 14;
             // 
             // label86
             // 
-            this.label86.Location = new System.Drawing.Point(628, 351);
+            this.label86.Location = new System.Drawing.Point(534, 351);
             this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(76, 13);
+            this.label86.Size = new System.Drawing.Size(65, 13);
             this.label86.TabIndex = 15;
             this.label86.Text = "DL";
             // 
             // nud_DL
             // 
-            this.nud_DL.Location = new System.Drawing.Point(704, 348);
+            this.nud_DL.Location = new System.Drawing.Point(598, 348);
             this.nud_DL.Name = "nud_DL";
-            this.nud_DL.Size = new System.Drawing.Size(42, 20);
+            this.nud_DL.Size = new System.Drawing.Size(36, 20);
             this.nud_DL.TabIndex = 16;
             // 
             // label87
             // 
-            this.label87.Location = new System.Drawing.Point(752, 351);
+            this.label87.Location = new System.Drawing.Point(639, 351);
             this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(76, 13);
+            this.label87.Size = new System.Drawing.Size(65, 13);
             this.label87.TabIndex = 17;
             this.label87.Text = "RW";
             // 
             // nud_RW
             // 
-            this.nud_RW.Location = new System.Drawing.Point(828, 348);
+            this.nud_RW.Location = new System.Drawing.Point(704, 348);
             this.nud_RW.Name = "nud_RW";
-            this.nud_RW.Size = new System.Drawing.Size(42, 20);
+            this.nud_RW.Size = new System.Drawing.Size(36, 20);
             this.nud_RW.TabIndex = 18;
             // 
             // label88
             // 
-            this.label88.Location = new System.Drawing.Point(876, 351);
+            this.label88.Location = new System.Drawing.Point(745, 351);
             this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(76, 13);
+            this.label88.Size = new System.Drawing.Size(65, 13);
             this.label88.TabIndex = 19;
             this.label88.Text = "TSA";
             // 
             // nud_TSA
             // 
-            this.nud_TSA.Location = new System.Drawing.Point(952, 348);
+            this.nud_TSA.Location = new System.Drawing.Point(809, 348);
             this.nud_TSA.Name = "nud_TSA";
-            this.nud_TSA.Size = new System.Drawing.Size(42, 20);
+            this.nud_TSA.Size = new System.Drawing.Size(36, 20);
             this.nud_TSA.TabIndex = 20;
             // 
             // label89
             // 
-            this.label89.Location = new System.Drawing.Point(1000, 351);
+            this.label89.Location = new System.Drawing.Point(850, 351);
             this.label89.Name = "label89";
-            this.label89.Size = new System.Drawing.Size(76, 13);
+            this.label89.Size = new System.Drawing.Size(65, 13);
             this.label89.TabIndex = 21;
             this.label89.Text = "TSF";
             // 
             // nud_TSF
             // 
-            this.nud_TSF.Location = new System.Drawing.Point(1076, 348);
+            this.nud_TSF.Location = new System.Drawing.Point(915, 348);
             this.nud_TSF.Name = "nud_TSF";
-            this.nud_TSF.Size = new System.Drawing.Size(42, 20);
+            this.nud_TSF.Size = new System.Drawing.Size(36, 20);
             this.nud_TSF.TabIndex = 22;
             // 
             // label90
             // 
-            this.label90.Location = new System.Drawing.Point(1124, 351);
+            this.label90.Location = new System.Drawing.Point(955, 351);
             this.label90.Name = "label90";
-            this.label90.Size = new System.Drawing.Size(76, 13);
+            this.label90.Size = new System.Drawing.Size(65, 13);
             this.label90.TabIndex = 23;
             this.label90.Text = "ÖEL";
             // 
             // nud_OEL
             // 
-            this.nud_OEL.Location = new System.Drawing.Point(1200, 348);
+            this.nud_OEL.Location = new System.Drawing.Point(1020, 348);
             this.nud_OEL.Name = "nud_OEL";
-            this.nud_OEL.Size = new System.Drawing.Size(42, 20);
+            this.nud_OEL.Size = new System.Drawing.Size(36, 20);
             this.nud_OEL.TabIndex = 24;
             // 
             // label91
             // 
-            this.label91.Location = new System.Drawing.Point(8, 377);
+            this.label91.Location = new System.Drawing.Point(7, 377);
             this.label91.Name = "label91";
-            this.label91.Size = new System.Drawing.Size(76, 13);
+            this.label91.Size = new System.Drawing.Size(65, 13);
             this.label91.TabIndex = 25;
             this.label91.Text = "UG-ÖEL";
             // 
             // nud_UGOEL
             // 
-            this.nud_UGOEL.Location = new System.Drawing.Point(84, 374);
+            this.nud_UGOEL.Location = new System.Drawing.Point(71, 374);
             this.nud_UGOEL.Name = "nud_UGOEL";
-            this.nud_UGOEL.Size = new System.Drawing.Size(42, 20);
+            this.nud_UGOEL.Size = new System.Drawing.Size(36, 20);
             this.nud_UGOEL.TabIndex = 26;
             // 
             // label92
             // 
-            this.label92.Location = new System.Drawing.Point(132, 377);
+            this.label92.Location = new System.Drawing.Point(112, 377);
             this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(76, 13);
+            this.label92.Size = new System.Drawing.Size(65, 13);
             this.label92.TabIndex = 27;
             this.label92.Text = "Boot";
             // 
             // nud_Boot
             // 
-            this.nud_Boot.Location = new System.Drawing.Point(208, 374);
+            this.nud_Boot.Location = new System.Drawing.Point(177, 374);
             this.nud_Boot.Name = "nud_Boot";
-            this.nud_Boot.Size = new System.Drawing.Size(42, 20);
+            this.nud_Boot.Size = new System.Drawing.Size(36, 20);
             this.nud_Boot.TabIndex = 28;
             // 
             // label93
             // 
-            this.label93.Location = new System.Drawing.Point(256, 377);
+            this.label93.Location = new System.Drawing.Point(218, 377);
             this.label93.Name = "label93";
-            this.label93.Size = new System.Drawing.Size(76, 13);
+            this.label93.Size = new System.Drawing.Size(65, 13);
             this.label93.TabIndex = 29;
             this.label93.Text = "GW-A";
             // 
             // nud_GWA
             // 
-            this.nud_GWA.Location = new System.Drawing.Point(332, 374);
+            this.nud_GWA.Location = new System.Drawing.Point(282, 374);
             this.nud_GWA.Name = "nud_GWA";
-            this.nud_GWA.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWA.Size = new System.Drawing.Size(36, 20);
             this.nud_GWA.TabIndex = 30;
             // 
             // label94
             // 
-            this.label94.Location = new System.Drawing.Point(380, 377);
+            this.label94.Location = new System.Drawing.Point(323, 377);
             this.label94.Name = "label94";
-            this.label94.Size = new System.Drawing.Size(76, 13);
+            this.label94.Size = new System.Drawing.Size(65, 13);
             this.label94.TabIndex = 31;
             this.label94.Text = "GW-Li";
             // 
             // nud_GWLi
             // 
-            this.nud_GWLi.Location = new System.Drawing.Point(456, 374);
+            this.nud_GWLi.Location = new System.Drawing.Point(388, 374);
             this.nud_GWLi.Name = "nud_GWLi";
-            this.nud_GWLi.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWLi.Size = new System.Drawing.Size(36, 20);
             this.nud_GWLi.TabIndex = 32;
             // 
             // label95
             // 
-            this.label95.Location = new System.Drawing.Point(504, 377);
+            this.label95.Location = new System.Drawing.Point(428, 377);
             this.label95.Name = "label95";
-            this.label95.Size = new System.Drawing.Size(76, 13);
+            this.label95.Size = new System.Drawing.Size(65, 13);
             this.label95.TabIndex = 33;
             this.label95.Text = "GW-Mess";
             // 
             // nud_GWMess
             // 
-            this.nud_GWMess.Location = new System.Drawing.Point(580, 374);
+            this.nud_GWMess.Location = new System.Drawing.Point(493, 374);
             this.nud_GWMess.Name = "nud_GWMess";
-            this.nud_GWMess.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWMess.Size = new System.Drawing.Size(36, 20);
             this.nud_GWMess.TabIndex = 34;
             // 
             // label96
             // 
-            this.label96.Location = new System.Drawing.Point(628, 377);
+            this.label96.Location = new System.Drawing.Point(534, 377);
             this.label96.Name = "label96";
-            this.label96.Size = new System.Drawing.Size(76, 13);
+            this.label96.Size = new System.Drawing.Size(65, 13);
             this.label96.TabIndex = 35;
             this.label96.Text = "GW-Öl";
             // 
             // nud_GWOl
             // 
-            this.nud_GWOl.Location = new System.Drawing.Point(704, 374);
+            this.nud_GWOl.Location = new System.Drawing.Point(598, 374);
             this.nud_GWOl.Name = "nud_GWOl";
-            this.nud_GWOl.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWOl.Size = new System.Drawing.Size(36, 20);
             this.nud_GWOl.TabIndex = 36;
             // 
             // label97
             // 
-            this.label97.Location = new System.Drawing.Point(752, 377);
+            this.label97.Location = new System.Drawing.Point(639, 377);
             this.label97.Name = "label97";
-            this.label97.Size = new System.Drawing.Size(76, 13);
+            this.label97.Size = new System.Drawing.Size(65, 13);
             this.label97.TabIndex = 37;
             this.label97.Text = "GW-T";
             // 
             // nud_GWT
             // 
-            this.nud_GWT.Location = new System.Drawing.Point(828, 374);
+            this.nud_GWT.Location = new System.Drawing.Point(704, 374);
             this.nud_GWT.Name = "nud_GWT";
-            this.nud_GWT.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWT.Size = new System.Drawing.Size(36, 20);
             this.nud_GWT.TabIndex = 38;
             // 
             // label98
             // 
-            this.label98.Location = new System.Drawing.Point(876, 377);
+            this.label98.Location = new System.Drawing.Point(745, 377);
             this.label98.Name = "label98";
-            this.label98.Size = new System.Drawing.Size(76, 13);
+            this.label98.Size = new System.Drawing.Size(65, 13);
             this.label98.TabIndex = 39;
             this.label98.Text = "GW-S";
             // 
             // nud_GWS
             // 
-            this.nud_GWS.Location = new System.Drawing.Point(952, 374);
+            this.nud_GWS.Location = new System.Drawing.Point(809, 374);
             this.nud_GWS.Name = "nud_GWS";
-            this.nud_GWS.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWS.Size = new System.Drawing.Size(36, 20);
             this.nud_GWS.TabIndex = 40;
             // 
             // label99
             // 
-            this.label99.Location = new System.Drawing.Point(1000, 377);
+            this.label99.Location = new System.Drawing.Point(850, 377);
             this.label99.Name = "label99";
-            this.label99.Size = new System.Drawing.Size(76, 13);
+            this.label99.Size = new System.Drawing.Size(65, 13);
             this.label99.TabIndex = 41;
             this.label99.Text = "GW-G";
             // 
             // nud_GWG
             // 
-            this.nud_GWG.Location = new System.Drawing.Point(1076, 374);
+            this.nud_GWG.Location = new System.Drawing.Point(915, 374);
             this.nud_GWG.Name = "nud_GWG";
-            this.nud_GWG.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWG.Size = new System.Drawing.Size(36, 20);
             this.nud_GWG.TabIndex = 42;
             // 
             // label100
             // 
-            this.label100.Location = new System.Drawing.Point(1124, 377);
+            this.label100.Location = new System.Drawing.Point(955, 377);
             this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(76, 13);
+            this.label100.Size = new System.Drawing.Size(65, 13);
             this.label100.TabIndex = 43;
             this.label100.Text = "GW-U";
             // 
             // nud_GWU
             // 
-            this.nud_GWU.Location = new System.Drawing.Point(1200, 374);
+            this.nud_GWU.Location = new System.Drawing.Point(1020, 374);
             this.nud_GWU.Name = "nud_GWU";
-            this.nud_GWU.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWU.Size = new System.Drawing.Size(36, 20);
             this.nud_GWU.TabIndex = 44;
             // 
             // label101
             // 
-            this.label101.Location = new System.Drawing.Point(8, 403);
+            this.label101.Location = new System.Drawing.Point(7, 403);
             this.label101.Name = "label101";
-            this.label101.Size = new System.Drawing.Size(76, 13);
+            this.label101.Size = new System.Drawing.Size(65, 13);
             this.label101.TabIndex = 45;
             this.label101.Text = "GW-V";
             // 
             // nud_GWV
             // 
-            this.nud_GWV.Location = new System.Drawing.Point(84, 400);
+            this.nud_GWV.Location = new System.Drawing.Point(71, 400);
             this.nud_GWV.Name = "nud_GWV";
-            this.nud_GWV.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWV.Size = new System.Drawing.Size(36, 20);
             this.nud_GWV.TabIndex = 46;
             // 
             // label102
             // 
-            this.label102.Location = new System.Drawing.Point(132, 403);
+            this.label102.Location = new System.Drawing.Point(112, 403);
             this.label102.Name = "label102";
-            this.label102.Size = new System.Drawing.Size(76, 13);
+            this.label102.Size = new System.Drawing.Size(65, 13);
             this.label102.TabIndex = 47;
             this.label102.Text = "GW-W";
             // 
             // nud_GWW
             // 
-            this.nud_GWW.Location = new System.Drawing.Point(208, 400);
+            this.nud_GWW.Location = new System.Drawing.Point(177, 400);
             this.nud_GWW.Name = "nud_GWW";
-            this.nud_GWW.Size = new System.Drawing.Size(42, 20);
+            this.nud_GWW.Size = new System.Drawing.Size(36, 20);
             this.nud_GWW.TabIndex = 48;
             // 
             // label103
             // 
-            this.label103.Location = new System.Drawing.Point(256, 403);
+            this.label103.Location = new System.Drawing.Point(218, 403);
             this.label103.Name = "label103";
-            this.label103.Size = new System.Drawing.Size(76, 13);
+            this.label103.Size = new System.Drawing.Size(65, 13);
             this.label103.TabIndex = 49;
             this.label103.Text = "MZF";
             // 
             // nud_MZF
             // 
-            this.nud_MZF.Location = new System.Drawing.Point(332, 400);
+            this.nud_MZF.Location = new System.Drawing.Point(282, 400);
             this.nud_MZF.Name = "nud_MZF";
-            this.nud_MZF.Size = new System.Drawing.Size(42, 20);
+            this.nud_MZF.Size = new System.Drawing.Size(36, 20);
             this.nud_MZF.TabIndex = 50;
             // 
             // label104
             // 
-            this.label104.Location = new System.Drawing.Point(380, 403);
+            this.label104.Location = new System.Drawing.Point(323, 403);
             this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(76, 13);
+            this.label104.Size = new System.Drawing.Size(65, 13);
             this.label104.TabIndex = 51;
             this.label104.Text = "SW";
             // 
             // nud_SW
             // 
-            this.nud_SW.Location = new System.Drawing.Point(456, 400);
+            this.nud_SW.Location = new System.Drawing.Point(388, 400);
             this.nud_SW.Name = "nud_SW";
-            this.nud_SW.Size = new System.Drawing.Size(42, 20);
+            this.nud_SW.Size = new System.Drawing.Size(36, 20);
             this.nud_SW.TabIndex = 52;
             // 
             // label105
             // 
-            this.label105.Location = new System.Drawing.Point(504, 403);
+            this.label105.Location = new System.Drawing.Point(428, 403);
             this.label105.Name = "label105";
-            this.label105.Size = new System.Drawing.Size(76, 13);
+            this.label105.Size = new System.Drawing.Size(65, 13);
             this.label105.TabIndex = 53;
             this.label105.Text = "MTW";
             // 
             // nud_MTW
             // 
-            this.nud_MTW.Location = new System.Drawing.Point(580, 400);
+            this.nud_MTW.Location = new System.Drawing.Point(493, 400);
             this.nud_MTW.Name = "nud_MTW";
-            this.nud_MTW.Size = new System.Drawing.Size(42, 20);
+            this.nud_MTW.Size = new System.Drawing.Size(36, 20);
             this.nud_MTW.TabIndex = 54;
             // 
             // label106
             // 
-            this.label106.Location = new System.Drawing.Point(628, 403);
+            this.label106.Location = new System.Drawing.Point(534, 403);
             this.label106.Name = "label106";
-            this.label106.Size = new System.Drawing.Size(76, 13);
+            this.label106.Size = new System.Drawing.Size(65, 13);
             this.label106.TabIndex = 55;
             this.label106.Text = "TW";
             // 
             // nud_TW
             // 
-            this.nud_TW.Location = new System.Drawing.Point(704, 400);
+            this.nud_TW.Location = new System.Drawing.Point(598, 400);
             this.nud_TW.Name = "nud_TW";
-            this.nud_TW.Size = new System.Drawing.Size(42, 20);
+            this.nud_TW.Size = new System.Drawing.Size(36, 20);
             this.nud_TW.TabIndex = 56;
             // 
             // label107
             // 
-            this.label107.Location = new System.Drawing.Point(752, 403);
+            this.label107.Location = new System.Drawing.Point(639, 403);
             this.label107.Name = "label107";
-            this.label107.Size = new System.Drawing.Size(76, 13);
+            this.label107.Size = new System.Drawing.Size(65, 13);
             this.label107.TabIndex = 57;
             this.label107.Text = "VLKW";
             // 
             // nud_VLKW
             // 
-            this.nud_VLKW.Location = new System.Drawing.Point(828, 400);
+            this.nud_VLKW.Location = new System.Drawing.Point(704, 400);
             this.nud_VLKW.Name = "nud_VLKW";
-            this.nud_VLKW.Size = new System.Drawing.Size(42, 20);
+            this.nud_VLKW.Size = new System.Drawing.Size(36, 20);
             this.nud_VLKW.TabIndex = 58;
             // 
             // label108
             // 
-            this.label108.Location = new System.Drawing.Point(876, 403);
+            this.label108.Location = new System.Drawing.Point(745, 403);
             this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(76, 13);
+            this.label108.Size = new System.Drawing.Size(65, 13);
             this.label108.TabIndex = 59;
             this.label108.Text = "STW";
             // 
             // nud_STW
             // 
-            this.nud_STW.Location = new System.Drawing.Point(952, 400);
+            this.nud_STW.Location = new System.Drawing.Point(809, 400);
             this.nud_STW.Name = "nud_STW";
-            this.nud_STW.Size = new System.Drawing.Size(42, 20);
+            this.nud_STW.Size = new System.Drawing.Size(36, 20);
             this.nud_STW.TabIndex = 60;
             // 
             // label109
             // 
-            this.label109.Location = new System.Drawing.Point(1000, 403);
+            this.label109.Location = new System.Drawing.Point(850, 403);
             this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(76, 13);
+            this.label109.Size = new System.Drawing.Size(65, 13);
             this.label109.TabIndex = 61;
             this.label109.Text = "TM";
             // 
             // nud_TM
             // 
-            this.nud_TM.Location = new System.Drawing.Point(1076, 400);
+            this.nud_TM.Location = new System.Drawing.Point(915, 400);
             this.nud_TM.Name = "nud_TM";
-            this.nud_TM.Size = new System.Drawing.Size(42, 20);
+            this.nud_TM.Size = new System.Drawing.Size(36, 20);
             this.nud_TM.TabIndex = 62;
             // 
             // label110
             // 
-            this.label110.Location = new System.Drawing.Point(1124, 403);
+            this.label110.Location = new System.Drawing.Point(955, 403);
             this.label110.Name = "label110";
-            this.label110.Size = new System.Drawing.Size(76, 13);
+            this.label110.Size = new System.Drawing.Size(65, 13);
             this.label110.TabIndex = 63;
             this.label110.Text = "Raupe";
             // 
             // nud_Raupe
             // 
-            this.nud_Raupe.Location = new System.Drawing.Point(1200, 400);
+            this.nud_Raupe.Location = new System.Drawing.Point(1020, 400);
             this.nud_Raupe.Name = "nud_Raupe";
-            this.nud_Raupe.Size = new System.Drawing.Size(42, 20);
+            this.nud_Raupe.Size = new System.Drawing.Size(36, 20);
             this.nud_Raupe.TabIndex = 64;
             // 
             // label111
             // 
-            this.label111.Location = new System.Drawing.Point(8, 429);
+            this.label111.Location = new System.Drawing.Point(7, 429);
             this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(76, 13);
+            this.label111.Size = new System.Drawing.Size(65, 13);
             this.label111.TabIndex = 65;
             this.label111.Text = "Kran";
             // 
             // nud_Kran
             // 
-            this.nud_Kran.Location = new System.Drawing.Point(84, 426);
+            this.nud_Kran.Location = new System.Drawing.Point(71, 426);
             this.nud_Kran.Name = "nud_Kran";
-            this.nud_Kran.Size = new System.Drawing.Size(42, 20);
+            this.nud_Kran.Size = new System.Drawing.Size(36, 20);
             this.nud_Kran.TabIndex = 66;
             // 
             // label112
             // 
-            this.label112.Location = new System.Drawing.Point(132, 429);
+            this.label112.Location = new System.Drawing.Point(112, 429);
             this.label112.Name = "label112";
-            this.label112.Size = new System.Drawing.Size(76, 13);
+            this.label112.Size = new System.Drawing.Size(65, 13);
             this.label112.TabIndex = 67;
             this.label112.Text = "DMF";
             // 
             // nud_DMF
             // 
-            this.nud_DMF.Location = new System.Drawing.Point(208, 426);
+            this.nud_DMF.Location = new System.Drawing.Point(177, 426);
             this.nud_DMF.Name = "nud_DMF";
-            this.nud_DMF.Size = new System.Drawing.Size(42, 20);
+            this.nud_DMF.Size = new System.Drawing.Size(36, 20);
             this.nud_DMF.TabIndex = 68;
             // 
             // label113
             // 
-            this.label113.Location = new System.Drawing.Point(256, 429);
+            this.label113.Location = new System.Drawing.Point(218, 429);
             this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(76, 13);
+            this.label113.Size = new System.Drawing.Size(65, 13);
             this.label113.TabIndex = 69;
             this.label113.Text = "KBM";
             // 
             // nud_KBM
             // 
-            this.nud_KBM.Location = new System.Drawing.Point(332, 426);
+            this.nud_KBM.Location = new System.Drawing.Point(282, 426);
             this.nud_KBM.Name = "nud_KBM";
-            this.nud_KBM.Size = new System.Drawing.Size(42, 20);
+            this.nud_KBM.Size = new System.Drawing.Size(36, 20);
             this.nud_KBM.TabIndex = 70;
             // 
             // label114
             // 
-            this.label114.Location = new System.Drawing.Point(380, 429);
+            this.label114.Location = new System.Drawing.Point(323, 429);
             this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(76, 13);
+            this.label114.Size = new System.Drawing.Size(65, 13);
             this.label114.TabIndex = 71;
             this.label114.Text = "KBI";
             // 
             // nud_KBI
             // 
-            this.nud_KBI.Location = new System.Drawing.Point(456, 426);
+            this.nud_KBI.Location = new System.Drawing.Point(388, 426);
             this.nud_KBI.Name = "nud_KBI";
-            this.nud_KBI.Size = new System.Drawing.Size(42, 20);
+            this.nud_KBI.Size = new System.Drawing.Size(36, 20);
             this.nud_KBI.TabIndex = 72;
             // 
             // label115
             // 
-            this.label115.Location = new System.Drawing.Point(504, 429);
+            this.label115.Location = new System.Drawing.Point(428, 429);
             this.label115.Name = "label115";
-            this.label115.Size = new System.Drawing.Size(76, 13);
+            this.label115.Size = new System.Drawing.Size(65, 13);
             this.label115.TabIndex = 73;
             this.label115.Text = "KBR";
             // 
             // nud_KBR
             // 
-            this.nud_KBR.Location = new System.Drawing.Point(580, 426);
+            this.nud_KBR.Location = new System.Drawing.Point(493, 426);
             this.nud_KBR.Name = "nud_KBR";
-            this.nud_KBR.Size = new System.Drawing.Size(42, 20);
+            this.nud_KBR.Size = new System.Drawing.Size(36, 20);
             this.nud_KBR.TabIndex = 74;
             // 
             // label116
             // 
-            this.label116.Location = new System.Drawing.Point(628, 429);
+            this.label116.Location = new System.Drawing.Point(534, 429);
             this.label116.Name = "label116";
-            this.label116.Size = new System.Drawing.Size(76, 13);
+            this.label116.Size = new System.Drawing.Size(65, 13);
             this.label116.TabIndex = 75;
             this.label116.Text = "KEZ";
             // 
             // nud_KEZ
             // 
-            this.nud_KEZ.Location = new System.Drawing.Point(704, 426);
+            this.nud_KEZ.Location = new System.Drawing.Point(598, 426);
             this.nud_KEZ.Name = "nud_KEZ";
-            this.nud_KEZ.Size = new System.Drawing.Size(42, 20);
+            this.nud_KEZ.Size = new System.Drawing.Size(36, 20);
             this.nud_KEZ.TabIndex = 76;
             // 
             // label117
             // 
-            this.label117.Location = new System.Drawing.Point(752, 429);
+            this.label117.Location = new System.Drawing.Point(639, 429);
             this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(76, 13);
+            this.label117.Size = new System.Drawing.Size(65, 13);
             this.label117.TabIndex = 77;
             this.label117.Text = "KdoW";
             // 
             // nud_KDOW
             // 
-            this.nud_KDOW.Location = new System.Drawing.Point(828, 426);
+            this.nud_KDOW.Location = new System.Drawing.Point(704, 426);
             this.nud_KDOW.Name = "nud_KDOW";
-            this.nud_KDOW.Size = new System.Drawing.Size(42, 20);
+            this.nud_KDOW.Size = new System.Drawing.Size(36, 20);
             this.nud_KDOW.TabIndex = 78;
             // 
             // label118
             // 
-            this.label118.Location = new System.Drawing.Point(876, 429);
+            this.label118.Location = new System.Drawing.Point(745, 429);
             this.label118.Name = "label118";
-            this.label118.Size = new System.Drawing.Size(76, 13);
+            this.label118.Size = new System.Drawing.Size(65, 13);
             this.label118.TabIndex = 79;
             this.label118.Text = "ELW 1";
             // 
             // nud_ELW1
             // 
-            this.nud_ELW1.Location = new System.Drawing.Point(952, 426);
+            this.nud_ELW1.Location = new System.Drawing.Point(809, 426);
             this.nud_ELW1.Name = "nud_ELW1";
-            this.nud_ELW1.Size = new System.Drawing.Size(42, 20);
+            this.nud_ELW1.Size = new System.Drawing.Size(36, 20);
             this.nud_ELW1.TabIndex = 80;
             // 
             // label119
             // 
-            this.label119.Location = new System.Drawing.Point(1000, 429);
+            this.label119.Location = new System.Drawing.Point(850, 429);
             this.label119.Name = "label119";
-            this.label119.Size = new System.Drawing.Size(76, 13);
+            this.label119.Size = new System.Drawing.Size(65, 13);
             this.label119.TabIndex = 81;
             this.label119.Text = "ELW 2";
             // 
             // nud_ELW2
             // 
-            this.nud_ELW2.Location = new System.Drawing.Point(1076, 426);
+            this.nud_ELW2.Location = new System.Drawing.Point(915, 426);
             this.nud_ELW2.Name = "nud_ELW2";
-            this.nud_ELW2.Size = new System.Drawing.Size(42, 20);
+            this.nud_ELW2.Size = new System.Drawing.Size(36, 20);
             this.nud_ELW2.TabIndex = 82;
             // 
             // label120
             // 
-            this.label120.Location = new System.Drawing.Point(1124, 429);
+            this.label120.Location = new System.Drawing.Point(955, 429);
             this.label120.Name = "label120";
-            this.label120.Size = new System.Drawing.Size(76, 13);
+            this.label120.Size = new System.Drawing.Size(65, 13);
             this.label120.TabIndex = 83;
             this.label120.Text = "OrgL";
             // 
             // nud_Orgl
             // 
-            this.nud_Orgl.Location = new System.Drawing.Point(1200, 426);
+            this.nud_Orgl.Location = new System.Drawing.Point(1020, 426);
             this.nud_Orgl.Name = "nud_Orgl";
-            this.nud_Orgl.Size = new System.Drawing.Size(42, 20);
+            this.nud_Orgl.Size = new System.Drawing.Size(36, 20);
             this.nud_Orgl.TabIndex = 84;
             // 
             // label121
             // 
-            this.label121.Location = new System.Drawing.Point(8, 455);
+            this.label121.Location = new System.Drawing.Point(7, 455);
             this.label121.Name = "label121";
-            this.label121.Size = new System.Drawing.Size(76, 13);
+            this.label121.Size = new System.Drawing.Size(65, 13);
             this.label121.TabIndex = 85;
             this.label121.Text = "EL-RD";
             // 
             // nud_ELRD
             // 
-            this.nud_ELRD.Location = new System.Drawing.Point(84, 452);
+            this.nud_ELRD.Location = new System.Drawing.Point(71, 452);
             this.nud_ELRD.Name = "nud_ELRD";
-            this.nud_ELRD.Size = new System.Drawing.Size(42, 20);
+            this.nud_ELRD.Size = new System.Drawing.Size(36, 20);
             this.nud_ELRD.TabIndex = 86;
             // 
             // label122
             // 
-            this.label122.Location = new System.Drawing.Point(132, 455);
+            this.label122.Location = new System.Drawing.Point(112, 455);
             this.label122.Name = "label122";
-            this.label122.Size = new System.Drawing.Size(76, 13);
+            this.label122.Size = new System.Drawing.Size(65, 13);
             this.label122.TabIndex = 87;
             this.label122.Text = "LNA";
             // 
             // nud_LNA
             // 
-            this.nud_LNA.Location = new System.Drawing.Point(208, 452);
+            this.nud_LNA.Location = new System.Drawing.Point(177, 452);
             this.nud_LNA.Name = "nud_LNA";
-            this.nud_LNA.Size = new System.Drawing.Size(42, 20);
+            this.nud_LNA.Size = new System.Drawing.Size(36, 20);
             this.nud_LNA.TabIndex = 88;
             // 
             // label123
             // 
-            this.label123.Location = new System.Drawing.Point(256, 455);
+            this.label123.Location = new System.Drawing.Point(218, 455);
             this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(76, 13);
+            this.label123.Size = new System.Drawing.Size(65, 13);
             this.label123.TabIndex = 89;
             this.label123.Text = "BRF";
             // 
             // nud_BRF
             // 
-            this.nud_BRF.Location = new System.Drawing.Point(332, 452);
+            this.nud_BRF.Location = new System.Drawing.Point(282, 452);
             this.nud_BRF.Name = "nud_BRF";
-            this.nud_BRF.Size = new System.Drawing.Size(42, 20);
+            this.nud_BRF.Size = new System.Drawing.Size(36, 20);
             this.nud_BRF.TabIndex = 90;
             // 
             // label124
             // 
-            this.label124.Location = new System.Drawing.Point(380, 455);
+            this.label124.Location = new System.Drawing.Point(323, 455);
             this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(76, 13);
+            this.label124.Size = new System.Drawing.Size(65, 13);
             this.label124.TabIndex = 91;
             this.label124.Text = "UG-SanEL";
             // 
             // nud_Ugsanel
             // 
-            this.nud_Ugsanel.Location = new System.Drawing.Point(456, 452);
+            this.nud_Ugsanel.Location = new System.Drawing.Point(388, 452);
             this.nud_Ugsanel.Name = "nud_Ugsanel";
-            this.nud_Ugsanel.Size = new System.Drawing.Size(42, 20);
+            this.nud_Ugsanel.Size = new System.Drawing.Size(36, 20);
             this.nud_Ugsanel.TabIndex = 92;
             // 
             // label125
             // 
-            this.label125.Location = new System.Drawing.Point(504, 455);
+            this.label125.Location = new System.Drawing.Point(428, 455);
             this.label125.Name = "label125";
-            this.label125.Size = new System.Drawing.Size(76, 13);
+            this.label125.Size = new System.Drawing.Size(65, 13);
             this.label125.TabIndex = 93;
             this.label125.Text = "WRTF";
             // 
             // nud_WRTF
             // 
-            this.nud_WRTF.Location = new System.Drawing.Point(580, 452);
+            this.nud_WRTF.Location = new System.Drawing.Point(493, 452);
             this.nud_WRTF.Name = "nud_WRTF";
-            this.nud_WRTF.Size = new System.Drawing.Size(42, 20);
+            this.nud_WRTF.Size = new System.Drawing.Size(36, 20);
             this.nud_WRTF.TabIndex = 94;
             // 
             // label126
             // 
-            this.label126.Location = new System.Drawing.Point(628, 455);
+            this.label126.Location = new System.Drawing.Point(534, 455);
             this.label126.Name = "label126";
-            this.label126.Size = new System.Drawing.Size(76, 13);
+            this.label126.Size = new System.Drawing.Size(65, 13);
             this.label126.TabIndex = 95;
             this.label126.Text = "WW";
             // 
             // nud_WW
             // 
-            this.nud_WW.Location = new System.Drawing.Point(704, 452);
+            this.nud_WW.Location = new System.Drawing.Point(598, 452);
             this.nud_WW.Name = "nud_WW";
-            this.nud_WW.Size = new System.Drawing.Size(42, 20);
+            this.nud_WW.Size = new System.Drawing.Size(36, 20);
             this.nud_WW.TabIndex = 96;
             // 
             // label127
             // 
-            this.label127.Location = new System.Drawing.Point(752, 455);
+            this.label127.Location = new System.Drawing.Point(639, 455);
             this.label127.Name = "label127";
-            this.label127.Size = new System.Drawing.Size(76, 13);
+            this.label127.Size = new System.Drawing.Size(65, 13);
             this.label127.TabIndex = 97;
             this.label127.Text = "WRW";
             // 
             // nud_WRW
             // 
-            this.nud_WRW.Location = new System.Drawing.Point(828, 452);
+            this.nud_WRW.Location = new System.Drawing.Point(704, 452);
             this.nud_WRW.Name = "nud_WRW";
-            this.nud_WRW.Size = new System.Drawing.Size(42, 20);
+            this.nud_WRW.Size = new System.Drawing.Size(36, 20);
             this.nud_WRW.TabIndex = 98;
             // 
             // label128
             // 
-            this.label128.Location = new System.Drawing.Point(876, 455);
+            this.label128.Location = new System.Drawing.Point(745, 455);
             this.label128.Name = "label128";
-            this.label128.Size = new System.Drawing.Size(76, 13);
+            this.label128.Size = new System.Drawing.Size(65, 13);
             this.label128.TabIndex = 99;
             this.label128.Text = "R-Hunde";
             // 
             // nud_RHunde
             // 
-            this.nud_RHunde.Location = new System.Drawing.Point(952, 452);
+            this.nud_RHunde.Location = new System.Drawing.Point(809, 452);
             this.nud_RHunde.Name = "nud_RHunde";
-            this.nud_RHunde.Size = new System.Drawing.Size(42, 20);
+            this.nud_RHunde.Size = new System.Drawing.Size(36, 20);
             this.nud_RHunde.TabIndex = 100;
             // 
             // label129
             // 
-            this.label129.Location = new System.Drawing.Point(1000, 455);
+            this.label129.Location = new System.Drawing.Point(850, 455);
             this.label129.Name = "label129";
-            this.label129.Size = new System.Drawing.Size(76, 13);
+            this.label129.Size = new System.Drawing.Size(65, 13);
             this.label129.TabIndex = 101;
             this.label129.Text = "RTH";
             // 
             // nud_RTH
             // 
-            this.nud_RTH.Location = new System.Drawing.Point(1076, 452);
+            this.nud_RTH.Location = new System.Drawing.Point(915, 452);
             this.nud_RTH.Name = "nud_RTH";
-            this.nud_RTH.Size = new System.Drawing.Size(42, 20);
+            this.nud_RTH.Size = new System.Drawing.Size(36, 20);
             this.nud_RTH.TabIndex = 102;
             // 
             // label130
             // 
-            this.label130.Location = new System.Drawing.Point(1124, 455);
+            this.label130.Location = new System.Drawing.Point(955, 455);
             this.label130.Name = "label130";
-            this.label130.Size = new System.Drawing.Size(76, 13);
+            this.label130.Size = new System.Drawing.Size(65, 13);
             this.label130.TabIndex = 103;
             this.label130.Text = "ITH";
             // 
             // nud_ITH
             // 
-            this.nud_ITH.Location = new System.Drawing.Point(1200, 452);
+            this.nud_ITH.Location = new System.Drawing.Point(1020, 452);
             this.nud_ITH.Name = "nud_ITH";
-            this.nud_ITH.Size = new System.Drawing.Size(42, 20);
+            this.nud_ITH.Size = new System.Drawing.Size(36, 20);
             this.nud_ITH.TabIndex = 104;
             // 
             // label131
             // 
-            this.label131.Location = new System.Drawing.Point(8, 481);
+            this.label131.Location = new System.Drawing.Point(7, 481);
             this.label131.Name = "label131";
-            this.label131.Size = new System.Drawing.Size(76, 13);
+            this.label131.Size = new System.Drawing.Size(65, 13);
             this.label131.TabIndex = 105;
             this.label131.Text = "KTW";
             // 
             // nud_KTW
             // 
-            this.nud_KTW.Location = new System.Drawing.Point(84, 478);
+            this.nud_KTW.Location = new System.Drawing.Point(71, 478);
             this.nud_KTW.Name = "nud_KTW";
-            this.nud_KTW.Size = new System.Drawing.Size(42, 20);
+            this.nud_KTW.Size = new System.Drawing.Size(36, 20);
             this.nud_KTW.TabIndex = 106;
             // 
             // label132
             // 
-            this.label132.Location = new System.Drawing.Point(132, 481);
+            this.label132.Location = new System.Drawing.Point(112, 481);
             this.label132.Name = "label132";
-            this.label132.Size = new System.Drawing.Size(76, 13);
+            this.label132.Size = new System.Drawing.Size(65, 13);
             this.label132.TabIndex = 107;
             this.label132.Text = "RTW";
             // 
             // nud_RTW
             // 
-            this.nud_RTW.Location = new System.Drawing.Point(208, 478);
+            this.nud_RTW.Location = new System.Drawing.Point(177, 478);
             this.nud_RTW.Name = "nud_RTW";
-            this.nud_RTW.Size = new System.Drawing.Size(42, 20);
+            this.nud_RTW.Size = new System.Drawing.Size(36, 20);
             this.nud_RTW.TabIndex = 108;
             // 
             // label133
             // 
-            this.label133.Location = new System.Drawing.Point(256, 481);
+            this.label133.Location = new System.Drawing.Point(218, 481);
             this.label133.Name = "label133";
-            this.label133.Size = new System.Drawing.Size(76, 13);
+            this.label133.Size = new System.Drawing.Size(65, 13);
             this.label133.TabIndex = 109;
             this.label133.Text = "ITW";
             // 
             // nud_ITW
             // 
-            this.nud_ITW.Location = new System.Drawing.Point(332, 478);
+            this.nud_ITW.Location = new System.Drawing.Point(282, 478);
             this.nud_ITW.Name = "nud_ITW";
-            this.nud_ITW.Size = new System.Drawing.Size(42, 20);
+            this.nud_ITW.Size = new System.Drawing.Size(36, 20);
             this.nud_ITW.TabIndex = 110;
             // 
             // label134
             // 
-            this.label134.Location = new System.Drawing.Point(380, 481);
+            this.label134.Location = new System.Drawing.Point(323, 481);
             this.label134.Name = "label134";
-            this.label134.Size = new System.Drawing.Size(76, 13);
+            this.label134.Size = new System.Drawing.Size(65, 13);
             this.label134.TabIndex = 111;
             this.label134.Text = "NEF";
             // 
             // nud_NEF
             // 
-            this.nud_NEF.Location = new System.Drawing.Point(456, 478);
+            this.nud_NEF.Location = new System.Drawing.Point(388, 478);
             this.nud_NEF.Name = "nud_NEF";
-            this.nud_NEF.Size = new System.Drawing.Size(42, 20);
+            this.nud_NEF.Size = new System.Drawing.Size(36, 20);
             this.nud_NEF.TabIndex = 112;
             // 
             // label135
             // 
-            this.label135.Location = new System.Drawing.Point(504, 481);
+            this.label135.Location = new System.Drawing.Point(428, 481);
             this.label135.Name = "label135";
-            this.label135.Size = new System.Drawing.Size(76, 13);
+            this.label135.Size = new System.Drawing.Size(65, 13);
             this.label135.TabIndex = 113;
             this.label135.Text = "HvO";
             // 
             // nud_Hvo
             // 
-            this.nud_Hvo.Location = new System.Drawing.Point(580, 478);
+            this.nud_Hvo.Location = new System.Drawing.Point(493, 478);
             this.nud_Hvo.Name = "nud_Hvo";
-            this.nud_Hvo.Size = new System.Drawing.Size(42, 20);
+            this.nud_Hvo.Size = new System.Drawing.Size(36, 20);
             this.nud_Hvo.TabIndex = 114;
             // 
             // label136
             // 
-            this.label136.Location = new System.Drawing.Point(628, 481);
+            this.label136.Location = new System.Drawing.Point(534, 481);
             this.label136.Name = "label136";
-            this.label136.Size = new System.Drawing.Size(76, 13);
+            this.label136.Size = new System.Drawing.Size(65, 13);
             this.label136.TabIndex = 115;
             this.label136.Text = "SEG-San";
             // 
             // nud_SEGSan
             // 
-            this.nud_SEGSan.Location = new System.Drawing.Point(704, 478);
+            this.nud_SEGSan.Location = new System.Drawing.Point(598, 478);
             this.nud_SEGSan.Name = "nud_SEGSan";
-            this.nud_SEGSan.Size = new System.Drawing.Size(42, 20);
+            this.nud_SEGSan.Size = new System.Drawing.Size(36, 20);
             this.nud_SEGSan.TabIndex = 116;
             // 
             // label137
             // 
-            this.label137.Location = new System.Drawing.Point(752, 481);
+            this.label137.Location = new System.Drawing.Point(639, 481);
             this.label137.Name = "label137";
-            this.label137.Size = new System.Drawing.Size(76, 13);
+            this.label137.Size = new System.Drawing.Size(65, 13);
             this.label137.TabIndex = 117;
             this.label137.Text = "SEG-Bet";
             // 
             // nud_SEGBet
             // 
-            this.nud_SEGBet.Location = new System.Drawing.Point(828, 478);
+            this.nud_SEGBet.Location = new System.Drawing.Point(704, 478);
             this.nud_SEGBet.Name = "nud_SEGBet";
-            this.nud_SEGBet.Size = new System.Drawing.Size(42, 20);
+            this.nud_SEGBet.Size = new System.Drawing.Size(36, 20);
             this.nud_SEGBet.TabIndex = 118;
             // 
             // label138
             // 
-            this.label138.Location = new System.Drawing.Point(876, 481);
+            this.label138.Location = new System.Drawing.Point(745, 481);
             this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(76, 13);
+            this.label138.Size = new System.Drawing.Size(65, 13);
             this.label138.TabIndex = 119;
             this.label138.Text = "SEG-Sic";
             // 
             // nud_SEGSic
             // 
-            this.nud_SEGSic.Location = new System.Drawing.Point(952, 478);
+            this.nud_SEGSic.Location = new System.Drawing.Point(809, 478);
             this.nud_SEGSic.Name = "nud_SEGSic";
-            this.nud_SEGSic.Size = new System.Drawing.Size(42, 20);
+            this.nud_SEGSic.Size = new System.Drawing.Size(36, 20);
             this.nud_SEGSic.TabIndex = 120;
             // 
             // label139
             // 
-            this.label139.Location = new System.Drawing.Point(1000, 481);
+            this.label139.Location = new System.Drawing.Point(850, 481);
             this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(76, 13);
+            this.label139.Size = new System.Drawing.Size(65, 13);
             this.label139.TabIndex = 121;
             this.label139.Text = "SEG-Str";
             // 
             // nud_SEGStr
             // 
-            this.nud_SEGStr.Location = new System.Drawing.Point(1076, 478);
+            this.nud_SEGStr.Location = new System.Drawing.Point(915, 478);
             this.nud_SEGStr.Name = "nud_SEGStr";
-            this.nud_SEGStr.Size = new System.Drawing.Size(42, 20);
+            this.nud_SEGStr.Size = new System.Drawing.Size(36, 20);
             this.nud_SEGStr.TabIndex = 122;
             // 
             // label140
             // 
-            this.label140.Location = new System.Drawing.Point(1124, 481);
+            this.label140.Location = new System.Drawing.Point(955, 481);
             this.label140.Name = "label140";
-            this.label140.Size = new System.Drawing.Size(76, 13);
+            this.label140.Size = new System.Drawing.Size(65, 13);
             this.label140.TabIndex = 123;
             this.label140.Text = "KIT";
             // 
             // nud_KIT
             // 
-            this.nud_KIT.Location = new System.Drawing.Point(1200, 478);
+            this.nud_KIT.Location = new System.Drawing.Point(1020, 478);
             this.nud_KIT.Name = "nud_KIT";
-            this.nud_KIT.Size = new System.Drawing.Size(42, 20);
+            this.nud_KIT.Size = new System.Drawing.Size(36, 20);
             this.nud_KIT.TabIndex = 124;
             // 
             // label141
             // 
-            this.label141.Location = new System.Drawing.Point(8, 507);
+            this.label141.Location = new System.Drawing.Point(7, 507);
             this.label141.Name = "label141";
-            this.label141.Size = new System.Drawing.Size(76, 13);
+            this.label141.Size = new System.Drawing.Size(65, 13);
             this.label141.TabIndex = 125;
             this.label141.Text = "ELW-R";
             // 
             // nud_ELWR
             // 
-            this.nud_ELWR.Location = new System.Drawing.Point(84, 504);
+            this.nud_ELWR.Location = new System.Drawing.Point(71, 504);
             this.nud_ELWR.Name = "nud_ELWR";
-            this.nud_ELWR.Size = new System.Drawing.Size(42, 20);
+            this.nud_ELWR.Size = new System.Drawing.Size(36, 20);
             this.nud_ELWR.TabIndex = 126;
             // 
             // label142
             // 
-            this.label142.Location = new System.Drawing.Point(132, 507);
+            this.label142.Location = new System.Drawing.Point(112, 507);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(76, 13);
+            this.label142.Size = new System.Drawing.Size(65, 13);
             this.label142.TabIndex = 127;
             this.label142.Text = "EL-BR";
             // 
             // nud_ELBR
             // 
-            this.nud_ELBR.Location = new System.Drawing.Point(208, 504);
+            this.nud_ELBR.Location = new System.Drawing.Point(177, 504);
             this.nud_ELBR.Name = "nud_ELBR";
-            this.nud_ELBR.Size = new System.Drawing.Size(42, 20);
+            this.nud_ELBR.Size = new System.Drawing.Size(36, 20);
             this.nud_ELBR.TabIndex = 128;
             // 
             // label143
             // 
-            this.label143.Location = new System.Drawing.Point(256, 507);
+            this.label143.Location = new System.Drawing.Point(218, 507);
             this.label143.Name = "label143";
-            this.label143.Size = new System.Drawing.Size(76, 13);
+            this.label143.Size = new System.Drawing.Size(65, 13);
             this.label143.TabIndex = 129;
             this.label143.Text = "AL-BR";
             // 
             // nud_ALBR
             // 
-            this.nud_ALBR.Location = new System.Drawing.Point(332, 504);
+            this.nud_ALBR.Location = new System.Drawing.Point(282, 504);
             this.nud_ALBR.Name = "nud_ALBR";
-            this.nud_ALBR.Size = new System.Drawing.Size(42, 20);
+            this.nud_ALBR.Size = new System.Drawing.Size(36, 20);
             this.nud_ALBR.TabIndex = 130;
             // 
             // label144
             // 
-            this.label144.Location = new System.Drawing.Point(380, 507);
+            this.label144.Location = new System.Drawing.Point(323, 507);
             this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(76, 13);
+            this.label144.Size = new System.Drawing.Size(65, 13);
             this.label144.TabIndex = 131;
             this.label144.Text = "Baby-NAW";
             // 
             // nud_BabyNAW
             // 
-            this.nud_BabyNAW.Location = new System.Drawing.Point(456, 504);
+            this.nud_BabyNAW.Location = new System.Drawing.Point(388, 504);
             this.nud_BabyNAW.Name = "nud_BabyNAW";
-            this.nud_BabyNAW.Size = new System.Drawing.Size(42, 20);
+            this.nud_BabyNAW.Size = new System.Drawing.Size(36, 20);
             this.nud_BabyNAW.TabIndex = 132;
             // 
             // label145
             // 
-            this.label145.Location = new System.Drawing.Point(504, 507);
+            this.label145.Location = new System.Drawing.Point(428, 507);
             this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(76, 13);
+            this.label145.Size = new System.Drawing.Size(65, 13);
             this.label145.TabIndex = 133;
             this.label145.Text = "Radlader";
             // 
             // nud_Radlader
             // 
-            this.nud_Radlader.Location = new System.Drawing.Point(580, 504);
+            this.nud_Radlader.Location = new System.Drawing.Point(493, 504);
             this.nud_Radlader.Name = "nud_Radlader";
-            this.nud_Radlader.Size = new System.Drawing.Size(42, 20);
+            this.nud_Radlader.Size = new System.Drawing.Size(36, 20);
             this.nud_Radlader.TabIndex = 134;
             // 
             // label146
             // 
-            this.label146.Location = new System.Drawing.Point(628, 507);
+            this.label146.Location = new System.Drawing.Point(534, 507);
             this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(76, 13);
+            this.label146.Size = new System.Drawing.Size(65, 13);
             this.label146.TabIndex = 135;
             this.label146.Text = "Kipper";
             // 
             // nud_Kipper
             // 
-            this.nud_Kipper.Location = new System.Drawing.Point(704, 504);
+            this.nud_Kipper.Location = new System.Drawing.Point(598, 504);
             this.nud_Kipper.Name = "nud_Kipper";
-            this.nud_Kipper.Size = new System.Drawing.Size(42, 20);
+            this.nud_Kipper.Size = new System.Drawing.Size(36, 20);
             this.nud_Kipper.TabIndex = 136;
             // 
             // label147
             // 
-            this.label147.Location = new System.Drawing.Point(752, 507);
+            this.label147.Location = new System.Drawing.Point(639, 507);
             this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(76, 13);
+            this.label147.Size = new System.Drawing.Size(65, 13);
             this.label147.TabIndex = 137;
             this.label147.Text = "HR";
             // 
             // nud_HR
             // 
-            this.nud_HR.Location = new System.Drawing.Point(828, 504);
+            this.nud_HR.Location = new System.Drawing.Point(704, 504);
             this.nud_HR.Name = "nud_HR";
-            this.nud_HR.Size = new System.Drawing.Size(42, 20);
+            this.nud_HR.Size = new System.Drawing.Size(36, 20);
             this.nud_HR.TabIndex = 138;
             // 
             // label148
             // 
-            this.label148.Location = new System.Drawing.Point(876, 507);
+            this.label148.Location = new System.Drawing.Point(745, 507);
             this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(76, 13);
+            this.label148.Size = new System.Drawing.Size(65, 13);
             this.label148.TabIndex = 139;
             this.label148.Text = "Polizei";
             // 
             // nud_Polizei
             // 
-            this.nud_Polizei.Location = new System.Drawing.Point(952, 504);
+            this.nud_Polizei.Location = new System.Drawing.Point(809, 504);
             this.nud_Polizei.Name = "nud_Polizei";
-            this.nud_Polizei.Size = new System.Drawing.Size(42, 20);
+            this.nud_Polizei.Size = new System.Drawing.Size(36, 20);
             this.nud_Polizei.TabIndex = 140;
             // 
             // label149
             // 
-            this.label149.Location = new System.Drawing.Point(1000, 507);
+            this.label149.Location = new System.Drawing.Point(850, 507);
             this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(76, 13);
+            this.label149.Size = new System.Drawing.Size(65, 13);
             this.label149.TabIndex = 141;
-            this.label149.Text = "AB-Atemschutz";
+            this.label149.Text = "AB-Atemsch.";
             // 
             // nud_AB_Atemschutz
             // 
-            this.nud_AB_Atemschutz.Location = new System.Drawing.Point(1076, 504);
+            this.nud_AB_Atemschutz.Location = new System.Drawing.Point(915, 504);
             this.nud_AB_Atemschutz.Name = "nud_AB_Atemschutz";
-            this.nud_AB_Atemschutz.Size = new System.Drawing.Size(42, 20);
+            this.nud_AB_Atemschutz.Size = new System.Drawing.Size(36, 20);
             this.nud_AB_Atemschutz.TabIndex = 142;
             // 
             // label150
             // 
-            this.label150.Location = new System.Drawing.Point(1124, 507);
+            this.label150.Location = new System.Drawing.Point(955, 507);
             this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(76, 13);
+            this.label150.Size = new System.Drawing.Size(65, 13);
             this.label150.TabIndex = 143;
-            this.label150.Text = "AB-Gefahrgut";
+            this.label150.Text = "AB-Gefahrg.";
             // 
             // nud_AB_Gefahrgut
             // 
-            this.nud_AB_Gefahrgut.Location = new System.Drawing.Point(1200, 504);
+            this.nud_AB_Gefahrgut.Location = new System.Drawing.Point(1020, 504);
             this.nud_AB_Gefahrgut.Name = "nud_AB_Gefahrgut";
-            this.nud_AB_Gefahrgut.Size = new System.Drawing.Size(42, 20);
+            this.nud_AB_Gefahrgut.Size = new System.Drawing.Size(36, 20);
             this.nud_AB_Gefahrgut.TabIndex = 144;
             // 
             // label151
             // 
-            this.label151.Location = new System.Drawing.Point(8, 533);
+            this.label151.Location = new System.Drawing.Point(7, 533);
             this.label151.Name = "label151";
-            this.label151.Size = new System.Drawing.Size(76, 13);
+            this.label151.Size = new System.Drawing.Size(65, 13);
             this.label151.TabIndex = 145;
             this.label151.Text = "AB-Lüftung";
             // 
             // nud_AB_Lueftung
             // 
-            this.nud_AB_Lueftung.Location = new System.Drawing.Point(84, 530);
+            this.nud_AB_Lueftung.Location = new System.Drawing.Point(71, 530);
             this.nud_AB_Lueftung.Name = "nud_AB_Lueftung";
-            this.nud_AB_Lueftung.Size = new System.Drawing.Size(42, 20);
+            this.nud_AB_Lueftung.Size = new System.Drawing.Size(36, 20);
             this.nud_AB_Lueftung.TabIndex = 146;
             // 
             // label152
             // 
-            this.label152.Location = new System.Drawing.Point(132, 533);
+            this.label152.Location = new System.Drawing.Point(112, 533);
             this.label152.Name = "label152";
-            this.label152.Size = new System.Drawing.Size(76, 13);
+            this.label152.Size = new System.Drawing.Size(65, 13);
             this.label152.TabIndex = 147;
             this.label152.Text = "AB-Rettmat";
             // 
             // nud_AB_Rettmat
             // 
-            this.nud_AB_Rettmat.Location = new System.Drawing.Point(208, 530);
+            this.nud_AB_Rettmat.Location = new System.Drawing.Point(177, 530);
             this.nud_AB_Rettmat.Name = "nud_AB_Rettmat";
-            this.nud_AB_Rettmat.Size = new System.Drawing.Size(42, 20);
+            this.nud_AB_Rettmat.Size = new System.Drawing.Size(36, 20);
             this.nud_AB_Rettmat.TabIndex = 148;
             // 
             // label153
             // 
-            this.label153.Location = new System.Drawing.Point(256, 533);
+            this.label153.Location = new System.Drawing.Point(218, 533);
             this.label153.Name = "label153";
-            this.label153.Size = new System.Drawing.Size(76, 13);
+            this.label153.Size = new System.Drawing.Size(65, 13);
             this.label153.TabIndex = 149;
             this.label153.Text = "AB-Rüstmat.";
             // 
             // nud_AB_Ruestmaterial
             // 
-            this.nud_AB_Ruestmaterial.Location = new System.Drawing.Point(332, 530);
+            this.nud_AB_Ruestmaterial.Location = new System.Drawing.Point(282, 530);
             this.nud_AB_Ruestmaterial.Name = "nud_AB_Ruestmaterial";
-            this.nud_AB_Ruestmaterial.Size = new System.Drawing.Size(42, 20);
+            this.nud_AB_Ruestmaterial.Size = new System.Drawing.Size(36, 20);
             this.nud_AB_Ruestmaterial.TabIndex = 150;
             // 
             // label154
             // 
-            this.label154.Location = new System.Drawing.Point(380, 533);
+            this.label154.Location = new System.Drawing.Point(323, 533);
             this.label154.Name = "label154";
-            this.label154.Size = new System.Drawing.Size(76, 13);
+            this.label154.Size = new System.Drawing.Size(65, 13);
             this.label154.TabIndex = 151;
             this.label154.Text = "AB-Ventilator";
             // 
             // nud_AB_Ventilator
             // 
-            this.nud_AB_Ventilator.Location = new System.Drawing.Point(456, 530);
+            this.nud_AB_Ventilator.Location = new System.Drawing.Point(388, 530);
             this.nud_AB_Ventilator.Name = "nud_AB_Ventilator";
-            this.nud_AB_Ventilator.Size = new System.Drawing.Size(42, 20);
+            this.nud_AB_Ventilator.Size = new System.Drawing.Size(36, 20);
             this.nud_AB_Ventilator.TabIndex = 152;
             // 
             // btnAAOSpeichern
             // 
-            this.btnAAOSpeichern.Location = new System.Drawing.Point(8, 570);
+            this.btnAAOSpeichern.Location = new System.Drawing.Point(7, 570);
             this.btnAAOSpeichern.Name = "btnAAOSpeichern";
-            this.btnAAOSpeichern.Size = new System.Drawing.Size(160, 28);
+            this.btnAAOSpeichern.Size = new System.Drawing.Size(136, 28);
             this.btnAAOSpeichern.TabIndex = 153;
             this.btnAAOSpeichern.Text = "Speichern";
             this.btnAAOSpeichern.UseVisualStyleBackColor = true;
@@ -5888,9 +5897,9 @@ namespace Editor
             // 
             // btnAAOFelder
             // 
-            this.btnAAOFelder.Location = new System.Drawing.Point(178, 570);
+            this.btnAAOFelder.Location = new System.Drawing.Point(151, 570);
             this.btnAAOFelder.Name = "btnAAOFelder";
-            this.btnAAOFelder.Size = new System.Drawing.Size(160, 28);
+            this.btnAAOFelder.Size = new System.Drawing.Size(136, 28);
             this.btnAAOFelder.TabIndex = 154;
             this.btnAAOFelder.Text = "Felder leeren";
             this.btnAAOFelder.UseVisualStyleBackColor = true;
@@ -5898,9 +5907,9 @@ namespace Editor
             // 
             // btnAAOLoeschen
             // 
-            this.btnAAOLoeschen.Location = new System.Drawing.Point(348, 570);
+            this.btnAAOLoeschen.Location = new System.Drawing.Point(296, 570);
             this.btnAAOLoeschen.Name = "btnAAOLoeschen";
-            this.btnAAOLoeschen.Size = new System.Drawing.Size(160, 28);
+            this.btnAAOLoeschen.Size = new System.Drawing.Size(136, 28);
             this.btnAAOLoeschen.TabIndex = 155;
             this.btnAAOLoeschen.Text = "Löschen";
             this.btnAAOLoeschen.UseVisualStyleBackColor = true;
@@ -5922,12 +5931,12 @@ namespace Editor
             this.cStichSore,
             this.cStichSwmodul,
             this.cStichAbsicherung});
-            this.dataGridView4.Location = new System.Drawing.Point(6, 6);
+            this.dataGridView4.Location = new System.Drawing.Point(5, 6);
             this.dataGridView4.MultiSelect = false;
             this.dataGridView4.Name = "dataGridView4";
             this.dataGridView4.ReadOnly = true;
             this.dataGridView4.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView4.Size = new System.Drawing.Size(1244, 296);
+            this.dataGridView4.Size = new System.Drawing.Size(1057, 296);
             this.dataGridView4.TabIndex = 0;
             this.dataGridView4.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellClick);
             // 
@@ -5936,106 +5945,106 @@ namespace Editor
             this.cStichID.HeaderText = "ID";
             this.cStichID.Name = "cStichID";
             this.cStichID.ReadOnly = true;
-            this.cStichID.Width = 40;
+            this.cStichID.Width = 34;
             // 
             // cStichSchlagwort
             // 
             this.cStichSchlagwort.HeaderText = "Schlagwort";
             this.cStichSchlagwort.Name = "cStichSchlagwort";
             this.cStichSchlagwort.ReadOnly = true;
-            this.cStichSchlagwort.Width = 220;
+            this.cStichSchlagwort.Width = 187;
             // 
             // cStichSwBrand
             // 
             this.cStichSwBrand.HeaderText = "SW Brand";
             this.cStichSwBrand.Name = "cStichSwBrand";
             this.cStichSwBrand.ReadOnly = true;
-            this.cStichSwBrand.Width = 150;
+            this.cStichSwBrand.Width = 128;
             // 
             // cStichSwthl
             // 
             this.cStichSwthl.HeaderText = "SW THL";
             this.cStichSwthl.Name = "cStichSwthl";
             this.cStichSwthl.ReadOnly = true;
-            this.cStichSwthl.Width = 150;
+            this.cStichSwthl.Width = 128;
             // 
             // cStichSwrd
             // 
             this.cStichSwrd.HeaderText = "SW RD";
             this.cStichSwrd.Name = "cStichSwrd";
             this.cStichSwrd.ReadOnly = true;
-            this.cStichSwrd.Width = 150;
+            this.cStichSwrd.Width = 128;
             // 
             // cStichSwsonstige
             // 
             this.cStichSwsonstige.HeaderText = "SW Sonstige";
             this.cStichSwsonstige.Name = "cStichSwsonstige";
             this.cStichSwsonstige.ReadOnly = true;
-            this.cStichSwsonstige.Width = 150;
+            this.cStichSwsonstige.Width = 128;
             // 
             // cStichSwinfo
             // 
             this.cStichSwinfo.HeaderText = "SW Info";
             this.cStichSwinfo.Name = "cStichSwinfo";
             this.cStichSwinfo.ReadOnly = true;
-            this.cStichSwinfo.Width = 150;
+            this.cStichSwinfo.Width = 128;
             // 
             // cStichSore
             // 
             this.cStichSore.HeaderText = "SoRe";
             this.cStichSore.Name = "cStichSore";
             this.cStichSore.ReadOnly = true;
-            this.cStichSore.Width = 50;
+            this.cStichSore.Width = 42;
             // 
             // cStichSwmodul
             // 
             this.cStichSwmodul.HeaderText = "Module";
             this.cStichSwmodul.Name = "cStichSwmodul";
             this.cStichSwmodul.ReadOnly = true;
-            this.cStichSwmodul.Width = 150;
+            this.cStichSwmodul.Width = 128;
             // 
             // cStichAbsicherung
             // 
             this.cStichAbsicherung.HeaderText = "Absicherung";
             this.cStichAbsicherung.Name = "cStichAbsicherung";
             this.cStichAbsicherung.ReadOnly = true;
-            this.cStichAbsicherung.Width = 75;
+            this.cStichAbsicherung.Width = 64;
             // 
             // label155
             // 
             this.label155.AutoSize = true;
-            this.label155.Location = new System.Drawing.Point(8, 317);
+            this.label155.Location = new System.Drawing.Point(7, 317);
             this.label155.Name = "label155";
             this.label155.TabIndex = 1;
             this.label155.Text = "ID";
             // 
             // tb_StichID
             // 
-            this.tb_StichID.Location = new System.Drawing.Point(130, 314);
+            this.tb_StichID.Location = new System.Drawing.Point(110, 314);
             this.tb_StichID.Name = "tb_StichID";
             this.tb_StichID.ReadOnly = true;
-            this.tb_StichID.Size = new System.Drawing.Size(60, 20);
+            this.tb_StichID.Size = new System.Drawing.Size(51, 20);
             this.tb_StichID.TabIndex = 2;
             // 
             // label156
             // 
             this.label156.AutoSize = true;
-            this.label156.Location = new System.Drawing.Point(8, 344);
+            this.label156.Location = new System.Drawing.Point(7, 344);
             this.label156.Name = "label156";
             this.label156.TabIndex = 3;
             this.label156.Text = "Schlagwort *";
             // 
             // tb_StichSchlagwort
             // 
-            this.tb_StichSchlagwort.Location = new System.Drawing.Point(130, 341);
+            this.tb_StichSchlagwort.Location = new System.Drawing.Point(110, 341);
             this.tb_StichSchlagwort.Name = "tb_StichSchlagwort";
-            this.tb_StichSchlagwort.Size = new System.Drawing.Size(300, 20);
+            this.tb_StichSchlagwort.Size = new System.Drawing.Size(255, 20);
             this.tb_StichSchlagwort.TabIndex = 4;
             // 
             // label157
             // 
             this.label157.AutoSize = true;
-            this.label157.Location = new System.Drawing.Point(8, 371);
+            this.label157.Location = new System.Drawing.Point(7, 371);
             this.label157.Name = "label157";
             this.label157.TabIndex = 5;
             this.label157.Text = "Stichwort Brand";
@@ -6043,15 +6052,15 @@ namespace Editor
             // cb_StichBrand
             // 
             this.cb_StichBrand.FormattingEnabled = true;
-            this.cb_StichBrand.Location = new System.Drawing.Point(130, 368);
+            this.cb_StichBrand.Location = new System.Drawing.Point(110, 368);
             this.cb_StichBrand.Name = "cb_StichBrand";
-            this.cb_StichBrand.Size = new System.Drawing.Size(300, 21);
+            this.cb_StichBrand.Size = new System.Drawing.Size(255, 21);
             this.cb_StichBrand.TabIndex = 6;
             // 
             // label158
             // 
             this.label158.AutoSize = true;
-            this.label158.Location = new System.Drawing.Point(8, 398);
+            this.label158.Location = new System.Drawing.Point(7, 398);
             this.label158.Name = "label158";
             this.label158.TabIndex = 7;
             this.label158.Text = "Stichwort THL";
@@ -6059,15 +6068,15 @@ namespace Editor
             // cb_StichThl
             // 
             this.cb_StichThl.FormattingEnabled = true;
-            this.cb_StichThl.Location = new System.Drawing.Point(130, 395);
+            this.cb_StichThl.Location = new System.Drawing.Point(110, 395);
             this.cb_StichThl.Name = "cb_StichThl";
-            this.cb_StichThl.Size = new System.Drawing.Size(300, 21);
+            this.cb_StichThl.Size = new System.Drawing.Size(255, 21);
             this.cb_StichThl.TabIndex = 8;
             // 
             // label159
             // 
             this.label159.AutoSize = true;
-            this.label159.Location = new System.Drawing.Point(8, 425);
+            this.label159.Location = new System.Drawing.Point(7, 425);
             this.label159.Name = "label159";
             this.label159.TabIndex = 9;
             this.label159.Text = "Stichwort RD";
@@ -6075,15 +6084,15 @@ namespace Editor
             // cb_StichRd
             // 
             this.cb_StichRd.FormattingEnabled = true;
-            this.cb_StichRd.Location = new System.Drawing.Point(130, 422);
+            this.cb_StichRd.Location = new System.Drawing.Point(110, 422);
             this.cb_StichRd.Name = "cb_StichRd";
-            this.cb_StichRd.Size = new System.Drawing.Size(300, 21);
+            this.cb_StichRd.Size = new System.Drawing.Size(255, 21);
             this.cb_StichRd.TabIndex = 10;
             // 
             // label160
             // 
             this.label160.AutoSize = true;
-            this.label160.Location = new System.Drawing.Point(8, 452);
+            this.label160.Location = new System.Drawing.Point(7, 452);
             this.label160.Name = "label160";
             this.label160.TabIndex = 11;
             this.label160.Text = "Stichwort Info";
@@ -6091,15 +6100,15 @@ namespace Editor
             // cb_StichInfo
             // 
             this.cb_StichInfo.FormattingEnabled = true;
-            this.cb_StichInfo.Location = new System.Drawing.Point(130, 449);
+            this.cb_StichInfo.Location = new System.Drawing.Point(110, 449);
             this.cb_StichInfo.Name = "cb_StichInfo";
-            this.cb_StichInfo.Size = new System.Drawing.Size(300, 21);
+            this.cb_StichInfo.Size = new System.Drawing.Size(255, 21);
             this.cb_StichInfo.TabIndex = 12;
             // 
             // label161
             // 
             this.label161.AutoSize = true;
-            this.label161.Location = new System.Drawing.Point(8, 479);
+            this.label161.Location = new System.Drawing.Point(7, 479);
             this.label161.Name = "label161";
             this.label161.TabIndex = 13;
             this.label161.Text = "Stichwort Sonstige";
@@ -6107,159 +6116,159 @@ namespace Editor
             // cb_StichSonstige
             // 
             this.cb_StichSonstige.FormattingEnabled = true;
-            this.cb_StichSonstige.Location = new System.Drawing.Point(130, 476);
+            this.cb_StichSonstige.Location = new System.Drawing.Point(110, 476);
             this.cb_StichSonstige.Name = "cb_StichSonstige";
-            this.cb_StichSonstige.Size = new System.Drawing.Size(300, 21);
+            this.cb_StichSonstige.Size = new System.Drawing.Size(255, 21);
             this.cb_StichSonstige.TabIndex = 14;
             // 
             // label162
             // 
             this.label162.AutoSize = true;
-            this.label162.Location = new System.Drawing.Point(460, 317);
+            this.label162.Location = new System.Drawing.Point(391, 317);
             this.label162.Name = "label162";
             this.label162.TabIndex = 15;
             this.label162.Text = "Module";
             // 
             // cb_StichSuchen
             // 
-            this.cb_StichSuchen.Location = new System.Drawing.Point(460, 337);
+            this.cb_StichSuchen.Location = new System.Drawing.Point(391, 337);
             this.cb_StichSuchen.Name = "cb_StichSuchen";
-            this.cb_StichSuchen.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichSuchen.Size = new System.Drawing.Size(149, 17);
             this.cb_StichSuchen.TabIndex = 16;
             this.cb_StichSuchen.Text = "Suchen (SUCH)";
             this.cb_StichSuchen.UseVisualStyleBackColor = true;
             // 
             // cb_StichMessen
             // 
-            this.cb_StichMessen.Location = new System.Drawing.Point(460, 361);
+            this.cb_StichMessen.Location = new System.Drawing.Point(391, 361);
             this.cb_StichMessen.Name = "cb_StichMessen";
-            this.cb_StichMessen.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichMessen.Size = new System.Drawing.Size(149, 17);
             this.cb_StichMessen.TabIndex = 17;
             this.cb_StichMessen.Text = "Messen (MESS)";
             this.cb_StichMessen.UseVisualStyleBackColor = true;
             // 
             // cb_StichGefahrstoff
             // 
-            this.cb_StichGefahrstoff.Location = new System.Drawing.Point(460, 385);
+            this.cb_StichGefahrstoff.Location = new System.Drawing.Point(391, 385);
             this.cb_StichGefahrstoff.Name = "cb_StichGefahrstoff";
-            this.cb_StichGefahrstoff.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichGefahrstoff.Size = new System.Drawing.Size(149, 17);
             this.cb_StichGefahrstoff.TabIndex = 18;
             this.cb_StichGefahrstoff.Text = "Gefahrstoff (GEFST)";
             this.cb_StichGefahrstoff.UseVisualStyleBackColor = true;
             // 
             // cb_StichWarnen
             // 
-            this.cb_StichWarnen.Location = new System.Drawing.Point(460, 409);
+            this.cb_StichWarnen.Location = new System.Drawing.Point(391, 409);
             this.cb_StichWarnen.Name = "cb_StichWarnen";
-            this.cb_StichWarnen.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichWarnen.Size = new System.Drawing.Size(149, 17);
             this.cb_StichWarnen.TabIndex = 19;
             this.cb_StichWarnen.Text = "Warnen (WARN)";
             this.cb_StichWarnen.UseVisualStyleBackColor = true;
             // 
             // cb_StichRettungszug
             // 
-            this.cb_StichRettungszug.Location = new System.Drawing.Point(460, 433);
+            this.cb_StichRettungszug.Location = new System.Drawing.Point(391, 433);
             this.cb_StichRettungszug.Name = "cb_StichRettungszug";
-            this.cb_StichRettungszug.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichRettungszug.Size = new System.Drawing.Size(149, 17);
             this.cb_StichRettungszug.TabIndex = 20;
             this.cb_StichRettungszug.Text = "Rettungszug (RETTZUG)";
             this.cb_StichRettungszug.UseVisualStyleBackColor = true;
             // 
             // cb_StichHoehenrg
             // 
-            this.cb_StichHoehenrg.Location = new System.Drawing.Point(460, 457);
+            this.cb_StichHoehenrg.Location = new System.Drawing.Point(391, 457);
             this.cb_StichHoehenrg.Name = "cb_StichHoehenrg";
-            this.cb_StichHoehenrg.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichHoehenrg.Size = new System.Drawing.Size(149, 17);
             this.cb_StichHoehenrg.TabIndex = 21;
             this.cb_StichHoehenrg.Text = "Höhenrettung (HORG)";
             this.cb_StichHoehenrg.UseVisualStyleBackColor = true;
             // 
             // cb_StichElbw
             // 
-            this.cb_StichElbw.Location = new System.Drawing.Point(460, 481);
+            this.cb_StichElbw.Location = new System.Drawing.Point(391, 481);
             this.cb_StichElbw.Name = "cb_StichElbw";
-            this.cb_StichElbw.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichElbw.Size = new System.Drawing.Size(149, 17);
             this.cb_StichElbw.TabIndex = 22;
             this.cb_StichElbw.Text = "ELBW";
             this.cb_StichElbw.UseVisualStyleBackColor = true;
             // 
             // cb_StichKez
             // 
-            this.cb_StichKez.Location = new System.Drawing.Point(640, 337);
+            this.cb_StichKez.Location = new System.Drawing.Point(544, 337);
             this.cb_StichKez.Name = "cb_StichKez";
-            this.cb_StichKez.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichKez.Size = new System.Drawing.Size(149, 17);
             this.cb_StichKez.TabIndex = 23;
             this.cb_StichKez.Text = "KEZ";
             this.cb_StichKez.UseVisualStyleBackColor = true;
             // 
             // cb_StichUgoel
             // 
-            this.cb_StichUgoel.Location = new System.Drawing.Point(640, 361);
+            this.cb_StichUgoel.Location = new System.Drawing.Point(544, 361);
             this.cb_StichUgoel.Name = "cb_StichUgoel";
-            this.cb_StichUgoel.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichUgoel.Size = new System.Drawing.Size(149, 17);
             this.cb_StichUgoel.TabIndex = 24;
             this.cb_StichUgoel.Text = "UG-ÖEL (UGOEL)";
             this.cb_StichUgoel.UseVisualStyleBackColor = true;
             // 
             // cb_StichUgsanel
             // 
-            this.cb_StichUgsanel.Location = new System.Drawing.Point(640, 385);
+            this.cb_StichUgsanel.Location = new System.Drawing.Point(544, 385);
             this.cb_StichUgsanel.Name = "cb_StichUgsanel";
-            this.cb_StichUgsanel.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichUgsanel.Size = new System.Drawing.Size(149, 17);
             this.cb_StichUgsanel.TabIndex = 25;
             this.cb_StichUgsanel.Text = "UG-SanEL (UGSAN)";
             this.cb_StichUgsanel.UseVisualStyleBackColor = true;
             // 
             // cb_StichOel
             // 
-            this.cb_StichOel.Location = new System.Drawing.Point(640, 409);
+            this.cb_StichOel.Location = new System.Drawing.Point(544, 409);
             this.cb_StichOel.Name = "cb_StichOel";
-            this.cb_StichOel.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichOel.Size = new System.Drawing.Size(149, 17);
             this.cb_StichOel.TabIndex = 26;
             this.cb_StichOel.Text = "ÖEL (OEL)";
             this.cb_StichOel.UseVisualStyleBackColor = true;
             // 
             // cb_StichSanel
             // 
-            this.cb_StichSanel.Location = new System.Drawing.Point(640, 433);
+            this.cb_StichSanel.Location = new System.Drawing.Point(544, 433);
             this.cb_StichSanel.Name = "cb_StichSanel";
-            this.cb_StichSanel.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichSanel.Size = new System.Drawing.Size(149, 17);
             this.cb_StichSanel.TabIndex = 27;
             this.cb_StichSanel.Text = "SanEL (SANEL)";
             this.cb_StichSanel.UseVisualStyleBackColor = true;
             // 
             // cb_StichFuegk
             // 
-            this.cb_StichFuegk.Location = new System.Drawing.Point(640, 457);
+            this.cb_StichFuegk.Location = new System.Drawing.Point(544, 457);
             this.cb_StichFuegk.Name = "cb_StichFuegk";
-            this.cb_StichFuegk.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichFuegk.Size = new System.Drawing.Size(149, 17);
             this.cb_StichFuegk.TabIndex = 28;
             this.cb_StichFuegk.Text = "FüGK (FUEGK)";
             this.cb_StichFuegk.UseVisualStyleBackColor = true;
             // 
             // cb_StichSore
             // 
-            this.cb_StichSore.Location = new System.Drawing.Point(830, 337);
+            this.cb_StichSore.Location = new System.Drawing.Point(706, 337);
             this.cb_StichSore.Name = "cb_StichSore";
-            this.cb_StichSore.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichSore.Size = new System.Drawing.Size(149, 17);
             this.cb_StichSore.TabIndex = 29;
             this.cb_StichSore.Text = "Sonderrechte (SoRe)";
             this.cb_StichSore.UseVisualStyleBackColor = true;
             // 
             // cb_StichAbsicherung
             // 
-            this.cb_StichAbsicherung.Location = new System.Drawing.Point(830, 361);
+            this.cb_StichAbsicherung.Location = new System.Drawing.Point(706, 361);
             this.cb_StichAbsicherung.Name = "cb_StichAbsicherung";
-            this.cb_StichAbsicherung.Size = new System.Drawing.Size(175, 17);
+            this.cb_StichAbsicherung.Size = new System.Drawing.Size(149, 17);
             this.cb_StichAbsicherung.TabIndex = 30;
             this.cb_StichAbsicherung.Text = "Absicherung";
             this.cb_StichAbsicherung.UseVisualStyleBackColor = true;
             // 
             // btnStichSpeichern
             // 
-            this.btnStichSpeichern.Location = new System.Drawing.Point(8, 520);
+            this.btnStichSpeichern.Location = new System.Drawing.Point(7, 520);
             this.btnStichSpeichern.Name = "btnStichSpeichern";
-            this.btnStichSpeichern.Size = new System.Drawing.Size(160, 28);
+            this.btnStichSpeichern.Size = new System.Drawing.Size(144, 28);
             this.btnStichSpeichern.TabIndex = 31;
             this.btnStichSpeichern.Text = "Speichern";
             this.btnStichSpeichern.UseVisualStyleBackColor = true;
@@ -6267,9 +6276,9 @@ namespace Editor
             // 
             // btnStichFelder
             // 
-            this.btnStichFelder.Location = new System.Drawing.Point(178, 520);
+            this.btnStichFelder.Location = new System.Drawing.Point(156, 520);
             this.btnStichFelder.Name = "btnStichFelder";
-            this.btnStichFelder.Size = new System.Drawing.Size(160, 28);
+            this.btnStichFelder.Size = new System.Drawing.Size(144, 28);
             this.btnStichFelder.TabIndex = 32;
             this.btnStichFelder.Text = "Felder leeren";
             this.btnStichFelder.UseVisualStyleBackColor = true;
@@ -6277,9 +6286,9 @@ namespace Editor
             // 
             // btnStichLoeschen
             // 
-            this.btnStichLoeschen.Location = new System.Drawing.Point(348, 520);
+            this.btnStichLoeschen.Location = new System.Drawing.Point(306, 520);
             this.btnStichLoeschen.Name = "btnStichLoeschen";
-            this.btnStichLoeschen.Size = new System.Drawing.Size(160, 28);
+            this.btnStichLoeschen.Size = new System.Drawing.Size(144, 28);
             this.btnStichLoeschen.TabIndex = 33;
             this.btnStichLoeschen.Text = "Löschen";
             this.btnStichLoeschen.UseVisualStyleBackColor = true;
@@ -6287,9 +6296,9 @@ namespace Editor
             // 
             // btImportStichwort
             // 
-            this.btImportStichwort.Location = new System.Drawing.Point(518, 520);
+            this.btImportStichwort.Location = new System.Drawing.Point(456, 520);
             this.btImportStichwort.Name = "btImportStichwort";
-            this.btImportStichwort.Size = new System.Drawing.Size(160, 28);
+            this.btImportStichwort.Size = new System.Drawing.Size(144, 28);
             this.btImportStichwort.TabIndex = 34;
             this.btImportStichwort.Text = "Import aus Zwischenablage";
             this.btImportStichwort.UseVisualStyleBackColor = true;
@@ -6298,7 +6307,7 @@ namespace Editor
             // label163
             // 
             this.label163.AutoSize = true;
-            this.label163.Location = new System.Drawing.Point(12, 18);
+            this.label163.Location = new System.Drawing.Point(10, 18);
             this.label163.Name = "label163";
             this.label163.TabIndex = 0;
             this.label163.Text = "Wachgebiet";
@@ -6306,15 +6315,15 @@ namespace Editor
             // cb_KZUWachgebiet
             // 
             this.cb_KZUWachgebiet.FormattingEnabled = true;
-            this.cb_KZUWachgebiet.Location = new System.Drawing.Point(130, 15);
+            this.cb_KZUWachgebiet.Location = new System.Drawing.Point(110, 15);
             this.cb_KZUWachgebiet.Name = "cb_KZUWachgebiet";
-            this.cb_KZUWachgebiet.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUWachgebiet.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUWachgebiet.TabIndex = 1;
             // 
             // label164
             // 
             this.label164.AutoSize = true;
-            this.label164.Location = new System.Drawing.Point(12, 58);
+            this.label164.Location = new System.Drawing.Point(10, 58);
             this.label164.Name = "label164";
             this.label164.TabIndex = 2;
             this.label164.Text = "Krankenhaus 1";
@@ -6322,15 +6331,15 @@ namespace Editor
             // cb_KZUHaus1
             // 
             this.cb_KZUHaus1.FormattingEnabled = true;
-            this.cb_KZUHaus1.Location = new System.Drawing.Point(130, 55);
+            this.cb_KZUHaus1.Location = new System.Drawing.Point(110, 55);
             this.cb_KZUHaus1.Name = "cb_KZUHaus1";
-            this.cb_KZUHaus1.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUHaus1.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUHaus1.TabIndex = 3;
             // 
             // label165
             // 
             this.label165.AutoSize = true;
-            this.label165.Location = new System.Drawing.Point(12, 88);
+            this.label165.Location = new System.Drawing.Point(10, 88);
             this.label165.Name = "label165";
             this.label165.TabIndex = 4;
             this.label165.Text = "Krankenhaus 2";
@@ -6338,15 +6347,15 @@ namespace Editor
             // cb_KZUHaus2
             // 
             this.cb_KZUHaus2.FormattingEnabled = true;
-            this.cb_KZUHaus2.Location = new System.Drawing.Point(130, 85);
+            this.cb_KZUHaus2.Location = new System.Drawing.Point(110, 85);
             this.cb_KZUHaus2.Name = "cb_KZUHaus2";
-            this.cb_KZUHaus2.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUHaus2.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUHaus2.TabIndex = 5;
             // 
             // label166
             // 
             this.label166.AutoSize = true;
-            this.label166.Location = new System.Drawing.Point(12, 118);
+            this.label166.Location = new System.Drawing.Point(10, 118);
             this.label166.Name = "label166";
             this.label166.TabIndex = 6;
             this.label166.Text = "Krankenhaus 3";
@@ -6354,15 +6363,15 @@ namespace Editor
             // cb_KZUHaus3
             // 
             this.cb_KZUHaus3.FormattingEnabled = true;
-            this.cb_KZUHaus3.Location = new System.Drawing.Point(130, 115);
+            this.cb_KZUHaus3.Location = new System.Drawing.Point(110, 115);
             this.cb_KZUHaus3.Name = "cb_KZUHaus3";
-            this.cb_KZUHaus3.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUHaus3.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUHaus3.TabIndex = 7;
             // 
             // label167
             // 
             this.label167.AutoSize = true;
-            this.label167.Location = new System.Drawing.Point(12, 148);
+            this.label167.Location = new System.Drawing.Point(10, 148);
             this.label167.Name = "label167";
             this.label167.TabIndex = 8;
             this.label167.Text = "Krankenhaus 4";
@@ -6370,15 +6379,15 @@ namespace Editor
             // cb_KZUHaus4
             // 
             this.cb_KZUHaus4.FormattingEnabled = true;
-            this.cb_KZUHaus4.Location = new System.Drawing.Point(130, 145);
+            this.cb_KZUHaus4.Location = new System.Drawing.Point(110, 145);
             this.cb_KZUHaus4.Name = "cb_KZUHaus4";
-            this.cb_KZUHaus4.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUHaus4.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUHaus4.TabIndex = 9;
             // 
             // label168
             // 
             this.label168.AutoSize = true;
-            this.label168.Location = new System.Drawing.Point(12, 178);
+            this.label168.Location = new System.Drawing.Point(10, 178);
             this.label168.Name = "label168";
             this.label168.TabIndex = 10;
             this.label168.Text = "Chirurgie";
@@ -6386,15 +6395,15 @@ namespace Editor
             // cb_KZUChirurgie
             // 
             this.cb_KZUChirurgie.FormattingEnabled = true;
-            this.cb_KZUChirurgie.Location = new System.Drawing.Point(130, 175);
+            this.cb_KZUChirurgie.Location = new System.Drawing.Point(110, 175);
             this.cb_KZUChirurgie.Name = "cb_KZUChirurgie";
-            this.cb_KZUChirurgie.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUChirurgie.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUChirurgie.TabIndex = 11;
             // 
             // label169
             // 
             this.label169.AutoSize = true;
-            this.label169.Location = new System.Drawing.Point(12, 208);
+            this.label169.Location = new System.Drawing.Point(10, 208);
             this.label169.Name = "label169";
             this.label169.TabIndex = 12;
             this.label169.Text = "Hautklinik";
@@ -6402,15 +6411,15 @@ namespace Editor
             // cb_KZUHaut
             // 
             this.cb_KZUHaut.FormattingEnabled = true;
-            this.cb_KZUHaut.Location = new System.Drawing.Point(130, 205);
+            this.cb_KZUHaut.Location = new System.Drawing.Point(110, 205);
             this.cb_KZUHaut.Name = "cb_KZUHaut";
-            this.cb_KZUHaut.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUHaut.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUHaut.TabIndex = 13;
             // 
             // label170
             // 
             this.label170.AutoSize = true;
-            this.label170.Location = new System.Drawing.Point(12, 238);
+            this.label170.Location = new System.Drawing.Point(10, 238);
             this.label170.Name = "label170";
             this.label170.TabIndex = 14;
             this.label170.Text = "Herzzentrum";
@@ -6418,15 +6427,15 @@ namespace Editor
             // cb_KZUHerz
             // 
             this.cb_KZUHerz.FormattingEnabled = true;
-            this.cb_KZUHerz.Location = new System.Drawing.Point(130, 235);
+            this.cb_KZUHerz.Location = new System.Drawing.Point(110, 235);
             this.cb_KZUHerz.Name = "cb_KZUHerz";
-            this.cb_KZUHerz.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUHerz.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUHerz.TabIndex = 15;
             // 
             // label171
             // 
             this.label171.AutoSize = true;
-            this.label171.Location = new System.Drawing.Point(12, 268);
+            this.label171.Location = new System.Drawing.Point(10, 268);
             this.label171.Name = "label171";
             this.label171.TabIndex = 16;
             this.label171.Text = "HNO";
@@ -6434,15 +6443,15 @@ namespace Editor
             // cb_KZUHNO
             // 
             this.cb_KZUHNO.FormattingEnabled = true;
-            this.cb_KZUHNO.Location = new System.Drawing.Point(130, 265);
+            this.cb_KZUHNO.Location = new System.Drawing.Point(110, 265);
             this.cb_KZUHNO.Name = "cb_KZUHNO";
-            this.cb_KZUHNO.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUHNO.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUHNO.TabIndex = 17;
             // 
             // label172
             // 
             this.label172.AutoSize = true;
-            this.label172.Location = new System.Drawing.Point(12, 298);
+            this.label172.Location = new System.Drawing.Point(10, 298);
             this.label172.Name = "label172";
             this.label172.TabIndex = 18;
             this.label172.Text = "Kinderklinik";
@@ -6450,15 +6459,15 @@ namespace Editor
             // cb_KZUKinder
             // 
             this.cb_KZUKinder.FormattingEnabled = true;
-            this.cb_KZUKinder.Location = new System.Drawing.Point(130, 295);
+            this.cb_KZUKinder.Location = new System.Drawing.Point(110, 295);
             this.cb_KZUKinder.Name = "cb_KZUKinder";
-            this.cb_KZUKinder.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUKinder.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUKinder.TabIndex = 19;
             // 
             // label173
             // 
             this.label173.AutoSize = true;
-            this.label173.Location = new System.Drawing.Point(12, 328);
+            this.label173.Location = new System.Drawing.Point(10, 328);
             this.label173.Name = "label173";
             this.label173.TabIndex = 20;
             this.label173.Text = "Neurologie";
@@ -6466,15 +6475,15 @@ namespace Editor
             // cb_KZUNeurologie
             // 
             this.cb_KZUNeurologie.FormattingEnabled = true;
-            this.cb_KZUNeurologie.Location = new System.Drawing.Point(130, 325);
+            this.cb_KZUNeurologie.Location = new System.Drawing.Point(110, 325);
             this.cb_KZUNeurologie.Name = "cb_KZUNeurologie";
-            this.cb_KZUNeurologie.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUNeurologie.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUNeurologie.TabIndex = 21;
             // 
             // label174
             // 
             this.label174.AutoSize = true;
-            this.label174.Location = new System.Drawing.Point(12, 358);
+            this.label174.Location = new System.Drawing.Point(10, 358);
             this.label174.Name = "label174";
             this.label174.TabIndex = 22;
             this.label174.Text = "Unfallklinik";
@@ -6482,15 +6491,15 @@ namespace Editor
             // cb_KZUUnfall
             // 
             this.cb_KZUUnfall.FormattingEnabled = true;
-            this.cb_KZUUnfall.Location = new System.Drawing.Point(130, 355);
+            this.cb_KZUUnfall.Location = new System.Drawing.Point(110, 355);
             this.cb_KZUUnfall.Name = "cb_KZUUnfall";
-            this.cb_KZUUnfall.Size = new System.Drawing.Size(400, 21);
+            this.cb_KZUUnfall.Size = new System.Drawing.Size(340, 21);
             this.cb_KZUUnfall.TabIndex = 23;
             // 
             // label175
             // 
             this.label175.AutoSize = true;
-            this.label175.Location = new System.Drawing.Point(6, 8);
+            this.label175.Location = new System.Drawing.Point(5, 8);
             this.label175.Name = "label175";
             this.label175.TabIndex = 0;
             this.label175.Text = "Fahrzeuge";
@@ -6498,27 +6507,27 @@ namespace Editor
             // lbFMSFahrzeuge
             // 
             this.lbFMSFahrzeuge.FormattingEnabled = true;
-            this.lbFMSFahrzeuge.Location = new System.Drawing.Point(6, 26);
+            this.lbFMSFahrzeuge.Location = new System.Drawing.Point(5, 26);
             this.lbFMSFahrzeuge.Name = "lbFMSFahrzeuge";
-            this.lbFMSFahrzeuge.Size = new System.Drawing.Size(240, 706);
+            this.lbFMSFahrzeuge.Size = new System.Drawing.Size(204, 706);
             this.lbFMSFahrzeuge.TabIndex = 1;
             // 
             // tabControl2
             // 
             this.tabControl2.Controls.Add(this.tabPage90);
-            this.tabControl2.Location = new System.Drawing.Point(254, 6);
+            this.tabControl2.Location = new System.Drawing.Point(216, 6);
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.SelectedIndex = 0;
-            this.tabControl2.Size = new System.Drawing.Size(996, 728);
+            this.tabControl2.Size = new System.Drawing.Size(847, 728);
             this.tabControl2.TabIndex = 2;
             // 
             // tabPage90
             // 
             this.tabPage90.Controls.Add(this.dgv_FMS);
-            this.tabPage90.Location = new System.Drawing.Point(4, 22);
+            this.tabPage90.Location = new System.Drawing.Point(3, 22);
             this.tabPage90.Name = "tabPage90";
             this.tabPage90.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage90.Size = new System.Drawing.Size(988, 702);
+            this.tabPage90.Size = new System.Drawing.Size(840, 702);
             this.tabPage90.TabIndex = 0;
             this.tabPage90.Text = "Tableau";
             this.tabPage90.UseVisualStyleBackColor = true;
@@ -6545,7 +6554,7 @@ namespace Editor
             this.dgv_FMS.Name = "dgv_FMS";
             this.dgv_FMS.ReadOnly = true;
             this.dgv_FMS.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            this.dgv_FMS.Size = new System.Drawing.Size(982, 696);
+            this.dgv_FMS.Size = new System.Drawing.Size(835, 696);
             this.dgv_FMS.TabIndex = 0;
             // 
             // cFMSSpalte1
@@ -6553,76 +6562,76 @@ namespace Editor
             this.cFMSSpalte1.HeaderText = "Spalte 1";
             this.cFMSSpalte1.Name = "cFMSSpalte1";
             this.cFMSSpalte1.ReadOnly = true;
-            this.cFMSSpalte1.Width = 95;
+            this.cFMSSpalte1.Width = 81;
             // 
             // cFMSSpalte2
             // 
             this.cFMSSpalte2.HeaderText = "Spalte 2";
             this.cFMSSpalte2.Name = "cFMSSpalte2";
             this.cFMSSpalte2.ReadOnly = true;
-            this.cFMSSpalte2.Width = 95;
+            this.cFMSSpalte2.Width = 81;
             // 
             // cFMSSpalte3
             // 
             this.cFMSSpalte3.HeaderText = "Spalte 3";
             this.cFMSSpalte3.Name = "cFMSSpalte3";
             this.cFMSSpalte3.ReadOnly = true;
-            this.cFMSSpalte3.Width = 95;
+            this.cFMSSpalte3.Width = 81;
             // 
             // cFMSSpalte4
             // 
             this.cFMSSpalte4.HeaderText = "Spalte 4";
             this.cFMSSpalte4.Name = "cFMSSpalte4";
             this.cFMSSpalte4.ReadOnly = true;
-            this.cFMSSpalte4.Width = 95;
+            this.cFMSSpalte4.Width = 81;
             // 
             // cFMSSpalte5
             // 
             this.cFMSSpalte5.HeaderText = "Spalte 5";
             this.cFMSSpalte5.Name = "cFMSSpalte5";
             this.cFMSSpalte5.ReadOnly = true;
-            this.cFMSSpalte5.Width = 95;
+            this.cFMSSpalte5.Width = 81;
             // 
             // cFMSSpalte6
             // 
             this.cFMSSpalte6.HeaderText = "Spalte 6";
             this.cFMSSpalte6.Name = "cFMSSpalte6";
             this.cFMSSpalte6.ReadOnly = true;
-            this.cFMSSpalte6.Width = 95;
+            this.cFMSSpalte6.Width = 81;
             // 
             // cFMSSpalte7
             // 
             this.cFMSSpalte7.HeaderText = "Spalte 7";
             this.cFMSSpalte7.Name = "cFMSSpalte7";
             this.cFMSSpalte7.ReadOnly = true;
-            this.cFMSSpalte7.Width = 95;
+            this.cFMSSpalte7.Width = 81;
             // 
             // cFMSSpalte8
             // 
             this.cFMSSpalte8.HeaderText = "Spalte 8";
             this.cFMSSpalte8.Name = "cFMSSpalte8";
             this.cFMSSpalte8.ReadOnly = true;
-            this.cFMSSpalte8.Width = 95;
+            this.cFMSSpalte8.Width = 81;
             // 
             // cFMSSpalte9
             // 
             this.cFMSSpalte9.HeaderText = "Spalte 9";
             this.cFMSSpalte9.Name = "cFMSSpalte9";
             this.cFMSSpalte9.ReadOnly = true;
-            this.cFMSSpalte9.Width = 95;
+            this.cFMSSpalte9.Width = 81;
             // 
             // cFMSSpalte10
             // 
             this.cFMSSpalte10.HeaderText = "Spalte 10";
             this.cFMSSpalte10.Name = "cFMSSpalte10";
             this.cFMSSpalte10.ReadOnly = true;
-            this.cFMSSpalte10.Width = 95;
+            this.cFMSSpalte10.Width = 81;
             // 
             // btSzenRueckwaerts
             // 
-            this.btSzenRueckwaerts.Location = new System.Drawing.Point(6, 6);
+            this.btSzenRueckwaerts.Location = new System.Drawing.Point(5, 6);
             this.btSzenRueckwaerts.Name = "btSzenRueckwaerts";
-            this.btSzenRueckwaerts.Size = new System.Drawing.Size(40, 23);
+            this.btSzenRueckwaerts.Size = new System.Drawing.Size(34, 23);
             this.btSzenRueckwaerts.TabIndex = 0;
             this.btSzenRueckwaerts.Text = "<<";
             this.btSzenRueckwaerts.UseVisualStyleBackColor = true;
@@ -6630,17 +6639,17 @@ namespace Editor
             // 
             // lblSzenarioIndex
             // 
-            this.lblSzenarioIndex.Location = new System.Drawing.Point(52, 11);
+            this.lblSzenarioIndex.Location = new System.Drawing.Point(44, 11);
             this.lblSzenarioIndex.Name = "lblSzenarioIndex";
-            this.lblSzenarioIndex.Size = new System.Drawing.Size(140, 13);
+            this.lblSzenarioIndex.Size = new System.Drawing.Size(119, 13);
             this.lblSzenarioIndex.TabIndex = 1;
             this.lblSzenarioIndex.Text = "Szenario 0 von 0";
             // 
             // btSzenVorwaerts
             // 
-            this.btSzenVorwaerts.Location = new System.Drawing.Point(196, 6);
+            this.btSzenVorwaerts.Location = new System.Drawing.Point(167, 6);
             this.btSzenVorwaerts.Name = "btSzenVorwaerts";
-            this.btSzenVorwaerts.Size = new System.Drawing.Size(40, 23);
+            this.btSzenVorwaerts.Size = new System.Drawing.Size(34, 23);
             this.btSzenVorwaerts.TabIndex = 2;
             this.btSzenVorwaerts.Text = ">>";
             this.btSzenVorwaerts.UseVisualStyleBackColor = true;
@@ -6649,24 +6658,24 @@ namespace Editor
             // label176
             // 
             this.label176.AutoSize = true;
-            this.label176.Location = new System.Drawing.Point(250, 11);
+            this.label176.Location = new System.Drawing.Point(212, 11);
             this.label176.Name = "label176";
             this.label176.TabIndex = 3;
             this.label176.Text = "Gehe zu Index";
             // 
             // tbJumpIndex
             // 
-            this.tbJumpIndex.Location = new System.Drawing.Point(335, 8);
+            this.tbJumpIndex.Location = new System.Drawing.Point(285, 8);
             this.tbJumpIndex.Name = "tbJumpIndex";
-            this.tbJumpIndex.Size = new System.Drawing.Size(50, 20);
+            this.tbJumpIndex.Size = new System.Drawing.Size(42, 20);
             this.tbJumpIndex.TabIndex = 4;
             this.tbJumpIndex.TextChanged += new System.EventHandler(this.tbJumpIndex_TextChanged);
             // 
             // btSzenSpeichern
             // 
-            this.btSzenSpeichern.Location = new System.Drawing.Point(400, 6);
+            this.btSzenSpeichern.Location = new System.Drawing.Point(340, 6);
             this.btSzenSpeichern.Name = "btSzenSpeichern";
-            this.btSzenSpeichern.Size = new System.Drawing.Size(130, 23);
+            this.btSzenSpeichern.Size = new System.Drawing.Size(110, 23);
             this.btSzenSpeichern.TabIndex = 5;
             this.btSzenSpeichern.Text = "Szenario speichern";
             this.btSzenSpeichern.UseVisualStyleBackColor = true;
@@ -6674,9 +6683,9 @@ namespace Editor
             // 
             // btnSzenLoeschen
             // 
-            this.btnSzenLoeschen.Location = new System.Drawing.Point(540, 6);
+            this.btnSzenLoeschen.Location = new System.Drawing.Point(459, 6);
             this.btnSzenLoeschen.Name = "btnSzenLoeschen";
-            this.btnSzenLoeschen.Size = new System.Drawing.Size(130, 23);
+            this.btnSzenLoeschen.Size = new System.Drawing.Size(110, 23);
             this.btnSzenLoeschen.TabIndex = 6;
             this.btnSzenLoeschen.Text = "Szenario löschen";
             this.btnSzenLoeschen.UseVisualStyleBackColor = true;
@@ -6685,7 +6694,7 @@ namespace Editor
             // label177
             // 
             this.label177.AutoSize = true;
-            this.label177.Location = new System.Drawing.Point(6, 38);
+            this.label177.Location = new System.Drawing.Point(5, 38);
             this.label177.Name = "label177";
             this.label177.TabIndex = 7;
             this.label177.Text = "Szenariotext (Rechtsklick: Textmarke einfügen)";
@@ -6693,11 +6702,11 @@ namespace Editor
             // tBSzenSzenariotext
             // 
             this.tBSzenSzenariotext.ContextMenuStrip = this.contextMenuStrip1;
-            this.tBSzenSzenariotext.Location = new System.Drawing.Point(6, 54);
+            this.tBSzenSzenariotext.Location = new System.Drawing.Point(5, 54);
             this.tBSzenSzenariotext.Multiline = true;
             this.tBSzenSzenariotext.Name = "tBSzenSzenariotext";
             this.tBSzenSzenariotext.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.tBSzenSzenariotext.Size = new System.Drawing.Size(600, 100);
+            this.tBSzenSzenariotext.Size = new System.Drawing.Size(510, 100);
             this.tBSzenSzenariotext.TabIndex = 8;
             // 
             // gBEinsatzgrunddaten
@@ -6727,16 +6736,16 @@ namespace Editor
             this.gBEinsatzgrunddaten.Controls.Add(this.cbSzenUnwetter);
             this.gBEinsatzgrunddaten.Controls.Add(this.cbSzenDesinfektion);
             this.gBEinsatzgrunddaten.Controls.Add(this.cbSzenReinigung);
-            this.gBEinsatzgrunddaten.Location = new System.Drawing.Point(6, 158);
+            this.gBEinsatzgrunddaten.Location = new System.Drawing.Point(5, 158);
             this.gBEinsatzgrunddaten.Name = "gBEinsatzgrunddaten";
-            this.gBEinsatzgrunddaten.Size = new System.Drawing.Size(600, 196);
+            this.gBEinsatzgrunddaten.Size = new System.Drawing.Size(510, 196);
             this.gBEinsatzgrunddaten.TabIndex = 9;
             this.gBEinsatzgrunddaten.Text = "Einsatzgrunddaten";
             // 
             // label178
             // 
             this.label178.AutoSize = true;
-            this.label178.Location = new System.Drawing.Point(8, 23);
+            this.label178.Location = new System.Drawing.Point(7, 23);
             this.label178.Name = "label178";
             this.label178.TabIndex = 0;
             this.label178.Text = "Einsatzart";
@@ -6761,15 +6770,15 @@ namespace Editor
             "12 - Fahrzeugmeldung (Status 7/8, Transport)",
             "13 - Fahrzeugdefekt RD (Status 6)",
             "14 - Fahrzeug RD schaltet weiter (Status 6)"});
-            this.cbSzenEinsatzart.Location = new System.Drawing.Point(80, 20);
+            this.cbSzenEinsatzart.Location = new System.Drawing.Point(68, 20);
             this.cbSzenEinsatzart.Name = "cbSzenEinsatzart";
-            this.cbSzenEinsatzart.Size = new System.Drawing.Size(210, 21);
+            this.cbSzenEinsatzart.Size = new System.Drawing.Size(178, 21);
             this.cbSzenEinsatzart.TabIndex = 1;
             // 
             // label179
             // 
             this.label179.AutoSize = true;
-            this.label179.Location = new System.Drawing.Point(8, 50);
+            this.label179.Location = new System.Drawing.Point(7, 50);
             this.label179.Name = "label179";
             this.label179.TabIndex = 2;
             this.label179.Text = "Wochentag";
@@ -6787,15 +6796,15 @@ namespace Editor
             "Sonntag",
             "Sonntag und Feiertag",
             "Feiertag"});
-            this.cbSzenWochentag.Location = new System.Drawing.Point(80, 47);
+            this.cbSzenWochentag.Location = new System.Drawing.Point(68, 47);
             this.cbSzenWochentag.Name = "cbSzenWochentag";
-            this.cbSzenWochentag.Size = new System.Drawing.Size(210, 21);
+            this.cbSzenWochentag.Size = new System.Drawing.Size(178, 21);
             this.cbSzenWochentag.TabIndex = 3;
             // 
             // label180
             // 
             this.label180.AutoSize = true;
-            this.label180.Location = new System.Drawing.Point(8, 77);
+            this.label180.Location = new System.Drawing.Point(7, 77);
             this.label180.Name = "label180";
             this.label180.TabIndex = 4;
             this.label180.Text = "Geschlecht";
@@ -6807,88 +6816,88 @@ namespace Editor
             "",
             "M",
             "W"});
-            this.cbSzenGeschlecht.Location = new System.Drawing.Point(80, 74);
+            this.cbSzenGeschlecht.Location = new System.Drawing.Point(68, 74);
             this.cbSzenGeschlecht.Name = "cbSzenGeschlecht";
-            this.cbSzenGeschlecht.Size = new System.Drawing.Size(50, 21);
+            this.cbSzenGeschlecht.Size = new System.Drawing.Size(42, 21);
             this.cbSzenGeschlecht.TabIndex = 5;
             // 
             // label181
             // 
             this.label181.AutoSize = true;
-            this.label181.Location = new System.Drawing.Point(150, 77);
+            this.label181.Location = new System.Drawing.Point(128, 77);
             this.label181.Name = "label181";
             this.label181.TabIndex = 6;
             this.label181.Text = "Patienten";
             // 
             // nudSzenPatienten
             // 
-            this.nudSzenPatienten.Location = new System.Drawing.Point(210, 74);
+            this.nudSzenPatienten.Location = new System.Drawing.Point(178, 74);
             this.nudSzenPatienten.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
             this.nudSzenPatienten.Name = "nudSzenPatienten";
-            this.nudSzenPatienten.Size = new System.Drawing.Size(50, 20);
+            this.nudSzenPatienten.Size = new System.Drawing.Size(42, 20);
             this.nudSzenPatienten.TabIndex = 7;
             // 
             // cbSzenFrühjahr
             // 
-            this.cbSzenFrühjahr.Location = new System.Drawing.Point(8, 108);
+            this.cbSzenFrühjahr.Location = new System.Drawing.Point(7, 108);
             this.cbSzenFrühjahr.Name = "cbSzenFrühjahr";
-            this.cbSzenFrühjahr.Size = new System.Drawing.Size(70, 17);
+            this.cbSzenFrühjahr.Size = new System.Drawing.Size(60, 17);
             this.cbSzenFrühjahr.TabIndex = 8;
             this.cbSzenFrühjahr.Text = "Frühjahr";
             this.cbSzenFrühjahr.UseVisualStyleBackColor = true;
             // 
             // cbSzenSommer
             // 
-            this.cbSzenSommer.Location = new System.Drawing.Point(80, 108);
+            this.cbSzenSommer.Location = new System.Drawing.Point(68, 108);
             this.cbSzenSommer.Name = "cbSzenSommer";
-            this.cbSzenSommer.Size = new System.Drawing.Size(70, 17);
+            this.cbSzenSommer.Size = new System.Drawing.Size(60, 17);
             this.cbSzenSommer.TabIndex = 9;
             this.cbSzenSommer.Text = "Sommer";
             this.cbSzenSommer.UseVisualStyleBackColor = true;
             // 
             // cbSzenHerbst
             // 
-            this.cbSzenHerbst.Location = new System.Drawing.Point(152, 108);
+            this.cbSzenHerbst.Location = new System.Drawing.Point(129, 108);
             this.cbSzenHerbst.Name = "cbSzenHerbst";
-            this.cbSzenHerbst.Size = new System.Drawing.Size(70, 17);
+            this.cbSzenHerbst.Size = new System.Drawing.Size(60, 17);
             this.cbSzenHerbst.TabIndex = 10;
             this.cbSzenHerbst.Text = "Herbst";
             this.cbSzenHerbst.UseVisualStyleBackColor = true;
             // 
             // cbSzenWinter
             // 
-            this.cbSzenWinter.Location = new System.Drawing.Point(224, 108);
+            this.cbSzenWinter.Location = new System.Drawing.Point(190, 108);
             this.cbSzenWinter.Name = "cbSzenWinter";
-            this.cbSzenWinter.Size = new System.Drawing.Size(70, 17);
+            this.cbSzenWinter.Size = new System.Drawing.Size(60, 17);
             this.cbSzenWinter.TabIndex = 11;
             this.cbSzenWinter.Text = "Winter";
             this.cbSzenWinter.UseVisualStyleBackColor = true;
             // 
             // cbSzenTag
             // 
-            this.cbSzenTag.Location = new System.Drawing.Point(8, 133);
+            this.cbSzenTag.Location = new System.Drawing.Point(7, 133);
             this.cbSzenTag.Name = "cbSzenTag";
-            this.cbSzenTag.Size = new System.Drawing.Size(70, 17);
+            this.cbSzenTag.Size = new System.Drawing.Size(60, 17);
             this.cbSzenTag.TabIndex = 12;
             this.cbSzenTag.Text = "Tag";
             this.cbSzenTag.UseVisualStyleBackColor = true;
             // 
             // cbSzenNacht
             // 
-            this.cbSzenNacht.Location = new System.Drawing.Point(80, 133);
+            this.cbSzenNacht.Location = new System.Drawing.Point(68, 133);
             this.cbSzenNacht.Name = "cbSzenNacht";
-            this.cbSzenNacht.Size = new System.Drawing.Size(70, 17);
+            this.cbSzenNacht.Size = new System.Drawing.Size(60, 17);
             this.cbSzenNacht.TabIndex = 13;
             this.cbSzenNacht.Text = "Nacht";
             this.cbSzenNacht.UseVisualStyleBackColor = true;
             // 
             // cbSzenFeuerwehr
             // 
-            this.cbSzenFeuerwehr.Location = new System.Drawing.Point(305, 20);
+            this.cbSzenFeuerwehr.Location = new System.Drawing.Point(253, 20);
             this.cbSzenFeuerwehr.Name = "cbSzenFeuerwehr";
             this.cbSzenFeuerwehr.Size = new System.Drawing.Size(140, 17);
             this.cbSzenFeuerwehr.TabIndex = 14;
@@ -6897,7 +6906,7 @@ namespace Editor
             // 
             // cbSzenNotarzt
             // 
-            this.cbSzenNotarzt.Location = new System.Drawing.Point(305, 44);
+            this.cbSzenNotarzt.Location = new System.Drawing.Point(253, 44);
             this.cbSzenNotarzt.Name = "cbSzenNotarzt";
             this.cbSzenNotarzt.Size = new System.Drawing.Size(140, 17);
             this.cbSzenNotarzt.TabIndex = 15;
@@ -6906,7 +6915,7 @@ namespace Editor
             // 
             // cbSzenPolizei
             // 
-            this.cbSzenPolizei.Location = new System.Drawing.Point(305, 68);
+            this.cbSzenPolizei.Location = new System.Drawing.Point(253, 68);
             this.cbSzenPolizei.Name = "cbSzenPolizei";
             this.cbSzenPolizei.Size = new System.Drawing.Size(140, 17);
             this.cbSzenPolizei.TabIndex = 16;
@@ -6915,7 +6924,7 @@ namespace Editor
             // 
             // cbSzenRTHerf
             // 
-            this.cbSzenRTHerf.Location = new System.Drawing.Point(305, 92);
+            this.cbSzenRTHerf.Location = new System.Drawing.Point(253, 92);
             this.cbSzenRTHerf.Name = "cbSzenRTHerf";
             this.cbSzenRTHerf.Size = new System.Drawing.Size(140, 17);
             this.cbSzenRTHerf.TabIndex = 17;
@@ -6924,7 +6933,7 @@ namespace Editor
             // 
             // cbSzenNotfalleinsatz
             // 
-            this.cbSzenNotfalleinsatz.Location = new System.Drawing.Point(305, 116);
+            this.cbSzenNotfalleinsatz.Location = new System.Drawing.Point(253, 116);
             this.cbSzenNotfalleinsatz.Name = "cbSzenNotfalleinsatz";
             this.cbSzenNotfalleinsatz.Size = new System.Drawing.Size(140, 17);
             this.cbSzenNotfalleinsatz.TabIndex = 18;
@@ -6933,7 +6942,7 @@ namespace Editor
             // 
             // cbSzenMehrfachanruf
             // 
-            this.cbSzenMehrfachanruf.Location = new System.Drawing.Point(305, 140);
+            this.cbSzenMehrfachanruf.Location = new System.Drawing.Point(253, 140);
             this.cbSzenMehrfachanruf.Name = "cbSzenMehrfachanruf";
             this.cbSzenMehrfachanruf.Size = new System.Drawing.Size(140, 17);
             this.cbSzenMehrfachanruf.TabIndex = 19;
@@ -6942,45 +6951,45 @@ namespace Editor
             // 
             // cbSzenSandienst
             // 
-            this.cbSzenSandienst.Location = new System.Drawing.Point(450, 20);
+            this.cbSzenSandienst.Location = new System.Drawing.Point(394, 20);
             this.cbSzenSandienst.Name = "cbSzenSandienst";
-            this.cbSzenSandienst.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenSandienst.Size = new System.Drawing.Size(115, 17);
             this.cbSzenSandienst.TabIndex = 20;
             this.cbSzenSandienst.Text = "Sanitätsdienst";
             this.cbSzenSandienst.UseVisualStyleBackColor = true;
             // 
             // cbSzenSondereinsatz
             // 
-            this.cbSzenSondereinsatz.Location = new System.Drawing.Point(450, 44);
+            this.cbSzenSondereinsatz.Location = new System.Drawing.Point(394, 44);
             this.cbSzenSondereinsatz.Name = "cbSzenSondereinsatz";
-            this.cbSzenSondereinsatz.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenSondereinsatz.Size = new System.Drawing.Size(115, 17);
             this.cbSzenSondereinsatz.TabIndex = 21;
             this.cbSzenSondereinsatz.Text = "Sondereinsatz";
             this.cbSzenSondereinsatz.UseVisualStyleBackColor = true;
             // 
             // cbSzenUnwetter
             // 
-            this.cbSzenUnwetter.Location = new System.Drawing.Point(450, 68);
+            this.cbSzenUnwetter.Location = new System.Drawing.Point(394, 68);
             this.cbSzenUnwetter.Name = "cbSzenUnwetter";
-            this.cbSzenUnwetter.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenUnwetter.Size = new System.Drawing.Size(115, 17);
             this.cbSzenUnwetter.TabIndex = 22;
             this.cbSzenUnwetter.Text = "Unwettereinsatz";
             this.cbSzenUnwetter.UseVisualStyleBackColor = true;
             // 
             // cbSzenDesinfektion
             // 
-            this.cbSzenDesinfektion.Location = new System.Drawing.Point(450, 92);
+            this.cbSzenDesinfektion.Location = new System.Drawing.Point(394, 92);
             this.cbSzenDesinfektion.Name = "cbSzenDesinfektion";
-            this.cbSzenDesinfektion.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenDesinfektion.Size = new System.Drawing.Size(115, 17);
             this.cbSzenDesinfektion.TabIndex = 23;
             this.cbSzenDesinfektion.Text = "Desinfektion";
             this.cbSzenDesinfektion.UseVisualStyleBackColor = true;
             // 
             // cbSzenReinigung
             // 
-            this.cbSzenReinigung.Location = new System.Drawing.Point(450, 116);
+            this.cbSzenReinigung.Location = new System.Drawing.Point(394, 116);
             this.cbSzenReinigung.Name = "cbSzenReinigung";
-            this.cbSzenReinigung.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenReinigung.Size = new System.Drawing.Size(115, 17);
             this.cbSzenReinigung.TabIndex = 24;
             this.cbSzenReinigung.Text = "Reinigung";
             this.cbSzenReinigung.UseVisualStyleBackColor = true;
@@ -6991,44 +7000,44 @@ namespace Editor
             this.gBZielangabe.Controls.Add(this.cbSzenZielHeim);
             this.gBZielangabe.Controls.Add(this.cbSzenZielPraxis);
             this.gBZielangabe.Controls.Add(this.cbSzenZielAllgemein);
-            this.gBZielangabe.Location = new System.Drawing.Point(6, 358);
+            this.gBZielangabe.Location = new System.Drawing.Point(5, 358);
             this.gBZielangabe.Name = "gBZielangabe";
-            this.gBZielangabe.Size = new System.Drawing.Size(600, 44);
+            this.gBZielangabe.Size = new System.Drawing.Size(510, 44);
             this.gBZielangabe.TabIndex = 10;
             this.gBZielangabe.Text = "Zielangabe";
             // 
             // cbSzenZielKrankenhaus
             // 
-            this.cbSzenZielKrankenhaus.Location = new System.Drawing.Point(8, 18);
+            this.cbSzenZielKrankenhaus.Location = new System.Drawing.Point(7, 18);
             this.cbSzenZielKrankenhaus.Name = "cbSzenZielKrankenhaus";
-            this.cbSzenZielKrankenhaus.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenZielKrankenhaus.Size = new System.Drawing.Size(119, 17);
             this.cbSzenZielKrankenhaus.TabIndex = 0;
             this.cbSzenZielKrankenhaus.Text = "Krankenhaus";
             this.cbSzenZielKrankenhaus.UseVisualStyleBackColor = true;
             // 
             // cbSzenZielHeim
             // 
-            this.cbSzenZielHeim.Location = new System.Drawing.Point(153, 18);
+            this.cbSzenZielHeim.Location = new System.Drawing.Point(130, 18);
             this.cbSzenZielHeim.Name = "cbSzenZielHeim";
-            this.cbSzenZielHeim.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenZielHeim.Size = new System.Drawing.Size(119, 17);
             this.cbSzenZielHeim.TabIndex = 1;
             this.cbSzenZielHeim.Text = "Heim";
             this.cbSzenZielHeim.UseVisualStyleBackColor = true;
             // 
             // cbSzenZielPraxis
             // 
-            this.cbSzenZielPraxis.Location = new System.Drawing.Point(298, 18);
+            this.cbSzenZielPraxis.Location = new System.Drawing.Point(253, 18);
             this.cbSzenZielPraxis.Name = "cbSzenZielPraxis";
-            this.cbSzenZielPraxis.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenZielPraxis.Size = new System.Drawing.Size(119, 17);
             this.cbSzenZielPraxis.TabIndex = 2;
             this.cbSzenZielPraxis.Text = "Praxis";
             this.cbSzenZielPraxis.UseVisualStyleBackColor = true;
             // 
             // cbSzenZielAllgemein
             // 
-            this.cbSzenZielAllgemein.Location = new System.Drawing.Point(443, 18);
+            this.cbSzenZielAllgemein.Location = new System.Drawing.Point(377, 18);
             this.cbSzenZielAllgemein.Name = "cbSzenZielAllgemein";
-            this.cbSzenZielAllgemein.Size = new System.Drawing.Size(140, 17);
+            this.cbSzenZielAllgemein.Size = new System.Drawing.Size(119, 17);
             this.cbSzenZielAllgemein.TabIndex = 3;
             this.cbSzenZielAllgemein.Text = "Allgemein";
             this.cbSzenZielAllgemein.UseVisualStyleBackColor = true;
@@ -7081,422 +7090,422 @@ namespace Editor
             this.gBOrtsattribute.Controls.Add(this.cbSzenOrtTankstelle);
             this.gBOrtsattribute.Controls.Add(this.cbSzenOrtCenter);
             this.gBOrtsattribute.Controls.Add(this.cbSzenOrtGeschaeft);
-            this.gBOrtsattribute.Location = new System.Drawing.Point(6, 406);
+            this.gBOrtsattribute.Location = new System.Drawing.Point(5, 406);
             this.gBOrtsattribute.Name = "gBOrtsattribute";
-            this.gBOrtsattribute.Size = new System.Drawing.Size(600, 230);
+            this.gBOrtsattribute.Size = new System.Drawing.Size(510, 278);
             this.gBOrtsattribute.TabIndex = 11;
             this.gBOrtsattribute.Text = "Ortsattribute";
             // 
             // cbSzenOrtPolizei
             // 
-            this.cbSzenOrtPolizei.Location = new System.Drawing.Point(8, 18);
+            this.cbSzenOrtPolizei.Location = new System.Drawing.Point(7, 18);
             this.cbSzenOrtPolizei.Name = "cbSzenOrtPolizei";
-            this.cbSzenOrtPolizei.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtPolizei.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtPolizei.TabIndex = 0;
             this.cbSzenOrtPolizei.Text = "Polizei";
             this.cbSzenOrtPolizei.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtRettungswache
             // 
-            this.cbSzenOrtRettungswache.Location = new System.Drawing.Point(126, 18);
+            this.cbSzenOrtRettungswache.Location = new System.Drawing.Point(132, 18);
             this.cbSzenOrtRettungswache.Name = "cbSzenOrtRettungswache";
-            this.cbSzenOrtRettungswache.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtRettungswache.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtRettungswache.TabIndex = 1;
             this.cbSzenOrtRettungswache.Text = "Rettungswache";
             this.cbSzenOrtRettungswache.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtFeuerwehr
             // 
-            this.cbSzenOrtFeuerwehr.Location = new System.Drawing.Point(244, 18);
+            this.cbSzenOrtFeuerwehr.Location = new System.Drawing.Point(257, 18);
             this.cbSzenOrtFeuerwehr.Name = "cbSzenOrtFeuerwehr";
-            this.cbSzenOrtFeuerwehr.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtFeuerwehr.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtFeuerwehr.TabIndex = 2;
             this.cbSzenOrtFeuerwehr.Text = "Feuerwehr";
             this.cbSzenOrtFeuerwehr.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtAutobahn
             // 
-            this.cbSzenOrtAutobahn.Location = new System.Drawing.Point(362, 18);
+            this.cbSzenOrtAutobahn.Location = new System.Drawing.Point(382, 18);
             this.cbSzenOrtAutobahn.Name = "cbSzenOrtAutobahn";
-            this.cbSzenOrtAutobahn.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtAutobahn.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtAutobahn.TabIndex = 3;
             this.cbSzenOrtAutobahn.Text = "Autobahn";
             this.cbSzenOrtAutobahn.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtBundesstrasse
             // 
-            this.cbSzenOrtBundesstrasse.Location = new System.Drawing.Point(480, 18);
+            this.cbSzenOrtBundesstrasse.Location = new System.Drawing.Point(7, 39);
             this.cbSzenOrtBundesstrasse.Name = "cbSzenOrtBundesstrasse";
-            this.cbSzenOrtBundesstrasse.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtBundesstrasse.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtBundesstrasse.TabIndex = 4;
             this.cbSzenOrtBundesstrasse.Text = "Bundesstrasse";
             this.cbSzenOrtBundesstrasse.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtLandstrasse
             // 
-            this.cbSzenOrtLandstrasse.Location = new System.Drawing.Point(8, 39);
+            this.cbSzenOrtLandstrasse.Location = new System.Drawing.Point(132, 39);
             this.cbSzenOrtLandstrasse.Name = "cbSzenOrtLandstrasse";
-            this.cbSzenOrtLandstrasse.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtLandstrasse.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtLandstrasse.TabIndex = 5;
             this.cbSzenOrtLandstrasse.Text = "Landstrasse";
             this.cbSzenOrtLandstrasse.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtBahnhof
             // 
-            this.cbSzenOrtBahnhof.Location = new System.Drawing.Point(126, 39);
+            this.cbSzenOrtBahnhof.Location = new System.Drawing.Point(257, 39);
             this.cbSzenOrtBahnhof.Name = "cbSzenOrtBahnhof";
-            this.cbSzenOrtBahnhof.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtBahnhof.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtBahnhof.TabIndex = 6;
             this.cbSzenOrtBahnhof.Text = "Bahnhof";
             this.cbSzenOrtBahnhof.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtBahnstrecke
             // 
-            this.cbSzenOrtBahnstrecke.Location = new System.Drawing.Point(244, 39);
+            this.cbSzenOrtBahnstrecke.Location = new System.Drawing.Point(382, 39);
             this.cbSzenOrtBahnstrecke.Name = "cbSzenOrtBahnstrecke";
-            this.cbSzenOrtBahnstrecke.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtBahnstrecke.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtBahnstrecke.TabIndex = 7;
             this.cbSzenOrtBahnstrecke.Text = "Bahnstrecke";
             this.cbSzenOrtBahnstrecke.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtBahnuebergang
             // 
-            this.cbSzenOrtBahnuebergang.Location = new System.Drawing.Point(362, 39);
+            this.cbSzenOrtBahnuebergang.Location = new System.Drawing.Point(7, 60);
             this.cbSzenOrtBahnuebergang.Name = "cbSzenOrtBahnuebergang";
-            this.cbSzenOrtBahnuebergang.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtBahnuebergang.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtBahnuebergang.TabIndex = 8;
             this.cbSzenOrtBahnuebergang.Text = "Bahnübergang";
             this.cbSzenOrtBahnuebergang.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtSBahn
             // 
-            this.cbSzenOrtSBahn.Location = new System.Drawing.Point(480, 39);
+            this.cbSzenOrtSBahn.Location = new System.Drawing.Point(132, 60);
             this.cbSzenOrtSBahn.Name = "cbSzenOrtSBahn";
-            this.cbSzenOrtSBahn.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtSBahn.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtSBahn.TabIndex = 9;
             this.cbSzenOrtSBahn.Text = "S-Bahn";
             this.cbSzenOrtSBahn.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtUBahn
             // 
-            this.cbSzenOrtUBahn.Location = new System.Drawing.Point(8, 60);
+            this.cbSzenOrtUBahn.Location = new System.Drawing.Point(257, 60);
             this.cbSzenOrtUBahn.Name = "cbSzenOrtUBahn";
-            this.cbSzenOrtUBahn.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtUBahn.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtUBahn.TabIndex = 10;
             this.cbSzenOrtUBahn.Text = "U-Bahn";
             this.cbSzenOrtUBahn.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtMeer
             // 
-            this.cbSzenOrtMeer.Location = new System.Drawing.Point(126, 60);
+            this.cbSzenOrtMeer.Location = new System.Drawing.Point(382, 60);
             this.cbSzenOrtMeer.Name = "cbSzenOrtMeer";
-            this.cbSzenOrtMeer.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtMeer.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtMeer.TabIndex = 11;
             this.cbSzenOrtMeer.Text = "Meer";
             this.cbSzenOrtMeer.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtFluss
             // 
-            this.cbSzenOrtFluss.Location = new System.Drawing.Point(244, 60);
+            this.cbSzenOrtFluss.Location = new System.Drawing.Point(7, 81);
             this.cbSzenOrtFluss.Name = "cbSzenOrtFluss";
-            this.cbSzenOrtFluss.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtFluss.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtFluss.TabIndex = 12;
             this.cbSzenOrtFluss.Text = "Fluss";
             this.cbSzenOrtFluss.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtKanal
             // 
-            this.cbSzenOrtKanal.Location = new System.Drawing.Point(362, 60);
+            this.cbSzenOrtKanal.Location = new System.Drawing.Point(132, 81);
             this.cbSzenOrtKanal.Name = "cbSzenOrtKanal";
-            this.cbSzenOrtKanal.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtKanal.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtKanal.TabIndex = 13;
             this.cbSzenOrtKanal.Text = "Kanal";
             this.cbSzenOrtKanal.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtSee
             // 
-            this.cbSzenOrtSee.Location = new System.Drawing.Point(480, 60);
+            this.cbSzenOrtSee.Location = new System.Drawing.Point(257, 81);
             this.cbSzenOrtSee.Name = "cbSzenOrtSee";
-            this.cbSzenOrtSee.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtSee.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtSee.TabIndex = 14;
             this.cbSzenOrtSee.Text = "See";
             this.cbSzenOrtSee.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtBach
             // 
-            this.cbSzenOrtBach.Location = new System.Drawing.Point(8, 81);
+            this.cbSzenOrtBach.Location = new System.Drawing.Point(382, 81);
             this.cbSzenOrtBach.Name = "cbSzenOrtBach";
-            this.cbSzenOrtBach.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtBach.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtBach.TabIndex = 15;
             this.cbSzenOrtBach.Text = "Bach";
             this.cbSzenOrtBach.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtKrankenhaus
             // 
-            this.cbSzenOrtKrankenhaus.Location = new System.Drawing.Point(126, 81);
+            this.cbSzenOrtKrankenhaus.Location = new System.Drawing.Point(7, 102);
             this.cbSzenOrtKrankenhaus.Name = "cbSzenOrtKrankenhaus";
-            this.cbSzenOrtKrankenhaus.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtKrankenhaus.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtKrankenhaus.TabIndex = 16;
             this.cbSzenOrtKrankenhaus.Text = "Krankenhaus";
             this.cbSzenOrtKrankenhaus.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtPraxis
             // 
-            this.cbSzenOrtPraxis.Location = new System.Drawing.Point(244, 81);
+            this.cbSzenOrtPraxis.Location = new System.Drawing.Point(132, 102);
             this.cbSzenOrtPraxis.Name = "cbSzenOrtPraxis";
-            this.cbSzenOrtPraxis.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtPraxis.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtPraxis.TabIndex = 17;
             this.cbSzenOrtPraxis.Text = "Praxis";
             this.cbSzenOrtPraxis.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtDialyse
             // 
-            this.cbSzenOrtDialyse.Location = new System.Drawing.Point(362, 81);
+            this.cbSzenOrtDialyse.Location = new System.Drawing.Point(257, 102);
             this.cbSzenOrtDialyse.Name = "cbSzenOrtDialyse";
-            this.cbSzenOrtDialyse.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtDialyse.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtDialyse.TabIndex = 18;
             this.cbSzenOrtDialyse.Text = "Dialyse";
             this.cbSzenOrtDialyse.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtHeim
             // 
-            this.cbSzenOrtHeim.Location = new System.Drawing.Point(480, 81);
+            this.cbSzenOrtHeim.Location = new System.Drawing.Point(382, 102);
             this.cbSzenOrtHeim.Name = "cbSzenOrtHeim";
-            this.cbSzenOrtHeim.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtHeim.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtHeim.TabIndex = 19;
             this.cbSzenOrtHeim.Text = "Heim";
             this.cbSzenOrtHeim.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtZuhause
             // 
-            this.cbSzenOrtZuhause.Location = new System.Drawing.Point(8, 102);
+            this.cbSzenOrtZuhause.Location = new System.Drawing.Point(7, 123);
             this.cbSzenOrtZuhause.Name = "cbSzenOrtZuhause";
-            this.cbSzenOrtZuhause.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtZuhause.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtZuhause.TabIndex = 20;
             this.cbSzenOrtZuhause.Text = "Zuhause";
             this.cbSzenOrtZuhause.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtSchule
             // 
-            this.cbSzenOrtSchule.Location = new System.Drawing.Point(126, 102);
+            this.cbSzenOrtSchule.Location = new System.Drawing.Point(132, 123);
             this.cbSzenOrtSchule.Name = "cbSzenOrtSchule";
-            this.cbSzenOrtSchule.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtSchule.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtSchule.TabIndex = 21;
             this.cbSzenOrtSchule.Text = "Schule";
             this.cbSzenOrtSchule.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtDisko
             // 
-            this.cbSzenOrtDisko.Location = new System.Drawing.Point(244, 102);
+            this.cbSzenOrtDisko.Location = new System.Drawing.Point(257, 123);
             this.cbSzenOrtDisko.Name = "cbSzenOrtDisko";
-            this.cbSzenOrtDisko.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtDisko.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtDisko.TabIndex = 22;
             this.cbSzenOrtDisko.Text = "Disko";
             this.cbSzenOrtDisko.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtRaststaette
             // 
-            this.cbSzenOrtRaststaette.Location = new System.Drawing.Point(362, 102);
+            this.cbSzenOrtRaststaette.Location = new System.Drawing.Point(382, 123);
             this.cbSzenOrtRaststaette.Name = "cbSzenOrtRaststaette";
-            this.cbSzenOrtRaststaette.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtRaststaette.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtRaststaette.TabIndex = 23;
             this.cbSzenOrtRaststaette.Text = "Raststätte";
             this.cbSzenOrtRaststaette.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtGaststaette
             // 
-            this.cbSzenOrtGaststaette.Location = new System.Drawing.Point(480, 102);
+            this.cbSzenOrtGaststaette.Location = new System.Drawing.Point(7, 144);
             this.cbSzenOrtGaststaette.Name = "cbSzenOrtGaststaette";
-            this.cbSzenOrtGaststaette.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtGaststaette.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtGaststaette.TabIndex = 24;
             this.cbSzenOrtGaststaette.Text = "Gaststätte";
             this.cbSzenOrtGaststaette.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtFirma
             // 
-            this.cbSzenOrtFirma.Location = new System.Drawing.Point(8, 123);
+            this.cbSzenOrtFirma.Location = new System.Drawing.Point(132, 144);
             this.cbSzenOrtFirma.Name = "cbSzenOrtFirma";
-            this.cbSzenOrtFirma.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtFirma.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtFirma.TabIndex = 25;
             this.cbSzenOrtFirma.Text = "Firma";
             this.cbSzenOrtFirma.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtGrossindustrie
             // 
-            this.cbSzenOrtGrossindustrie.Location = new System.Drawing.Point(126, 123);
+            this.cbSzenOrtGrossindustrie.Location = new System.Drawing.Point(257, 144);
             this.cbSzenOrtGrossindustrie.Name = "cbSzenOrtGrossindustrie";
-            this.cbSzenOrtGrossindustrie.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtGrossindustrie.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtGrossindustrie.TabIndex = 26;
             this.cbSzenOrtGrossindustrie.Text = "Grossindustrie";
             this.cbSzenOrtGrossindustrie.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtAmt
             // 
-            this.cbSzenOrtAmt.Location = new System.Drawing.Point(244, 123);
+            this.cbSzenOrtAmt.Location = new System.Drawing.Point(382, 144);
             this.cbSzenOrtAmt.Name = "cbSzenOrtAmt";
-            this.cbSzenOrtAmt.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtAmt.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtAmt.TabIndex = 27;
             this.cbSzenOrtAmt.Text = "Amt";
             this.cbSzenOrtAmt.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtKirche
             // 
-            this.cbSzenOrtKirche.Location = new System.Drawing.Point(362, 123);
+            this.cbSzenOrtKirche.Location = new System.Drawing.Point(7, 165);
             this.cbSzenOrtKirche.Name = "cbSzenOrtKirche";
-            this.cbSzenOrtKirche.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtKirche.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtKirche.TabIndex = 28;
             this.cbSzenOrtKirche.Text = "Kirche";
             this.cbSzenOrtKirche.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtBerg
             // 
-            this.cbSzenOrtBerg.Location = new System.Drawing.Point(480, 123);
+            this.cbSzenOrtBerg.Location = new System.Drawing.Point(132, 165);
             this.cbSzenOrtBerg.Name = "cbSzenOrtBerg";
-            this.cbSzenOrtBerg.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtBerg.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtBerg.TabIndex = 29;
             this.cbSzenOrtBerg.Text = "Berg";
             this.cbSzenOrtBerg.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtWald
             // 
-            this.cbSzenOrtWald.Location = new System.Drawing.Point(8, 144);
+            this.cbSzenOrtWald.Location = new System.Drawing.Point(257, 165);
             this.cbSzenOrtWald.Name = "cbSzenOrtWald";
-            this.cbSzenOrtWald.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtWald.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtWald.TabIndex = 30;
             this.cbSzenOrtWald.Text = "Wald";
             this.cbSzenOrtWald.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtPark
             // 
-            this.cbSzenOrtPark.Location = new System.Drawing.Point(126, 144);
+            this.cbSzenOrtPark.Location = new System.Drawing.Point(382, 165);
             this.cbSzenOrtPark.Name = "cbSzenOrtPark";
-            this.cbSzenOrtPark.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtPark.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtPark.TabIndex = 31;
             this.cbSzenOrtPark.Text = "Park";
             this.cbSzenOrtPark.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtSki
             // 
-            this.cbSzenOrtSki.Location = new System.Drawing.Point(244, 144);
+            this.cbSzenOrtSki.Location = new System.Drawing.Point(7, 186);
             this.cbSzenOrtSki.Name = "cbSzenOrtSki";
-            this.cbSzenOrtSki.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtSki.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtSki.TabIndex = 32;
             this.cbSzenOrtSki.Text = "Ski";
             this.cbSzenOrtSki.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtSportanlage
             // 
-            this.cbSzenOrtSportanlage.Location = new System.Drawing.Point(362, 144);
+            this.cbSzenOrtSportanlage.Location = new System.Drawing.Point(132, 186);
             this.cbSzenOrtSportanlage.Name = "cbSzenOrtSportanlage";
-            this.cbSzenOrtSportanlage.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtSportanlage.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtSportanlage.TabIndex = 33;
             this.cbSzenOrtSportanlage.Text = "Sportanlage";
             this.cbSzenOrtSportanlage.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtBMA
             // 
-            this.cbSzenOrtBMA.Location = new System.Drawing.Point(480, 144);
+            this.cbSzenOrtBMA.Location = new System.Drawing.Point(257, 186);
             this.cbSzenOrtBMA.Name = "cbSzenOrtBMA";
-            this.cbSzenOrtBMA.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtBMA.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtBMA.TabIndex = 34;
             this.cbSzenOrtBMA.Text = "BMA";
             this.cbSzenOrtBMA.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtHochhaus
             // 
-            this.cbSzenOrtHochhaus.Location = new System.Drawing.Point(8, 165);
+            this.cbSzenOrtHochhaus.Location = new System.Drawing.Point(382, 186);
             this.cbSzenOrtHochhaus.Name = "cbSzenOrtHochhaus";
-            this.cbSzenOrtHochhaus.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtHochhaus.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtHochhaus.TabIndex = 35;
             this.cbSzenOrtHochhaus.Text = "Hochhaus";
             this.cbSzenOrtHochhaus.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtTunnel
             // 
-            this.cbSzenOrtTunnel.Location = new System.Drawing.Point(126, 165);
+            this.cbSzenOrtTunnel.Location = new System.Drawing.Point(7, 207);
             this.cbSzenOrtTunnel.Name = "cbSzenOrtTunnel";
-            this.cbSzenOrtTunnel.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtTunnel.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtTunnel.TabIndex = 36;
             this.cbSzenOrtTunnel.Text = "Tunnel";
             this.cbSzenOrtTunnel.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtFest
             // 
-            this.cbSzenOrtFest.Location = new System.Drawing.Point(244, 165);
+            this.cbSzenOrtFest.Location = new System.Drawing.Point(132, 207);
             this.cbSzenOrtFest.Name = "cbSzenOrtFest";
-            this.cbSzenOrtFest.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtFest.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtFest.TabIndex = 37;
             this.cbSzenOrtFest.Text = "Fest";
             this.cbSzenOrtFest.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtGrossesGeschaeft
             // 
-            this.cbSzenOrtGrossesGeschaeft.Location = new System.Drawing.Point(362, 165);
+            this.cbSzenOrtGrossesGeschaeft.Location = new System.Drawing.Point(257, 207);
             this.cbSzenOrtGrossesGeschaeft.Name = "cbSzenOrtGrossesGeschaeft";
-            this.cbSzenOrtGrossesGeschaeft.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtGrossesGeschaeft.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtGrossesGeschaeft.TabIndex = 38;
             this.cbSzenOrtGrossesGeschaeft.Text = "Grosses Geschäft";
             this.cbSzenOrtGrossesGeschaeft.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtStrassenbahn
             // 
-            this.cbSzenOrtStrassenbahn.Location = new System.Drawing.Point(480, 165);
+            this.cbSzenOrtStrassenbahn.Location = new System.Drawing.Point(382, 207);
             this.cbSzenOrtStrassenbahn.Name = "cbSzenOrtStrassenbahn";
-            this.cbSzenOrtStrassenbahn.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtStrassenbahn.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtStrassenbahn.TabIndex = 39;
             this.cbSzenOrtStrassenbahn.Text = "Strassenbahn";
             this.cbSzenOrtStrassenbahn.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtStrassenkreuzung
             // 
-            this.cbSzenOrtStrassenkreuzung.Location = new System.Drawing.Point(8, 186);
+            this.cbSzenOrtStrassenkreuzung.Location = new System.Drawing.Point(7, 228);
             this.cbSzenOrtStrassenkreuzung.Name = "cbSzenOrtStrassenkreuzung";
-            this.cbSzenOrtStrassenkreuzung.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtStrassenkreuzung.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtStrassenkreuzung.TabIndex = 40;
             this.cbSzenOrtStrassenkreuzung.Text = "Strassenkreuzung";
             this.cbSzenOrtStrassenkreuzung.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtHotel
             // 
-            this.cbSzenOrtHotel.Location = new System.Drawing.Point(126, 186);
+            this.cbSzenOrtHotel.Location = new System.Drawing.Point(132, 228);
             this.cbSzenOrtHotel.Name = "cbSzenOrtHotel";
-            this.cbSzenOrtHotel.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtHotel.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtHotel.TabIndex = 41;
             this.cbSzenOrtHotel.Text = "Hotel";
             this.cbSzenOrtHotel.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtFlughafen
             // 
-            this.cbSzenOrtFlughafen.Location = new System.Drawing.Point(244, 186);
+            this.cbSzenOrtFlughafen.Location = new System.Drawing.Point(257, 228);
             this.cbSzenOrtFlughafen.Name = "cbSzenOrtFlughafen";
-            this.cbSzenOrtFlughafen.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtFlughafen.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtFlughafen.TabIndex = 42;
             this.cbSzenOrtFlughafen.Text = "Flughafen";
             this.cbSzenOrtFlughafen.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtTankstelle
             // 
-            this.cbSzenOrtTankstelle.Location = new System.Drawing.Point(362, 186);
+            this.cbSzenOrtTankstelle.Location = new System.Drawing.Point(382, 228);
             this.cbSzenOrtTankstelle.Name = "cbSzenOrtTankstelle";
-            this.cbSzenOrtTankstelle.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtTankstelle.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtTankstelle.TabIndex = 43;
             this.cbSzenOrtTankstelle.Text = "Tankstelle";
             this.cbSzenOrtTankstelle.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtCenter
             // 
-            this.cbSzenOrtCenter.Location = new System.Drawing.Point(480, 186);
+            this.cbSzenOrtCenter.Location = new System.Drawing.Point(7, 249);
             this.cbSzenOrtCenter.Name = "cbSzenOrtCenter";
-            this.cbSzenOrtCenter.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtCenter.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtCenter.TabIndex = 44;
             this.cbSzenOrtCenter.Text = "Center";
             this.cbSzenOrtCenter.UseVisualStyleBackColor = true;
             // 
             // cbSzenOrtGeschaeft
             // 
-            this.cbSzenOrtGeschaeft.Location = new System.Drawing.Point(8, 207);
+            this.cbSzenOrtGeschaeft.Location = new System.Drawing.Point(132, 249);
             this.cbSzenOrtGeschaeft.Name = "cbSzenOrtGeschaeft";
-            this.cbSzenOrtGeschaeft.Size = new System.Drawing.Size(115, 17);
+            this.cbSzenOrtGeschaeft.Size = new System.Drawing.Size(123, 17);
             this.cbSzenOrtGeschaeft.TabIndex = 45;
             this.cbSzenOrtGeschaeft.Text = "Geschäft";
             this.cbSzenOrtGeschaeft.UseVisualStyleBackColor = true;
@@ -7538,49 +7547,49 @@ namespace Editor
             this.gBEinsatzmeldungen.Controls.Add(this.label197);
             this.gBEinsatzmeldungen.Controls.Add(this.tbSzenAutoZeit);
             this.gBEinsatzmeldungen.Controls.Add(this.cbSzenAutoSore);
-            this.gBEinsatzmeldungen.Location = new System.Drawing.Point(615, 36);
+            this.gBEinsatzmeldungen.Location = new System.Drawing.Point(523, 36);
             this.gBEinsatzmeldungen.Name = "gBEinsatzmeldungen";
-            this.gBEinsatzmeldungen.Size = new System.Drawing.Size(635, 466);
+            this.gBEinsatzmeldungen.Size = new System.Drawing.Size(540, 466);
             this.gBEinsatzmeldungen.TabIndex = 12;
             this.gBEinsatzmeldungen.Text = "Einsatzmeldungen";
             // 
             // label182
             // 
             this.label182.AutoSize = true;
-            this.label182.Location = new System.Drawing.Point(8, 18);
+            this.label182.Location = new System.Drawing.Point(7, 18);
             this.label182.Name = "label182";
             this.label182.TabIndex = 0;
             this.label182.Text = "Lagemeldung Feuerwehr";
             // 
             // tbSzenLageFW
             // 
-            this.tbSzenLageFW.Location = new System.Drawing.Point(8, 34);
+            this.tbSzenLageFW.Location = new System.Drawing.Point(7, 34);
             this.tbSzenLageFW.Multiline = true;
             this.tbSzenLageFW.Name = "tbSzenLageFW";
             this.tbSzenLageFW.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.tbSzenLageFW.Size = new System.Drawing.Size(470, 56);
+            this.tbSzenLageFW.Size = new System.Drawing.Size(400, 56);
             this.tbSzenLageFW.TabIndex = 1;
             // 
             // label183
             // 
             this.label183.AutoSize = true;
-            this.label183.Location = new System.Drawing.Point(488, 36);
+            this.label183.Location = new System.Drawing.Point(415, 36);
             this.label183.Name = "label183";
             this.label183.TabIndex = 2;
             this.label183.Text = "Wartezeit (min)";
             // 
             // nudSzenFWWartezeit
             // 
-            this.nudSzenFWWartezeit.Location = new System.Drawing.Point(488, 52);
+            this.nudSzenFWWartezeit.Location = new System.Drawing.Point(415, 52);
             this.nudSzenFWWartezeit.Name = "nudSzenFWWartezeit";
-            this.nudSzenFWWartezeit.Size = new System.Drawing.Size(50, 20);
+            this.nudSzenFWWartezeit.Size = new System.Drawing.Size(42, 20);
             this.nudSzenFWWartezeit.TabIndex = 3;
             // 
             // btSzenAddWartezeitFW
             // 
-            this.btSzenAddWartezeitFW.Location = new System.Drawing.Point(545, 50);
+            this.btSzenAddWartezeitFW.Location = new System.Drawing.Point(463, 50);
             this.btSzenAddWartezeitFW.Name = "btSzenAddWartezeitFW";
-            this.btSzenAddWartezeitFW.Size = new System.Drawing.Size(80, 23);
+            this.btSzenAddWartezeitFW.Size = new System.Drawing.Size(68, 23);
             this.btSzenAddWartezeitFW.TabIndex = 4;
             this.btSzenAddWartezeitFW.Text = "einfügen";
             this.btSzenAddWartezeitFW.UseVisualStyleBackColor = true;
@@ -7589,40 +7598,40 @@ namespace Editor
             // label184
             // 
             this.label184.AutoSize = true;
-            this.label184.Location = new System.Drawing.Point(8, 96);
+            this.label184.Location = new System.Drawing.Point(7, 96);
             this.label184.Name = "label184";
             this.label184.TabIndex = 5;
             this.label184.Text = "Lagemeldung Rettungsdienst";
             // 
             // tbSzenLageRD
             // 
-            this.tbSzenLageRD.Location = new System.Drawing.Point(8, 112);
+            this.tbSzenLageRD.Location = new System.Drawing.Point(7, 112);
             this.tbSzenLageRD.Multiline = true;
             this.tbSzenLageRD.Name = "tbSzenLageRD";
             this.tbSzenLageRD.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.tbSzenLageRD.Size = new System.Drawing.Size(470, 56);
+            this.tbSzenLageRD.Size = new System.Drawing.Size(400, 56);
             this.tbSzenLageRD.TabIndex = 6;
             // 
             // label185
             // 
             this.label185.AutoSize = true;
-            this.label185.Location = new System.Drawing.Point(488, 114);
+            this.label185.Location = new System.Drawing.Point(415, 114);
             this.label185.Name = "label185";
             this.label185.TabIndex = 7;
             this.label185.Text = "Wartezeit (min)";
             // 
             // nudSzenRDWartezeit
             // 
-            this.nudSzenRDWartezeit.Location = new System.Drawing.Point(488, 130);
+            this.nudSzenRDWartezeit.Location = new System.Drawing.Point(415, 130);
             this.nudSzenRDWartezeit.Name = "nudSzenRDWartezeit";
-            this.nudSzenRDWartezeit.Size = new System.Drawing.Size(50, 20);
+            this.nudSzenRDWartezeit.Size = new System.Drawing.Size(42, 20);
             this.nudSzenRDWartezeit.TabIndex = 8;
             // 
             // btSzenAddWartezeitRD
             // 
-            this.btSzenAddWartezeitRD.Location = new System.Drawing.Point(545, 128);
+            this.btSzenAddWartezeitRD.Location = new System.Drawing.Point(463, 128);
             this.btSzenAddWartezeitRD.Name = "btSzenAddWartezeitRD";
-            this.btSzenAddWartezeitRD.Size = new System.Drawing.Size(80, 23);
+            this.btSzenAddWartezeitRD.Size = new System.Drawing.Size(68, 23);
             this.btSzenAddWartezeitRD.TabIndex = 9;
             this.btSzenAddWartezeitRD.Text = "einfügen";
             this.btSzenAddWartezeitRD.UseVisualStyleBackColor = true;
@@ -7631,40 +7640,40 @@ namespace Editor
             // label186
             // 
             this.label186.AutoSize = true;
-            this.label186.Location = new System.Drawing.Point(8, 174);
+            this.label186.Location = new System.Drawing.Point(7, 174);
             this.label186.Name = "label186";
             this.label186.TabIndex = 10;
             this.label186.Text = "Lagemeldung Rettungsdienst mit Notarzt";
             // 
             // tbSzenLageRDNA
             // 
-            this.tbSzenLageRDNA.Location = new System.Drawing.Point(8, 190);
+            this.tbSzenLageRDNA.Location = new System.Drawing.Point(7, 190);
             this.tbSzenLageRDNA.Multiline = true;
             this.tbSzenLageRDNA.Name = "tbSzenLageRDNA";
             this.tbSzenLageRDNA.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.tbSzenLageRDNA.Size = new System.Drawing.Size(470, 56);
+            this.tbSzenLageRDNA.Size = new System.Drawing.Size(400, 56);
             this.tbSzenLageRDNA.TabIndex = 11;
             // 
             // label187
             // 
             this.label187.AutoSize = true;
-            this.label187.Location = new System.Drawing.Point(488, 192);
+            this.label187.Location = new System.Drawing.Point(415, 192);
             this.label187.Name = "label187";
             this.label187.TabIndex = 12;
             this.label187.Text = "Wartezeit (min)";
             // 
             // nudSzenRDNAWartezeit
             // 
-            this.nudSzenRDNAWartezeit.Location = new System.Drawing.Point(488, 208);
+            this.nudSzenRDNAWartezeit.Location = new System.Drawing.Point(415, 208);
             this.nudSzenRDNAWartezeit.Name = "nudSzenRDNAWartezeit";
-            this.nudSzenRDNAWartezeit.Size = new System.Drawing.Size(50, 20);
+            this.nudSzenRDNAWartezeit.Size = new System.Drawing.Size(42, 20);
             this.nudSzenRDNAWartezeit.TabIndex = 13;
             // 
             // btSzenAddWartezeitRDNA
             // 
-            this.btSzenAddWartezeitRDNA.Location = new System.Drawing.Point(545, 206);
+            this.btSzenAddWartezeitRDNA.Location = new System.Drawing.Point(463, 206);
             this.btSzenAddWartezeitRDNA.Name = "btSzenAddWartezeitRDNA";
-            this.btSzenAddWartezeitRDNA.Size = new System.Drawing.Size(80, 23);
+            this.btSzenAddWartezeitRDNA.Size = new System.Drawing.Size(68, 23);
             this.btSzenAddWartezeitRDNA.TabIndex = 14;
             this.btSzenAddWartezeitRDNA.Text = "einfügen";
             this.btSzenAddWartezeitRDNA.UseVisualStyleBackColor = true;
@@ -7673,7 +7682,7 @@ namespace Editor
             // label188
             // 
             this.label188.AutoSize = true;
-            this.label188.Location = new System.Drawing.Point(8, 254);
+            this.label188.Location = new System.Drawing.Point(7, 254);
             this.label188.Name = "label188";
             this.label188.TabIndex = 15;
             this.label188.Text = "Autotelefonist";
@@ -7681,7 +7690,7 @@ namespace Editor
             // label189
             // 
             this.label189.AutoSize = true;
-            this.label189.Location = new System.Drawing.Point(8, 277);
+            this.label189.Location = new System.Drawing.Point(7, 277);
             this.label189.Name = "label189";
             this.label189.TabIndex = 16;
             this.label189.Text = "Stichwort";
@@ -7689,15 +7698,15 @@ namespace Editor
             // cbSzenAutoStichwort
             // 
             this.cbSzenAutoStichwort.FormattingEnabled = true;
-            this.cbSzenAutoStichwort.Location = new System.Drawing.Point(78, 274);
+            this.cbSzenAutoStichwort.Location = new System.Drawing.Point(66, 274);
             this.cbSzenAutoStichwort.Name = "cbSzenAutoStichwort";
-            this.cbSzenAutoStichwort.Size = new System.Drawing.Size(230, 21);
+            this.cbSzenAutoStichwort.Size = new System.Drawing.Size(196, 21);
             this.cbSzenAutoStichwort.TabIndex = 17;
             // 
             // label190
             // 
             this.label190.AutoSize = true;
-            this.label190.Location = new System.Drawing.Point(8, 304);
+            this.label190.Location = new System.Drawing.Point(7, 304);
             this.label190.Name = "label190";
             this.label190.TabIndex = 18;
             this.label190.Text = "Brand";
@@ -7705,15 +7714,15 @@ namespace Editor
             // cbSzenAutoBrand
             // 
             this.cbSzenAutoBrand.FormattingEnabled = true;
-            this.cbSzenAutoBrand.Location = new System.Drawing.Point(78, 301);
+            this.cbSzenAutoBrand.Location = new System.Drawing.Point(66, 301);
             this.cbSzenAutoBrand.Name = "cbSzenAutoBrand";
-            this.cbSzenAutoBrand.Size = new System.Drawing.Size(230, 21);
+            this.cbSzenAutoBrand.Size = new System.Drawing.Size(196, 21);
             this.cbSzenAutoBrand.TabIndex = 19;
             // 
             // label191
             // 
             this.label191.AutoSize = true;
-            this.label191.Location = new System.Drawing.Point(8, 331);
+            this.label191.Location = new System.Drawing.Point(7, 331);
             this.label191.Name = "label191";
             this.label191.TabIndex = 20;
             this.label191.Text = "THL";
@@ -7721,15 +7730,15 @@ namespace Editor
             // cbSzenAutoTHL
             // 
             this.cbSzenAutoTHL.FormattingEnabled = true;
-            this.cbSzenAutoTHL.Location = new System.Drawing.Point(78, 328);
+            this.cbSzenAutoTHL.Location = new System.Drawing.Point(66, 328);
             this.cbSzenAutoTHL.Name = "cbSzenAutoTHL";
-            this.cbSzenAutoTHL.Size = new System.Drawing.Size(230, 21);
+            this.cbSzenAutoTHL.Size = new System.Drawing.Size(196, 21);
             this.cbSzenAutoTHL.TabIndex = 21;
             // 
             // label192
             // 
             this.label192.AutoSize = true;
-            this.label192.Location = new System.Drawing.Point(8, 358);
+            this.label192.Location = new System.Drawing.Point(7, 358);
             this.label192.Name = "label192";
             this.label192.TabIndex = 22;
             this.label192.Text = "RD";
@@ -7737,15 +7746,15 @@ namespace Editor
             // cbSzenAutoRD
             // 
             this.cbSzenAutoRD.FormattingEnabled = true;
-            this.cbSzenAutoRD.Location = new System.Drawing.Point(78, 355);
+            this.cbSzenAutoRD.Location = new System.Drawing.Point(66, 355);
             this.cbSzenAutoRD.Name = "cbSzenAutoRD";
-            this.cbSzenAutoRD.Size = new System.Drawing.Size(230, 21);
+            this.cbSzenAutoRD.Size = new System.Drawing.Size(196, 21);
             this.cbSzenAutoRD.TabIndex = 23;
             // 
             // label193
             // 
             this.label193.AutoSize = true;
-            this.label193.Location = new System.Drawing.Point(8, 385);
+            this.label193.Location = new System.Drawing.Point(7, 385);
             this.label193.Name = "label193";
             this.label193.TabIndex = 24;
             this.label193.Text = "Info";
@@ -7753,15 +7762,15 @@ namespace Editor
             // cbSzenAutoInfo
             // 
             this.cbSzenAutoInfo.FormattingEnabled = true;
-            this.cbSzenAutoInfo.Location = new System.Drawing.Point(78, 382);
+            this.cbSzenAutoInfo.Location = new System.Drawing.Point(66, 382);
             this.cbSzenAutoInfo.Name = "cbSzenAutoInfo";
-            this.cbSzenAutoInfo.Size = new System.Drawing.Size(230, 21);
+            this.cbSzenAutoInfo.Size = new System.Drawing.Size(196, 21);
             this.cbSzenAutoInfo.TabIndex = 25;
             // 
             // label194
             // 
             this.label194.AutoSize = true;
-            this.label194.Location = new System.Drawing.Point(323, 277);
+            this.label194.Location = new System.Drawing.Point(275, 277);
             this.label194.Name = "label194";
             this.label194.TabIndex = 26;
             this.label194.Text = "Sonstige";
@@ -7769,61 +7778,61 @@ namespace Editor
             // cbSzenAutoSonstige
             // 
             this.cbSzenAutoSonstige.FormattingEnabled = true;
-            this.cbSzenAutoSonstige.Location = new System.Drawing.Point(393, 274);
+            this.cbSzenAutoSonstige.Location = new System.Drawing.Point(334, 274);
             this.cbSzenAutoSonstige.Name = "cbSzenAutoSonstige";
-            this.cbSzenAutoSonstige.Size = new System.Drawing.Size(230, 21);
+            this.cbSzenAutoSonstige.Size = new System.Drawing.Size(196, 21);
             this.cbSzenAutoSonstige.TabIndex = 27;
             // 
             // label195
             // 
             this.label195.AutoSize = true;
-            this.label195.Location = new System.Drawing.Point(323, 304);
+            this.label195.Location = new System.Drawing.Point(275, 304);
             this.label195.Name = "label195";
             this.label195.TabIndex = 28;
             this.label195.Text = "Modul";
             // 
             // tbSzenAutoModul
             // 
-            this.tbSzenAutoModul.Location = new System.Drawing.Point(393, 301);
+            this.tbSzenAutoModul.Location = new System.Drawing.Point(334, 301);
             this.tbSzenAutoModul.Name = "tbSzenAutoModul";
-            this.tbSzenAutoModul.Size = new System.Drawing.Size(230, 20);
+            this.tbSzenAutoModul.Size = new System.Drawing.Size(196, 20);
             this.tbSzenAutoModul.TabIndex = 29;
             // 
             // label196
             // 
             this.label196.AutoSize = true;
-            this.label196.Location = new System.Drawing.Point(323, 331);
+            this.label196.Location = new System.Drawing.Point(275, 331);
             this.label196.Name = "label196";
             this.label196.TabIndex = 30;
             this.label196.Text = "Bemerkung";
             // 
             // tbSzenAutoBemerkung
             // 
-            this.tbSzenAutoBemerkung.Location = new System.Drawing.Point(393, 328);
+            this.tbSzenAutoBemerkung.Location = new System.Drawing.Point(334, 328);
             this.tbSzenAutoBemerkung.Name = "tbSzenAutoBemerkung";
-            this.tbSzenAutoBemerkung.Size = new System.Drawing.Size(230, 20);
+            this.tbSzenAutoBemerkung.Size = new System.Drawing.Size(196, 20);
             this.tbSzenAutoBemerkung.TabIndex = 31;
             // 
             // label197
             // 
             this.label197.AutoSize = true;
-            this.label197.Location = new System.Drawing.Point(323, 358);
+            this.label197.Location = new System.Drawing.Point(275, 358);
             this.label197.Name = "label197";
             this.label197.TabIndex = 32;
             this.label197.Text = "Zeit";
             // 
             // tbSzenAutoZeit
             // 
-            this.tbSzenAutoZeit.Location = new System.Drawing.Point(393, 355);
+            this.tbSzenAutoZeit.Location = new System.Drawing.Point(334, 355);
             this.tbSzenAutoZeit.Name = "tbSzenAutoZeit";
-            this.tbSzenAutoZeit.Size = new System.Drawing.Size(230, 20);
+            this.tbSzenAutoZeit.Size = new System.Drawing.Size(196, 20);
             this.tbSzenAutoZeit.TabIndex = 33;
             // 
             // cbSzenAutoSore
             // 
-            this.cbSzenAutoSore.Location = new System.Drawing.Point(323, 384);
+            this.cbSzenAutoSore.Location = new System.Drawing.Point(275, 384);
             this.cbSzenAutoSore.Name = "cbSzenAutoSore";
-            this.cbSzenAutoSore.Size = new System.Drawing.Size(150, 17);
+            this.cbSzenAutoSore.Size = new System.Drawing.Size(128, 17);
             this.cbSzenAutoSore.TabIndex = 34;
             this.cbSzenAutoSore.Text = "Sonderrechte";
             this.cbSzenAutoSore.UseVisualStyleBackColor = true;
@@ -7839,65 +7848,65 @@ namespace Editor
             this.groupBox6.Controls.Add(this.button5);
             this.groupBox6.Controls.Add(this.btImportSzenario);
             this.groupBox6.Controls.Add(this.btExportSzenario);
-            this.groupBox6.Location = new System.Drawing.Point(615, 506);
+            this.groupBox6.Location = new System.Drawing.Point(523, 506);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(635, 130);
+            this.groupBox6.Size = new System.Drawing.Size(540, 130);
             this.groupBox6.TabIndex = 13;
             this.groupBox6.Text = "Szenario-Dateien";
             // 
             // label198
             // 
             this.label198.AutoSize = true;
-            this.label198.Location = new System.Drawing.Point(8, 23);
+            this.label198.Location = new System.Drawing.Point(7, 23);
             this.label198.Name = "label198";
             this.label198.TabIndex = 0;
             this.label198.Text = "Pool";
             // 
             // tbSzenPool
             // 
-            this.tbSzenPool.Location = new System.Drawing.Point(75, 20);
+            this.tbSzenPool.Location = new System.Drawing.Point(64, 20);
             this.tbSzenPool.Name = "tbSzenPool";
             this.tbSzenPool.ReadOnly = true;
-            this.tbSzenPool.Size = new System.Drawing.Size(400, 20);
+            this.tbSzenPool.Size = new System.Drawing.Size(340, 20);
             this.tbSzenPool.TabIndex = 1;
             // 
             // lblSzenPoolAnzahl
             // 
-            this.lblSzenPoolAnzahl.Location = new System.Drawing.Point(485, 23);
+            this.lblSzenPoolAnzahl.Location = new System.Drawing.Point(412, 23);
             this.lblSzenPoolAnzahl.Name = "lblSzenPoolAnzahl";
-            this.lblSzenPoolAnzahl.Size = new System.Drawing.Size(140, 13);
+            this.lblSzenPoolAnzahl.Size = new System.Drawing.Size(119, 13);
             this.lblSzenPoolAnzahl.TabIndex = 2;
             this.lblSzenPoolAnzahl.Text = "";
             // 
             // label199
             // 
             this.label199.AutoSize = true;
-            this.label199.Location = new System.Drawing.Point(8, 50);
+            this.label199.Location = new System.Drawing.Point(7, 50);
             this.label199.Name = "label199";
             this.label199.TabIndex = 3;
             this.label199.Text = "Sammlung";
             // 
             // tbSzenGesamt
             // 
-            this.tbSzenGesamt.Location = new System.Drawing.Point(75, 47);
+            this.tbSzenGesamt.Location = new System.Drawing.Point(64, 47);
             this.tbSzenGesamt.Name = "tbSzenGesamt";
             this.tbSzenGesamt.ReadOnly = true;
-            this.tbSzenGesamt.Size = new System.Drawing.Size(400, 20);
+            this.tbSzenGesamt.Size = new System.Drawing.Size(340, 20);
             this.tbSzenGesamt.TabIndex = 4;
             // 
             // lblSzenGesamtAnzahl
             // 
-            this.lblSzenGesamtAnzahl.Location = new System.Drawing.Point(485, 50);
+            this.lblSzenGesamtAnzahl.Location = new System.Drawing.Point(412, 50);
             this.lblSzenGesamtAnzahl.Name = "lblSzenGesamtAnzahl";
-            this.lblSzenGesamtAnzahl.Size = new System.Drawing.Size(140, 13);
+            this.lblSzenGesamtAnzahl.Size = new System.Drawing.Size(119, 13);
             this.lblSzenGesamtAnzahl.TabIndex = 5;
             this.lblSzenGesamtAnzahl.Text = "";
             // 
             // button5
             // 
-            this.button5.Location = new System.Drawing.Point(8, 80);
+            this.button5.Location = new System.Drawing.Point(7, 80);
             this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(200, 28);
+            this.button5.Size = new System.Drawing.Size(170, 28);
             this.button5.TabIndex = 6;
             this.button5.Text = "Pool an Sammlung anhängen";
             this.button5.UseVisualStyleBackColor = true;
@@ -7905,9 +7914,9 @@ namespace Editor
             // 
             // btImportSzenario
             // 
-            this.btImportSzenario.Location = new System.Drawing.Point(215, 80);
+            this.btImportSzenario.Location = new System.Drawing.Point(183, 80);
             this.btImportSzenario.Name = "btImportSzenario";
-            this.btImportSzenario.Size = new System.Drawing.Size(200, 28);
+            this.btImportSzenario.Size = new System.Drawing.Size(170, 28);
             this.btImportSzenario.TabIndex = 7;
             this.btImportSzenario.Text = "Import aus Zwischenablage";
             this.btImportSzenario.UseVisualStyleBackColor = true;
@@ -7916,9 +7925,9 @@ namespace Editor
             // 
             // btExportSzenario
             // 
-            this.btExportSzenario.Location = new System.Drawing.Point(422, 80);
+            this.btExportSzenario.Location = new System.Drawing.Point(359, 80);
             this.btExportSzenario.Name = "btExportSzenario";
-            this.btExportSzenario.Size = new System.Drawing.Size(200, 28);
+            this.btExportSzenario.Size = new System.Drawing.Size(170, 28);
             this.btExportSzenario.TabIndex = 8;
             this.btExportSzenario.Text = "Sammlung in Zwischenablage";
             this.btExportSzenario.UseVisualStyleBackColor = true;
@@ -8073,7 +8082,7 @@ namespace Editor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1264, 860);
+            this.ClientSize = new System.Drawing.Size(1074, 860);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.menuStrip1);
@@ -8528,6 +8537,7 @@ namespace Editor
         private System.Windows.Forms.Button btFahrzeugeExport;
         private System.Windows.Forms.Button bt_AlleFahrzeugeloeschen;
         private System.Windows.Forms.DataGridView dataGridView3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cAAOID;
         private System.Windows.Forms.DataGridViewTextBoxColumn cAAOStichwort;
         private System.Windows.Forms.DataGridViewTextBoxColumn cAAOOrtswehr;
         private System.Windows.Forms.DataGridViewTextBoxColumn cAAOLF;

@@ -705,6 +705,7 @@ namespace Editor
                     cb_OrtTankstelle.Checked = gcspiel.Orte[i].Tankstelle;
                     cb_OrtCenter.Checked = gcspiel.Orte[i].Center;
                     cb_OrtGeschaefte.Checked = gcspiel.Orte[i].Geschaefte;
+                    cb_Ort_IstNotfallKHS.Checked = gcspiel.Orte[i].NotfallKHS;
                 }
             }
             catch (Exception) { }
