@@ -19,6 +19,10 @@ namespace ILS_Sim_V4.Tests
 
         public EinsatzdatenTests()
         {
+            GlobaleVariablen.FillParameter();
+            foreach (string feld in new[] { "PolizeiAutoVerstaendigen", "DispovorschlagAus", "auflegenBeiAlarmieren", "NEFstattRTH" })
+                Einstellung(feld, false);
+            Einstellung("keineAlarmfehler", true);
             sz.Szenario = new List<cSzenariotag_neu>();
             sp = new cSpiel();
             sp.Leitstelle.Name = "ILS Test";
@@ -37,6 +41,13 @@ namespace ILS_Sim_V4.Tests
         public void Dispose()
         {
             f.Dispose();
+            GlobaleVariablen.FillParameter();
+        }
+
+        // wie ein Haken im Einstellungen-Fenster
+        private static void Einstellung(string feld, bool wert)
+        {
+            typeof(GlobaleVariablen).GetField(feld, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, wert);
         }
 
         // Objekt mit leeren statt null-Strings, wie es der Editor speichert
@@ -232,6 +243,35 @@ namespace ILS_Sim_V4.Tests
             Rufe("Einsatzdaten_KeyDown", f, new KeyEventArgs(Keys.F6));
             Assert.Contains(sp.Verlauf.Verlauf, v => v.meldung == "Nachalarmierung" && v.fahrzeugname == fz.Name);
             Assert.Contains(C<DataGridView>("dgv_Verlauf").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[1].Value == fz.Name + " - Zum Einsatz zugefügt");
+        }
+
+        [Fact]
+        public void KlinikvoranmeldungUndFunkalarmGehenAnsTelefondisplay()
+        {
+            cFahrzeug rtw = Fz("RTW 1", "RTW", "FW Musterstadt");
+            rtw.Fz_status = 1;
+            rtw.Lst_status = "1";
+            cSpiel s = sp;
+            fTelefon_Funkdisplay tf = new fTelefon_Funkdisplay(ref s, ref sz, null);
+            f.Dispose();
+            f = new fEinsatzdaten(ref sp, ref sz, tf, null);
+            f.Show();
+            Erfassen();
+            Rufe("btn_Speichern_Click");
+            C<TextBox>("tb_Diagnose").Text = "Schenkelhalsfraktur";
+            Rufe("btKHAnmelden_Click");
+            Assert.Equal("Schenkelhalsfraktur", typeof(fTelefon_Funkdisplay).GetField("text_anmeldungkhs", Alle).GetValue(tf));
+
+            // Fahrzeug in Status 1 wird über Funk alarmiert: das Telefondisplay spricht es an
+            C<ComboBox>("cb_Vorplanung").Text = "RTW 1";
+            Rufe("btn_FZzufuegen_Click");
+            Rufe("btn_Alarm_Click");
+            Assert.Equal(sp.Einsaetze[0].Einsatzid, rtw.Einsatzid);
+            Assert.Equal("1C", rtw.Lst_status);
+            List<string> text = (List<string>)typeof(fTelefon_Funkdisplay).GetField("text", Alle).GetValue(tf);
+            for (int i = 0; i < 50 && !text.Contains("RTW 1"); i++) System.Threading.Thread.Sleep(100);
+            Assert.Contains("RTW 1", text);
+            tf.Dispose();
         }
 
         [Fact]
