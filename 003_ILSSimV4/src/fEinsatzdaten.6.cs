@@ -147,7 +147,7 @@ namespace ILS_Sim_V4
             this.btn_Rueckfahrt.Size = new System.Drawing.Size(116, 42);
             this.btn_Rueckfahrt.TabIndex = 2;
             this.btn_Rueckfahrt.Text = "Rückfahrt";
-            this.toolTip1.SetToolTip(this.btn_Rueckfahrt, "Rückfahrt erstellen (F8)");
+            this.toolTip1.SetToolTip(this.btn_Rueckfahrt, "Rückfahrt erstellen (F10)");
             this.btn_Rueckfahrt.UseVisualStyleBackColor = true;
             this.btn_Rueckfahrt.Click += new System.EventHandler(this.btn_Rueckfahrt_Click);
             // 
