@@ -118,14 +118,14 @@ namespace ILS_Sim_V4
                             {
                                 try
                                 {
-                                    // The J status is sent once for each selected row, but always
-                                    // for the same vehicle, funk_fahrzeugid, with 500 ms between
-                                    // sends.
+                                    // The J status is sent once for each selected row, to that
+                                    // row's vehicle, with 500 ms between sends.
                                     for (ii = 0; ii < this.dgv_Sprechwunsch.SelectedRows.Count; ii++)
                                     {
-                                        if (this.gcspiel.Fahrzeuge[this.funk_fahrzeugid].Hat_fms)
+                                        int fzid = Convert.ToInt32(this.dgv_Sprechwunsch.Rows[this.dgv_Sprechwunsch.SelectedRows[ii].Index].Cells["cSprechwunschIDFahrzeug"].Value);
+                                        if (this.gcspiel.Fahrzeuge[fzid].Hat_fms)
                                         {
-                                            HMain.Status_aendern(funk_fahrzeugid, gcspiel.Fahrzeuge[this.funk_fahrzeugid].Fz_status + "J", gcspiel.Fahrzeuge[this.funk_fahrzeugid].Fz_status);
+                                            HMain.Status_aendern(fzid, gcspiel.Fahrzeuge[fzid].Fz_status + "J", gcspiel.Fahrzeuge[fzid].Fz_status);
                                             Thread.Sleep(500);
                                         }
                                     }
@@ -187,6 +187,7 @@ namespace ILS_Sim_V4
 
                                             // funkausgabe gets the same values as the spoken text
                                             // and is filled on every match.
+                                            this.funkausgabe.fahrzeuge = string.Join(", ", this.dgv_Sprechwunsch.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Cells["cSprechwunschFahrzeugname"].Value.ToString()).ToArray());
                                             this.funkausgabe.einsatzort = this.funk_einsatzort + " " + this.funk_einsatzstrasse;
                                             this.funkausgabe.diagnose = diagnose;
                                             this.funkausgabe.melder = em.Melder;
@@ -561,6 +562,7 @@ namespace ILS_Sim_V4
                                                 fein.Einsatz_laden(fstatus, 0);
                                             }
 
+                                            this.funkausgabe.fahrzeuge = this.gcspiel.Fahrzeuge[this.funk_fahrzeugid].Name;
                                             this.funkausgabe.einsatzort = this.funk_einsatzort + " " + this.funk_einsatzstrasse;
                                             this.funkausgabe.diagnose = diagnose;
                                             this.funkausgabe.melder = em.Melder;
@@ -692,9 +694,7 @@ namespace ILS_Sim_V4
                                         {
                                             this.text.Add(" ");
                                             this.text.Add("");
-                                            // This acknowledgement uses the patient name field and
-                                            // not the vehicle name.
-                                            this.text.Add(funk_name + ", " + funk_einsatzort + " " + funk_einsatzstrasse + " - Verstanden! " + mx);
+                                            this.text.Add(this.gcspiel.Fahrzeuge[funk_fahrzeugid].Name + ", " + funk_einsatzort + " " + funk_einsatzstrasse + " - Verstanden! " + mx);
                                         }
 
                                     }
@@ -813,6 +813,40 @@ namespace ILS_Sim_V4
 
         #region BMA-Kram
         /// <summary>
+        /// Alle Orte mit BMA in die BMA-Liste; ausgelöste Anlagen rot. Aus Threads aufrufbar.
+        /// </summary>
+        public void Refresh_BMA()
+        {
+            if (InvokeRequired)
+            {
+                try { Invoke(new MethodInvoker(Refresh_BMA)); }
+                catch (Exception) { }
+                return;
+            }
+            try
+            {
+                dgv_BMA.Rows.Clear();
+                foreach (cOrte o in gcspiel.Orte)
+                {
+                    if (o.BMA)
+                    {
+                        int zeile = dgv_BMA.Rows.Add(o.Name, o.Strasse, o.Gemeinde, o.Objekttyp, o.Status_BMA);
+                        if (o.Status_BMA)
+                            dgv_BMA.Rows[zeile].DefaultCellStyle.BackColor = System.Drawing.Color.Red;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void dgv_BMA_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // Die Liste wird in Refresh_BMA zeilenweise gefüllt, nicht gebunden.
+        }
+
+        /// <summary>
         /// Remembers the place and street of the clicked BMA row for the reset menu; a header click
         /// (row -1) throws and is ignored, so the old values stay.
         /// </summary>
@@ -924,17 +958,13 @@ namespace ILS_Sim_V4
             return this.fu.GetTageszeit(GlobaleVariablen.Get_SimulationTime());
         }
         /// <summary>
-        /// The weekday is raised by one on a holiday.
+        /// The weekday bit only; each caller adds one on a holiday.
         /// </summary>
         private int Wochentag()
         {
 
             int wochentag = 0;
             wochentag = this.fu.GetTag(GlobaleVariablen.Get_SimulationTime());
-            if (GlobaleVariablen.GetFeiertag())
-            {
-                wochentag++;
-            }
             return wochentag;
         }
         /// <summary>

@@ -12,6 +12,11 @@ namespace ILS_Sim_V4
 		/// </summary>
 		private void ti_Anrufe_Tick(object sender, EventArgs e)
 		{
+			// Calls and talk requests that have fallen due since the last tick are listed and
+			// counted before the counters are compared below.
+			this.Refresh_Anrufe();
+			this.Refresh_Sprechwuensche();
+
 			try
 			{
 				bool isServer = GlobaleVariablen.GetIstServer();

@@ -1,4 +1,3 @@
-using Funktion1;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -736,9 +735,8 @@ namespace ILS_Sim_V4 {
                 // sequence written below. Switchboard reports are queued with the vehicle name as
                 // phone number and caller, and the radio channel as reporter.
                 if ((meldeweg != "FUNK") && (szenariotext.Length > 0) && (szenariogefunden != -1)) {
-                    // The loop runs while the counter is >= 0, so it queues one more copy than
-                    // anzahlInsert. A single report is queued twice.
-                    while (anzahlInsert >= 0) {
+                    // The loop queues anzahlInsert copies, as the other generators do.
+                    while (anzahlInsert > 0) {
                         InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, gcspiel.Fahrzeuge[fahrzeugid].Name, istFerien, simzeit, gcspiel.Fahrzeuge[fahrzeugid].Funkkanal, gcspiel.Fahrzeuge[fahrzeugid].Name, false);
                         anzahlInsert = anzahlInsert - 1;
                         simzeit = GlobaleVariablen.Get_SimulationTime();

@@ -25,6 +25,107 @@ namespace ILS_Sim_V4
         #region frmTelefon_Funkdisplay_Load
 
         /// <summary>
+        /// Zähler und Felder anlegen, Funkkanäle, Krankenhäuser, Probealarmgebiete und FME/DME-
+        /// Fahrzeuge eintragen, Listen füllen; dann Anruftimer, Autotelefonist und
+        /// Gesprächsausgabe starten (erst hier, damit das Fenster für Invoke existiert).
+        /// </summary>
+        private void Telefon_Funkdisplay_Load(object sender, EventArgs e)
+        {
+            anrufanzeigen_old = new byte[7];
+            annahmeflag = new int[5];
+            vorlaufzeit = new int[5];
+            count_autotel = new int[5];
+            einsatznummerauto = new int[5];
+            for (int platz = 0; platz < 5; platz++)
+            {
+                // -1: Platz frei, kein Vorlauf und kein Countdown
+                vorlaufzeit[platz] = -1;
+                count_autotel[platz] = -1;
+                einsatznummerauto[platz] = -1;
+            }
+            ct_anrufe = 0;
+
+            TopMost = GlobaleVariablen.GetKomFensterVordergrund();
+
+            try
+            {
+                //Funkkanäle
+                List<string> kanaele = new List<string>();
+                foreach (cFahrzeug fz in gcspiel.Fahrzeuge)
+                {
+                    if (!string.IsNullOrEmpty(fz.Funkkanal) && !kanaele.Contains(fz.Funkkanal))
+                        kanaele.Add(fz.Funkkanal);
+                }
+                Tabelle_fuellen(dgv_Funkkanal, kanaele);
+
+                //Krankenhäuser
+                List<string> khs = new List<string>();
+                foreach (cOrte o in gcspiel.Orte)
+                {
+                    if (o.Krankenhaus)
+                        khs.Add(o.Name + "\r\n" + o.Strasse);
+                }
+                Tabelle_fuellen(dgv_KHS, khs);
+
+                //Probealarmgebiete
+                Tabelle_fuellen(dgv_Probealarm, gcspiel.Leitstelle.Probealarmgebiete);
+
+                //Fahrzeuge mit FME oder DME
+                cbFMEFahrzeuge.Items.Clear();
+                foreach (cFahrzeug fz in gcspiel.Fahrzeuge)
+                {
+                    if (fz.FME || fz.DME)
+                        cbFMEFahrzeuge.Items.Add(fz.Name);
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            Refresh_Anrufe();
+            Refresh_Sprechwuensche();
+            Refresh_BMA();
+            Refresh_FME();
+
+            ti_Anrufe.Start();
+            bwAutotelefonist.RunWorkerAsync();
+            th_gespraech = new Thread(new ThreadStart(PrintOut));
+            th_gespraech.IsBackground = true;
+            th_gespraech.Start();
+        }
+
+        /// <summary>
+        /// Anruftimer, Autotelefonist und Gesprächsausgabe enden mit dem Fenster.
+        /// </summary>
+        private void Telefon_Funkdisplay_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            ti_Anrufe.Stop();
+            bwAutotelefonist.CancelAsync();
+            try
+            {
+                th_gespraech.Abort();
+            }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Verteilt die Einträge zeilenweise auf die Spalten der Tabelle (Schaltflächenraster).
+        /// </summary>
+        private void Tabelle_fuellen(DataGridView dgv, List<string> eintraege)
+        {
+            dgv.Rows.Clear();
+            int spalten = dgv.Columns.Count;
+            for (int i = 0; i < eintraege.Count; i += spalten)
+            {
+                int zeile = dgv.Rows.Add();
+                for (int k = 0; k < spalten && i + k < eintraege.Count; k++)
+                {
+                    dgv.Rows[zeile].Cells[k].Value = eintraege[i + k];
+                }
+            }
+        }
+
+        /// <summary>
         /// Fills the scenario placeholders. If a placeholder needs a location, destination, vehicle
         /// or dispatcher value that is empty, the whole text becomes empty rather than showing a
         /// half-filled sentence; any failure also yields an empty text. An id of -1 means there is
@@ -905,6 +1006,7 @@ namespace ILS_Sim_V4
             tbFME2.Enabled = false;
             tbFME3.Enabled = false;
             btnAlarm1.Enabled = false;
+            btnAlarmDME.Enabled = false;
             btnAlarm2.Visible = false;
 
             if (cbFMEFahrzeuge.Text.Length > 0)

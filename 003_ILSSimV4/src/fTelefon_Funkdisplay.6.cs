@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ILS_Sim_V4.Einstellungen;
-using ILS_SimV4;
-using ILS_Sim_V4.Funktionen;
 using ILS_Sim_V4.Properties;
 using System.Threading;
 using System.Xml.Linq;
@@ -94,6 +91,30 @@ namespace ILS_Sim_V4
             }
 
             Refresh_FME();
+        }
+
+        /// <summary>
+        /// Die Alarmliste (FME/DME) in dgvFME. Aus Threads aufrufbar.
+        /// </summary>
+        public void Refresh_FME()
+        {
+            if (InvokeRequired)
+            {
+                try { Invoke(new MethodInvoker(Refresh_FME)); }
+                catch (Exception) { }
+                return;
+            }
+            try
+            {
+                dgvFME.Rows.Clear();
+                foreach (alarmtag a in gcspiel.Alarm.Alarmliste.ToArray())
+                {
+                    dgvFME.Rows.Add(a.zeit, a.fmecode, a.funkkanal, a.fahrzeug, a.einsatznummer, a.erledigt);
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void btn_FunkstilleAlarm_Click(object sender, EventArgs e)

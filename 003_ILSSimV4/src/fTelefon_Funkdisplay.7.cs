@@ -922,6 +922,8 @@ namespace ILS_Sim_V4
             this.dgv_Funkkanal.Size = new System.Drawing.Size(585, 313);
             this.dgv_Funkkanal.TabIndex = 0;
             this.dgv_Funkkanal.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Funkkanal_CellClick);
+            this.dgv_Funkkanal.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgv_Funkkanal_CellMouseDown);
+            this.dgv_Funkkanal.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgv_Funkkanal_CellMouseUp);
             // 
             // cFunk1
             // 
@@ -1327,6 +1329,7 @@ namespace ILS_Sim_V4
             this.tb_BMA.TabIndex = 2;
             this.tb_BMA.Text = "Brandmeldeanlagen";
             this.tb_BMA.UseVisualStyleBackColor = true;
+            this.tb_BMA.Enter += new System.EventHandler(this.tb_BMA_Enter);
             // 
             // dgv_BMA
             // 
@@ -1558,6 +1561,7 @@ namespace ILS_Sim_V4
             this.Load += new System.EventHandler(this.Telefon_Funkdisplay_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Telefon_Funkdisplay_KeyDown);
             this.Move += new System.EventHandler(this.fTelefon_Funkdisplay_Move);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Telefon_Funkdisplay_FormClosed);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Anrufe)).EndInit();
@@ -1580,5 +1584,131 @@ namespace ILS_Sim_V4
             this.ResumeLayout(false);
 
         }
+
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btnKurzwahl;
+        private System.Windows.Forms.TextBox tb_Nummer;
+        private System.Windows.Forms.Button btnLoeschen;
+        private System.Windows.Forms.Button btnWeiterleiten;
+        private System.Windows.Forms.Button btnHalten;
+        private System.Windows.Forms.Button btnAnrufAnonym;
+        private System.Windows.Forms.Button btnAnrufNormal;
+        private System.Windows.Forms.Button btnAuflegen;
+        private System.Windows.Forms.Button btn_TelRaute;
+        private System.Windows.Forms.Button btn_Tel0;
+        private System.Windows.Forms.Button btn_TelStern;
+        private System.Windows.Forms.Button btn_Tel9;
+        private System.Windows.Forms.Button btn_Tel8;
+        private System.Windows.Forms.Button btn_Tel7;
+        private System.Windows.Forms.Button btn_Tel6;
+        private System.Windows.Forms.Button btn_Tel5;
+        private System.Windows.Forms.Button btn_Tel4;
+        private System.Windows.Forms.Button btn_Tel3;
+        private System.Windows.Forms.Button btn_Tel2;
+        private System.Windows.Forms.Button btn_Tel1;
+        private System.Windows.Forms.Timer ti_Anrufe;
+        private System.Windows.Forms.DataGridView dgv_Anrufe;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cTelefonZeit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cTelefonLeitung;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cTelefonTelefonnummer;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cTelefonAnrufername;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cTelefonStatus;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cTelefonSzenario;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tb_Telefon;
+        private System.Windows.Forms.ContextMenuStrip cmsAnrufe;
+        private System.Windows.Forms.ToolStripMenuItem anforderungEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem anrufOhneEinsatzEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem bMAAlarmEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem faxEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem feuerwehreinsatzEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem krankentransportEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem manVEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem anrufNotfalleinsatzEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem anrufNotarzteinsatzEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sondereinsatzEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sonderereignisEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem anrufTerminfahrtEinspielenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem probealarmEinspielneToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem UnwetterEinspielentoolStripMenuItem1;
+        private System.Windows.Forms.Button btnAuftrag;
+        private System.Windows.Forms.Button btnAntwort;
+        private System.Windows.Forms.TabPage tb_Funk;
+        private System.Windows.Forms.DataGridView dgv_Sprechwunsch;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cSprechwunschFahrzeugname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cSprechwunschKanal;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cSprechwunschIDEinsatz;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cSprechwunschIDFahrzeug;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cSprechwunschStaerkemeldung;
+        private System.Windows.Forms.Button bt_Melder;
+        private System.Windows.Forms.Button bt_Wiederholen;
+        private System.Windows.Forms.Button bt_Richtig;
+        private System.Windows.Forms.Button bt_Verstanden;
+        private System.Windows.Forms.Button bt_Ende;
+        private System.Windows.Forms.Button bt_Kommen;
+        private System.Windows.Forms.Button bt_Zielort;
+        private System.Windows.Forms.Button bt_Name;
+        private System.Windows.Forms.Button bt_Einsatzort;
+        private System.Windows.Forms.Button bt_Auftrag;
+        private System.Windows.Forms.DataGridView dgv_Funkkanal;
+        private System.Windows.Forms.DataGridViewButtonColumn cFunk1;
+        private System.Windows.Forms.DataGridViewButtonColumn cFunk2;
+        private System.Windows.Forms.DataGridViewButtonColumn cFunk3;
+        private System.Windows.Forms.DataGridViewButtonColumn cFunk4;
+        private System.Windows.Forms.TabPage tbKHS;
+        private System.Windows.Forms.Button btAuflegenKHS;
+        private System.Windows.Forms.DataGridView dgv_KHS;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn5;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn6;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn7;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn8;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn9;
+        private System.Windows.Forms.TabPage tb_FME;
+        private System.Windows.Forms.Button btn_FunkstilleProbealarm;
+        private System.Windows.Forms.Button btnAlarmDME;
+        private System.Windows.Forms.TextBox tbFME3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox tbFME2;
+        private System.Windows.Forms.TextBox tbFME1;
+        private System.Windows.Forms.Label lblAlarmart;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox cbFMEFahrzeuge;
+        private System.Windows.Forms.Button btnAlarm1;
+        private System.Windows.Forms.DataGridView dgvFME;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cFMEZeit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cFMEFunkcode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cFMEFunkkanal;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cFMEName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cFMEEinsatznummer;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn cFMEErledigt;
+        private System.Windows.Forms.Button btn_FunkstilleAlarm;
+        private System.Windows.Forms.Button btnAlarm2;
+        private System.Windows.Forms.TabPage tb_BMA;
+        private System.Windows.Forms.DataGridView dgv_BMA;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cBMAOrtsname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cBMAStrasse;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cBMAGemeinde;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cBMAOrtstyp;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn cBMABmastatus;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem bMARücksetzenToolStripMenuItem;
+        private System.Windows.Forms.TabPage tbProbealarm;
+        private System.Windows.Forms.DataGridView dgv_Probealarm;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn1;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn2;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn3;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn4;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iDDataGridViewTextBoxColumn;
+        private System.ComponentModel.BackgroundWorker bwAutotelefonist;
+        private System.Windows.Forms.ListView lv_Telefonanruf;
+        private System.Windows.Forms.DataGridViewTextBoxColumn zEITDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fAHRZEUGNAMEDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fUNKKANALDataGridViewTextBoxColumn;
+        private System.Windows.Forms.ToolTip toolTip1;
     }
 }

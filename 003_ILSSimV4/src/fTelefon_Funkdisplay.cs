@@ -1,15 +1,118 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
-using ILS_Sim_V4.Fahrzeug;
-using ILS_Sim_V4.Modell;
-using ILS_Sim_V4.function1;
-using ILS_Sim_V4.Application;
 
 namespace ILS_Sim_V4
 {
     public partial class fTelefon_Funkdisplay : Form
     {
+        #region Deklarationen
+
+        private cSpiel gcspiel;
+        private cSzenario_neu gcszenario;
+        private fHauptbild HMain;
+        private Funktion1 fu;
+        private cSimFunktion fu_sim;
+
+        // Gesprächsausgabe
+        private List<string> text = new List<string>();
+        private string outputtext = "";
+        private Thread th_gespraech;
+        private bool telfunkalarm_laeuft;
+
+        // Telefon
+        private string tel_text = "";
+        private string tel_anrufername = "";
+        private string tel_anrufzeit = "";
+        private string tel_telefonnummer = "";
+        private int tel_szenario = -1;
+        private int tel_einsatzortid = -1;
+        private int tel_zielortid = -1;
+
+        // Funk
+        private DateTime funk_anrufzeit;
+        private int funk_einsatzid = -1;
+        private int funk_fahrzeugid = -1;
+        private int funk_rowindex;
+        private string funk_einsatzort = "";
+        private string funk_einsatzstrasse = "";
+        private string funk_melder = "";
+        private string funk_name = "";
+        private string funk_text = "";
+        private string funk_text_alt = "";
+        private string funk_zielort = "";
+        private string funk_zielstrasse = "";
+        private bool funk_liegend;
+        private funkausgabetag funkausgabe;
+
+        // BMA, FME/DME, Krankenhaus
+        private string bma_ort = "";
+        private string bma_strasse = "";
+        private string fme_funkkanal = "";
+        private string fme_fahrzeug = "";
+        private string fme_funkcode = "";
+        private int FME_threadaktion;
+        private string text_anmeldungkhs = "";
+
+        // Anrufgenerator und Anrufanzeigen
+        private byte[] anrufanzeigen_old;
+        private bool flaglauten;
+        private bool anruf_provozieren;
+        private int ct_anrufe;
+        private string anrufliste_alt = "";
+        private string sprechwunschliste_alt = "";
+
+        // Autotelefonist (5 Plätze)
+        private int[] annahmeflag;
+        private int[] vorlaufzeit;
+        private int[] count_autotel;
+        private int[] einsatznummerauto;
+
+        #endregion
+
+        #region EventHandler und Aufrufe
+
+        public event EventHandler RefreshEinsatz;
+        public event EventHandler RefreshStatus;
+
+        protected virtual void OnRefreshEinsatz(EventArgs e)
+        {
+            EventHandler ev = RefreshEinsatz;
+            if (ev != null)
+                ev(this, e);
+        }
+
+        protected virtual void OnRefreshStatus(EventArgs e)
+        {
+            EventHandler ev = RefreshStatus;
+            if (ev != null)
+                ev(this, e);
+        }
+        #endregion
+
+        #region Initialisierung
+
+        /// <summary>
+        /// Instanziierung des Telefon-/Funkdisplays
+        /// </summary>
+        /// <param name="spiel">Referenz auf Spielklasse</param>
+        /// <param name="szen">Referenz auf Szenarioklasse</param>
+        /// <param name="hmain">Hauptbild (Sound, Statusänderung, Einsatzanzeige)</param>
+        public fTelefon_Funkdisplay(ref cSpiel spiel, ref cSzenario_neu szen, fHauptbild hmain)
+        {
+            gcspiel = spiel;
+            gcszenario = szen;
+            HMain = hmain;
+            fu = new Funktion1();
+
+            fu_sim = new cSimFunktion(ref gcspiel, ref gcszenario);
+
+            InitializeComponent();
+        }
+
+        #endregion
+
         private void btnAuflegen_Click(object sender, EventArgs e)
         {
 	        try
@@ -413,5 +516,188 @@ namespace ILS_Sim_V4
         }
 
 
+    
+
+        #region Anzeigen aktualisieren
+
+        /// <summary>
+        /// Fällige Anrufe (alle Leitungen außer Sprechwünschen) in die Anrufliste. Die Liste wird
+        /// nur neu aufgebaut, wenn sich etwas geändert hat, damit Auswahl und Bildlauf bleiben.
+        /// Danach werden die Anrufanzeigen veröffentlicht. Aus Threads aufrufbar.
+        /// </summary>
+        public void Refresh_Anrufe()
+        {
+            if (InvokeRequired)
+            {
+                try { Invoke(new MethodInvoker(Refresh_Anrufe)); }
+                catch (Exception) { }
+                return;
+            }
+            try
+            {
+                DateTime jetzt = GlobaleVariablen.Get_SimulationTime();
+                List<cNews> anrufe = gcspiel.News.FindAll(n => n.Zeit <= jetzt && n.Alarmweg != 5);
+
+                string liste = "";
+                foreach (cNews n in anrufe)
+                    liste += n.Zeit.ToString() + "|" + n.Alarmweg + "|" + n.Telefonnummer + "|" + n.Anrufername + "|" + n.Status + "|" + n.ID_szenario + "\n";
+
+                if (liste != anrufliste_alt)
+                {
+                    anrufliste_alt = liste;
+                    dgv_Anrufe.Rows.Clear();
+                    foreach (cNews n in anrufe)
+                    {
+                        dgv_Anrufe.Rows.Add(n.Zeit.ToString(), Leitung(n.Alarmweg), n.Telefonnummer, n.Anrufername, n.Status, n.ID_szenario);
+                    }
+                }
+                Anrufanzeigen_setzen();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Fällige Sprechwünsche (Alarmweg 5) in die Sprechwunschliste. Aus Threads aufrufbar.
+        /// </summary>
+        public void Refresh_Sprechwuensche()
+        {
+            if (InvokeRequired)
+            {
+                try { Invoke(new MethodInvoker(Refresh_Sprechwuensche)); }
+                catch (Exception) { }
+                return;
+            }
+            try
+            {
+                DateTime jetzt = GlobaleVariablen.Get_SimulationTime();
+                List<cNews> wuensche = gcspiel.News.FindAll(n => n.Zeit <= jetzt && n.Alarmweg == 5);
+
+                string liste = "";
+                foreach (cNews n in wuensche)
+                    liste += n.Zeit.ToString() + "|" + n.Anrufername + "|" + n.Melder + "|" + n.ID_einsatzort + "|" + n.ID_fahrzeug + "\n";
+
+                if (liste != sprechwunschliste_alt)
+                {
+                    sprechwunschliste_alt = liste;
+                    dgv_Sprechwunsch.Rows.Clear();
+                    foreach (cNews n in wuensche)
+                    {
+                        string staerke = "";
+                        if (n.ID_fahrzeug >= 0 && n.ID_fahrzeug < gcspiel.Fahrzeuge.Count)
+                            staerke = gcspiel.Fahrzeuge[n.ID_fahrzeug].Staerke;
+                        dgv_Sprechwunsch.Rows.Add(n.Anrufername, n.Melder, n.ID_einsatzort, n.ID_fahrzeug, staerke);
+                    }
+                }
+                Anrufanzeigen_setzen();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Leitungsname wie in InsertNeuerAnruf: 0 112, 1 19222, 2 AMT, 3 BMA, 4 Fax, 5/6 FUNK.
+        /// </summary>
+        private string Leitung(short alarmweg)
+        {
+            switch (alarmweg)
+            {
+                case 0: return "112";
+                case 1: return "19222";
+                case 2: return "AMT";
+                case 3: return "BMA";
+                case 4: return "Fax";
+                default: return "FUNK";
+            }
+        }
+
+        /// <summary>
+        /// Zählt die wartenden fälligen Anrufe je Leitung (Status 0) und die Sprechwünsche und
+        /// gibt sie als neues Feld weiter: 0 112, 1 19222, 2 AMT, 3 BMA, 4 Fax, 5 FUNK ohne FMS,
+        /// 6 Sprechwünsche. Klingeln (ti_Anrufe_Tick) und Anzeigen im Hauptbild lesen es.
+        /// </summary>
+        private void Anrufanzeigen_setzen()
+        {
+            DateTime jetzt = GlobaleVariablen.Get_SimulationTime();
+            byte[] anzeige = new byte[7];
+            foreach (cNews n in gcspiel.News.ToArray())
+            {
+                if (n.Zeit > jetzt) continue;
+
+                int leitung = -1;
+                if (n.Alarmweg == 5) leitung = 6;
+                else if (n.Alarmweg == 6 && n.Status == 0) leitung = 5;
+                else if (n.Alarmweg >= 0 && n.Alarmweg <= 4 && n.Status == 0) leitung = n.Alarmweg;
+
+                if (leitung >= 0 && anzeige[leitung] < 255) anzeige[leitung]++;
+            }
+            GlobaleVariablen.SetAnrufanzeigen(anzeige);
+        }
+
+        #endregion
+
+        #region Ansicht
+
+        /// <summary>
+        /// Funkseite in den Vordergrund (Hauptbild: Sprechwunsch, STRG+F).
+        /// </summary>
+        public void Set_Funkansicht()
+        {
+            tabControl1.SelectedIndex = 1;
+        }
+
+        /// <summary>
+        /// Telefonseite in den Vordergrund (Hauptbild: STRG+T).
+        /// </summary>
+        public void Set_Telefonansicht()
+        {
+            tabControl1.SelectedIndex = 0;
+        }
+
+        private void Telefon_Funkdisplay_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Tasten werden von den Listen selbst ausgewertet (J in dgv_Sprechwunsch).
+        }
+
+        private void fTelefon_Funkdisplay_Move(object sender, EventArgs e)
+        {
+        }
+
+        private void dgv_Anrufe_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // Die Liste wird in Refresh_Anrufe zeilenweise gefüllt, nicht gebunden.
+        }
+
+        #endregion
+
+        #region Wähltastatur
+
+        private void Waehltaste(string ziffer)
+        {
+            tb_Nummer.Text += ziffer;
+        }
+
+        private void btn_Tel0_Click(object sender, EventArgs e) { Waehltaste("0"); }
+        private void btn_Tel1_Click(object sender, EventArgs e) { Waehltaste("1"); }
+        private void btn_Tel2_Click(object sender, EventArgs e) { Waehltaste("2"); }
+        private void btn_Tel3_Click(object sender, EventArgs e) { Waehltaste("3"); }
+        private void btn_Tel4_Click(object sender, EventArgs e) { Waehltaste("4"); }
+        private void btn_Tel5_Click(object sender, EventArgs e) { Waehltaste("5"); }
+        private void btn_Tel6_Click(object sender, EventArgs e) { Waehltaste("6"); }
+        private void btn_Tel7_Click(object sender, EventArgs e) { Waehltaste("7"); }
+        private void btn_Tel8_Click(object sender, EventArgs e) { Waehltaste("8"); }
+        private void btn_Tel9_Click(object sender, EventArgs e) { Waehltaste("9"); }
+
+        /// <summary>
+        /// Löscht die gewählte Nummer; wird auch mit e = null aufgerufen (Weiterleiten).
+        /// </summary>
+        private void btnLoeschen_Click(object sender, EventArgs e)
+        {
+            tb_Nummer.Clear();
+        }
+
+        #endregion
     }
 }
