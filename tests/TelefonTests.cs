@@ -12,7 +12,7 @@ namespace ILS_Sim_V4.Tests
 {
     // Telefon-/Funkdisplay: gebaut mit einem kleinen Spiel und Szenario, bedient über seine
     // Knöpfe, Listen und die Methoden, die Hauptbild und Einsatzfenster aufrufen.
-    [Collection("Formulare")]
+    [Collection("Einstellungen")]
     public class TelefonTests : IDisposable
     {
         private readonly cSpiel sp = new cSpiel();
