@@ -318,11 +318,11 @@ namespace ILS_Sim_V4
 
                                 string An_OrtName = "";
                                 string An_OrtStrasse = "";
-                                gcspiel.Einsatz_Einsatzort_lesen(fz.Einsatznummer, out An_OrtName, out An_OrtStrasse);
+                                gcspiel.Einsatz_Einsatzort_lesen(fz.Einsatznummer, ref An_OrtName, ref An_OrtStrasse);
 
                                 string Zo_OrtName = "";
                                 string Zo_OrtStrasse = "";
-                                gcspiel.Einsatz_Zielort_lesen(fz.Einsatznummer, out Zo_OrtName, out Zo_OrtStrasse);
+                                gcspiel.Einsatz_Zielort_lesen(fz.Einsatznummer, ref Zo_OrtName, ref Zo_OrtStrasse);
 
                                 // FMS vehicles change their actual status and location. Vehicles
                                 // without FMS only produce simulated radio messages and keep their
@@ -510,7 +510,7 @@ namespace ILS_Sim_V4
                                 short sofortmeldeID = 5;
 
                                 bool so_re_einsatz = false;
-                                gcspiel.Einsatz_SORE_lesen(fz.Einsatznummer, out so_re_einsatz);
+                                gcspiel.Einsatz_SORE_lesen(fz.Einsatznummer, ref so_re_einsatz);
 
                                 // Uses status 9 instead of 5 for the strength report only when
                                 // both the global setting and this incident ask for it.
@@ -527,7 +527,7 @@ namespace ILS_Sim_V4
                                 if (fz.Organisation == 1 || fz.Organisation == 3)
                                 {
                                     // Staerke berechnen
-                                    fu_sim.Staerkemeldung_erzeugen(fz.Name,fz.FZTyp, fz.Organisation, fz.Ab_wache, out staerke);
+                                    fu_sim.Staerkemeldung_erzeugen(fz.Name,fz.FZTyp, fz.Organisation, fz.Ab_wache, ref staerke);
                                 }
 
                                 if (staerke.Length > 0)
@@ -1070,7 +1070,7 @@ namespace ILS_Sim_V4
 
                                             for (int p = 0; p < fzindex.Count; p++)
                                             {
-                                                fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[p], out ein_2, out ein_3, out org);
+                                                fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[p], ref ein_2, ref ein_3, ref org);
 
                                                 // Aktuelles Fahrzeug zurückordern
                                                 if (gcspiel.Fahrzeuge[fzindex[p]].Masterfahrzeug && status == "EX")
@@ -1224,7 +1224,7 @@ namespace ILS_Sim_V4
                                                             }
                                                         }
                                                     }                                                    
-                                                    fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, ziel_fz_index, out ein_2, out ein_3, out org);
+                                                    fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, ziel_fz_index, ref ein_2, ref ein_3, ref org);
                                                     statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(ziel_fz_index,gcspiel.Fahrzeuge[ziel_fz_index].Zielort_Index, org, ein_3, ei.SoRe, ei.Szenarionummer);
                                                     statusmeldung += fu_sim.Fahrzeugablauf_Zielort(ziel_fz_index, ein_3, ei.Szenarionummer);
                                                     gcspiel.Fahrzeuge[ziel_fz_index].Statusablauf = statusmeldung;
@@ -1274,7 +1274,7 @@ namespace ILS_Sim_V4
                                                     if (!gcspiel.Fahrzeuge[fzindex[l]].Statusablauf.Contains("S7#") && !gcspiel.Fahrzeuge[fzindex[l]].Statusablauf.Contains("ZT#"))
                                                     {
                                                         // Nur wenn Fahrzeug am Transportort noch nicht Status 7 hat...
-                                                        fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], out ein_2, out ein_3, out org);
+                                                        fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], ref ein_2, ref ein_3, ref org);
                                                         statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[l], gcspiel.Fahrzeuge[fzindex[l]].Zielort_Index, org, ein_3, ei.SoRe, ei.Szenarionummer);
                                                         statusmeldung += fu_sim.Fahrzeugablauf_Zielort(fzindex[l], ein_3, ei.Szenarionummer);
 
@@ -1291,7 +1291,7 @@ namespace ILS_Sim_V4
                                                 {
                                                     // Ohne Zielort direkt zum Standort zurück
                                                     gcspiel.Fahrzeuge[fzindex[l]].Zielort_Index = -1;
-                                                    fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], out ein_2, out ein_3, out org);
+                                                    fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], ref ein_2, ref ein_3, ref org);
                                                     statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[l], -1, org, ein_3, ei.SoRe, ei.Szenarionummer);                                                                                                      
                                                     gcspiel.Fahrzeuge[fzindex[l]].Statusablauf = statusmeldung;
                                                 }

@@ -1,4 +1,3 @@
-using Modell;
 using Editor;
 using System;
 using System.Collections.Generic;
@@ -151,7 +150,7 @@ namespace ILS_Sim_V4
 
             try
             {
-                if (fahrzeug_id > 0)
+                if (fahrzeug_id >= 0)
                 {
                     anrufemonitor.Set_Telefonalarm();
 
@@ -200,42 +199,42 @@ namespace ILS_Sim_V4
 
         private void cm_LaufStatus1_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "1", 1); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "1", 1); }
         }
 
         private void cm_LaufStatus2_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "2", 2); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "2", 2); }
         }
 
         private void cm_LaufStatus3_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "3", 3); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "3", 3); }
         }
 
         private void cm_LaufStatus4_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "4", 4); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "4", 4); }
         }
 
         private void cm_LaufStatus6_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "6", 6); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "6", 6); }
         }
 
         private void cm_LaufStatus7_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "7", 7); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "7", 7); }
         }
 
         private void cm_LaufStatus8_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "8", 8); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "8", 8); }
         }
 
         private void cm_LaufStatus9_Click(object sender, EventArgs e)
         {
-            if (fahrzeug_id > 0) { Status_aendern(fahrzeug_id, "9", 9); }
+            if (fahrzeug_id >= 0) { Status_aendern(fahrzeug_id, "9", 9); }
         }
 
         private void cm_LaufTeleSprechaufforderung_Click(object sender, EventArgs e)
@@ -244,7 +243,7 @@ namespace ILS_Sim_V4
 
             try
             {
-                if (fahrzeug_id > 0 && status_lst.Length > 0)
+                if (fahrzeug_id >= 0 && status_lst.Length > 0)
                 {
                     anrufemonitor.Focus();
                     anrufemonitor.Show();
@@ -267,7 +266,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ Am Zielort angemeldet
 
-            if (fahrzeug_id > 0 && status_lst.Length > 0)
+            if (fahrzeug_id >= 0 && status_lst.Length > 0)
             {
                 Status_aendern(fahrzeug_id, status_lst + "h", gcspiel.Fahrzeuge[fahrzeug_id].Fz_status);
 
@@ -281,7 +280,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ Einsatz vollständig übernommen, zurückmelden
 
-            if (fahrzeug_id > 0 && status_lst.Length > 0)
+            if (fahrzeug_id >= 0 && status_lst.Length > 0)
             {
                 Status_aendern(fahrzeug_id, status_lst[0].ToString() + "C", gcspiel.Fahrzeuge[fahrzeug_id].Fz_status);
 
@@ -295,7 +294,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ Transportzielangabe
 
-            if (fahrzeug_id > 0 && gcspiel.Fahrzeuge[fahrzeug_id].Lst_status.Contains("7"))
+            if (fahrzeug_id >= 0 && gcspiel.Fahrzeuge[fahrzeug_id].Lst_status.Contains("7"))
             {
                 string ziel = "";
                 if (gcspiel.Fahrzeuge[fahrzeug_id].Zielort_Index == -1)
@@ -321,7 +320,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ Bitte Telefon
 
-            if (fahrzeug_id > 0 && status_lst.Length > 0)
+            if (fahrzeug_id >= 0 && status_lst.Length > 0)
             {
                 Status_aendern(fahrzeug_id, status_lst + "F", gcspiel.Fahrzeuge[fahrzeug_id].Fz_status);
                 // Neueinträge erzeugen
@@ -339,7 +338,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ Wache Anfahren
 
-            if (fahrzeug_id > 0 && status_lst.Length > 0)
+            if (fahrzeug_id >= 0 && status_lst.Length > 0)
             {
                 if (gcspiel.Fahrzeuge[fahrzeug_id].Ab_wache)
                 {
@@ -362,7 +361,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ Einsatz restlos abgearbeitet, Einsatzende melden
 
-            if (fahrzeug_id > 0 && status_lst.Length > 0)
+            if (fahrzeug_id >= 0 && status_lst.Length > 0)
             {
                 if (gcspiel.Fahrzeuge[fahrzeug_id].Ab_wache)
                 {
@@ -384,7 +383,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ Lagemeldung erst beim Patienten
 
-            if (fahrzeug_id > 0 && status_lst.Length > 0)
+            if (fahrzeug_id >= 0 && status_lst.Length > 0)
             {
                 Status_aendern(fahrzeug_id, status_lst + "L", gcspiel.Fahrzeuge[fahrzeug_id].Fz_status);
 
@@ -398,7 +397,7 @@ namespace ILS_Sim_V4
         {
             // LST->FZ NA alarmiert
 
-            if (fahrzeug_id > 0 && status_lst.Length > 0)
+            if (fahrzeug_id >= 0 && status_lst.Length > 0)
             {
                 Status_aendern(fahrzeug_id, status_lst + "o", gcspiel.Fahrzeuge[fahrzeug_id].Fz_status);
 
@@ -557,7 +556,7 @@ namespace ILS_Sim_V4
                 key_STRG = true;
                 return;
             }
-            else if (e.KeyCode == Keys.Alt)
+            else if (e.KeyCode == Keys.Menu)
             {
                 key_ALT = true;
                 return;
@@ -609,7 +608,7 @@ namespace ILS_Sim_V4
                 key_STRG = false;
                 return;
             }
-            else if (e.KeyCode == Keys.Alt)
+            else if (e.KeyCode == Keys.Menu)
             {
                 key_ALT = false;
                 return;
@@ -635,7 +634,7 @@ namespace ILS_Sim_V4
             // Anmeldung an die Klinik anzeigen
             try
             {
-                if (fahrzeug_id > 0)
+                if (fahrzeug_id >= 0)
                 {
                     foreach (cEinsatzMain main in gcspiel.Einsaetze)
                     {

@@ -12,18 +12,74 @@ using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms.ToolTips;
 using Editor;
 
-using Fahrzeug;
-using Modell;
-using Functions;
-using Einstellungen;
-using media;
-
 
 namespace ILS_Sim_V4
 {
     // Hauptklasse Karte
     public partial class fHauptbild : Form
     {
+        #region Deklarationen
+
+        /// <summary>
+        /// Soundklasse, auch für Anrufemonitor und Einsatzdaten
+        /// </summary>
+        public media gcsound;
+
+        private cSpiel gcspiel;
+        private cSzenario_neu gcszenario;
+        private cSimFunktion fu_sim;
+        private cMainFunktion fu_main;
+        private fTelefon_Funkdisplay anrufemonitor;
+
+        private Thread th_Anrufe;
+        private System.Windows.Forms.Timer tDemo;
+
+        // Karte (nur mit GIS-Startort)
+        private GIS gis;
+        private Form fKarte;
+        private GMapControl gmap;
+        private Label lb_GISStatus;
+
+        // Auswahl in den Einsatzlisten
+        private int fahrzeug_id = -1;
+        private int einsatznummer = -1;
+        private int einsatzid = -1;
+        private int laufend_id = -1;
+        private int planung_id = -1;
+        private string status_lst = "";
+        private string fahrzeugname = "";
+        private bool sore = false;
+
+        // Ansichten: 0=alle, 1=SoRe, 2=NoRe, 3=Feuerwehr, 4=THW, 5=alle+Beendet
+        private int ansicht_laufend = 0;
+        private int ansicht_planung = 0;
+        private int ansicht_ct = 0;
+
+        private int last_statusbar_id = 0;
+        private bool firstrun_statusbar = true;
+        private int vorplanung_last_einsatzid = 0;
+
+        private bool refreshflag = false;
+        private bool key_ALT = false;
+        private bool key_STRG = false;
+        private int counter_demo = 0;
+
+        #endregion
+
+        #region Initialisierung
+
+        /// <summary>
+        /// Hauptbild erstellen, Schicht wird beim Laden eingelesen
+        /// </summary>
+        /// <param name="sound">Referenz auf Soundklasse</param>
+        public fHauptbild(ref media sound)
+        {
+            InitializeComponent();
+
+            gcsound = sound;
+        }
+
+        #endregion
 
         #region Einsatzplanung ändern/hinzufügen
 
@@ -159,7 +215,8 @@ namespace ILS_Sim_V4
                 foreach (cEinsatzMain e in gcspiel.Einsaetze)
                 {
                     // Abfragen ob Ansicht aktuell: 0=alle, 1=SoRe, 2=NoRe, 3=Feuerwehr, 4=Polizei, 5:alle+Beendet
-                    if ((e.Beendet == true && ansicht_laufend == 5) || (e.Beendet == false && ansicht_laufend == 0) || (ansicht_laufend == 3 || ansicht_laufend == 4) || (e.SoRe == true && ansicht_laufend == 1) || (e.SoRe == false && ansicht_laufend == 2))
+                    // Jeder Einsatz nur in seinem SoRe-Durchlauf, sonst doppelte Zeilen
+                    if (e.SoRe == soreplan && ((e.Beendet == true && ansicht_laufend == 5) || (e.Beendet == false && ansicht_laufend == 0) || (ansicht_laufend == 3 || ansicht_laufend == 4) || (e.SoRe == true && ansicht_laufend == 1) || (e.SoRe == false && ansicht_laufend == 2)))
                     {
                         // bei Anzeige von Einsätze+Beendet, die Anzahl restlicher, beendeter Einsätze zählen
                         if (e.Beendet == true && ansicht_laufend == 5) ansicht_ct += 1;
@@ -407,10 +464,9 @@ namespace ILS_Sim_V4
                                 }
                                 spalte++;
 
-                                // This checks only the status, not Erledigt. A status 5 or 9 that
-                                // is already done is drawn into rows 1 or 2, yet it advances i_row
-                                // rather than status_col.
-                                if (gcspiel.Status[s - 1].Status == 5 || gcspiel.Status[s - 1].Status == 9)
+                                // Only an open status 5 or 9 went to row 0 and advances i_row. A
+                                // done one was drawn into rows 1 or 2 and advances status_col.
+                                if ((gcspiel.Status[s - 1].Status == 5 || gcspiel.Status[s - 1].Status == 9) && gcspiel.Status[s - 1].Erledigt == false)
                                 {
                                     // Once status_col reaches 8 in row 1, filling moves on to row
                                     // 2. When row 2 is also full, the loop stops and older

@@ -12,8 +12,6 @@ using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
 using GMap.NET.WindowsForms.ToolTips;
-using AutomaticUpdater;
-using Einstellungen;
 using Editor;
 
 
@@ -406,8 +404,8 @@ namespace ILS_Sim_V4
                 }
                 else if (e.KeyCode == Keys.C)
                 {
-                    // Key C sends the same situation report as key L.
-                    cm_LaufTeleLagemeldung_Click(this, null);
+                    // Key C asks for the report on taking over the mission, as the menu says.
+                    cm_LaufTeleEinsatzuebernahmemelden_Click(this, null);
                 }
                 else if (e.KeyCode == Keys.NumPad1 || e.KeyCode == Keys.D1)
                 {
@@ -668,9 +666,8 @@ namespace ILS_Sim_V4
             try
             {
                 gcspiel.Change_Fahrzeugstatus(fahrzeug, fz_status, lst_status);
-                // The log entry uses the currently selected vehicle (fahrzeug_id), not the
-                // fahrzeug argument; both must refer to the same vehicle for the log to match.
-                gcspiel.Verlauf.NeuerEintrag(gcspiel.Fahrzeuge[fahrzeug_id].Name + " - Manueller Status LST - " + lst_status, gcspiel.Fahrzeuge[fahrzeug_id].Name, einsatznummer, einsatzid);
+                // The log entry names the vehicle of the fahrzeug argument and its mission.
+                gcspiel.Verlauf.NeuerEintrag(gcspiel.Fahrzeuge[fahrzeug].Name + " - Manueller Status LST - " + lst_status, gcspiel.Fahrzeuge[fahrzeug].Name, gcspiel.Fahrzeuge[fahrzeug].Einsatznummer, gcspiel.Fahrzeuge[fahrzeug].Einsatzid);
 
                 //Statuston senden
                 if (lst_status.Length > 1)
