@@ -166,6 +166,11 @@ namespace ILS_Sim_V4
                         c.Style.ForeColor = front;
                     }
                 }
+
+                foreach (DataGridView dgv in tableau)
+                {
+                    dgv.ClearSelection();
+                }
             }
             catch (Exception) { }
         }

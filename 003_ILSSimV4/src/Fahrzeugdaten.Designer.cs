@@ -75,7 +75,7 @@ namespace ILS_Sim_V4
             this.dgv_Fahrzeuge.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_Fahrzeuge.Size = new System.Drawing.Size(600, 300);
             this.dgv_Fahrzeuge.TabIndex = 0;
-            this.dgv_Fahrzeuge.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Fahrzeuge_CellClick);
+            this.dgv_Fahrzeuge.SelectionChanged += new System.EventHandler(this.dgv_Fahrzeuge_SelectionChanged);
             // 
             // cFzID
             // 

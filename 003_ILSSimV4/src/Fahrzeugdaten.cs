@@ -51,13 +51,13 @@ namespace ILS_Sim_V4
             }
         }
 
-        private void dgv_Fahrzeuge_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void dgv_Fahrzeuge_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
-                if (e.RowIndex >= 0)
+                if (dgv_Fahrzeuge.CurrentRow != null)
                 {
-                    fahrzeug_id = Convert.ToInt32(dgv_Fahrzeuge.Rows[e.RowIndex].Cells["cFzID"].Value.ToString());
+                    fahrzeug_id = Convert.ToInt32(dgv_Fahrzeuge.CurrentRow.Cells["cFzID"].Value.ToString());
                     cFahrzeug fz = gcspiel.Fahrzeuge[fahrzeug_id];
 
                     lb_Fahrzeug.Text = fz.Name;
@@ -95,7 +95,9 @@ namespace ILS_Sim_V4
             fz.Telefon = cb_Telefon.Checked;
             fz.Fax = cb_Fax.Checked;
 
+            int zeile = dgv_Fahrzeuge.CurrentRow.Index;
             Refresh_Fahrzeuge();
+            dgv_Fahrzeuge.CurrentCell = dgv_Fahrzeuge.Rows[zeile].Cells["cFzName"];
         }
 
         private void bt_Schliessen_Click(object sender, EventArgs e)

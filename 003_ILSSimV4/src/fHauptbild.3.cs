@@ -209,6 +209,7 @@ namespace ILS_Sim_V4
                 // Refresh_Statusbar fügt Zeilen an, daher vorher leeren
                 dgv_Statusleiste.Rows.Clear();
                 Refresh_Statusbar();
+                dgv_Statusleiste.ClearSelection();
 
                 btn_Funken.Text = gcspiel.Leitstelle.AktiverFunkkanal;
 
@@ -261,6 +262,7 @@ namespace ILS_Sim_V4
 
                 dgv_Statusleiste.Rows.Clear();
                 Refresh_Statusbar();
+                dgv_Statusleiste.ClearSelection();
 
                 btn_Funken.Text = gcspiel.Leitstelle.AktiverFunkkanal;
 
@@ -423,6 +425,7 @@ namespace ILS_Sim_V4
             {
                 dgv_Statusleiste.Rows.Clear();
                 Refresh_Statusbar();
+                dgv_Statusleiste.ClearSelection();
             }
         }
 
