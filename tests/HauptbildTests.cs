@@ -229,6 +229,28 @@ namespace ILS_Sim_V4.Tests
         }
 
         [Fact]
+        public void KarteNurMitGISStartort()
+        {
+            cSpiel neu = NeueSchicht();
+            neu.Orte.Add(new cOrte { Name = "RW Nord", Strasse = "Ring", LAT = 48.1, LON = 11.5, Rettungswache = true });
+            neu.Einsaetze.ForEach(e => { e.Einsatz_Lat = 48.11; e.Einsatz_Lon = 11.51; });
+            Schreiben(neu);
+            fHauptbild ohne = Starten();
+            Assert.Null(Feld<GIS>(ohne, "gis"));
+            ohne.Close();
+
+            typeof(GlobaleVariablen).GetField("gis_startort", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "Teststadt");
+            fHauptbild f = Starten();
+            GIS gis = Feld<GIS>(f, "gis");
+            Assert.Single(gis.mo_RD_Wache.Markers);
+            Assert.Equal(2, gis.mo_RD_Einsatz.Markers.Count);
+            Assert.Equal("GIS bereit", Feld<Label>(f, "lb_GISStatus").Text);
+            Form karte = Feld<Form>(f, "fKarte");
+            f.Close();
+            Assert.True(karte.IsDisposed);
+        }
+
+        [Fact]
         public void FahrzeugeDurchlaufenIhreStatusfolge()
         {
             Schreiben(NeueSchicht());
