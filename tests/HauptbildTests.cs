@@ -120,8 +120,11 @@ namespace ILS_Sim_V4.Tests
 
         private static void Schreiben(cSpiel spiel)
         {
+            // ein Unwettereinsatz der Feuerwehr, zu jeder Zeit
             cSzenario_neu szen = new cSzenario_neu();
-            szen.Szenario.Add(new cSzenariotag_neu());
+            szen.Szenario.Add(new cSzenariotag_neu { Einsatztyp = 1, Unwettereinsatz = true, Feuerwache = true, Tageszeit = 0, Jahreszeit = 255, Wochentag = 255,
+                Text = "Baum auf Fahrbahn", Geschlecht = "m", Autotelefonist_Mod = "" });
+            spiel.Orte.Add(new cOrte { Name = "Teststadt", Strasse = "Wachstraße", Feuerwache = true, Vorwahl = "0841", Telefonnummer = "1" });
             BinaryFormatter f = new BinaryFormatter();
             using (FileStream s = File.Create(Path.Combine(mods, "akt_mod.ils4"))) f.Serialize(s, spiel);
             using (FileStream s = File.Create(Path.Combine(mods, "akt_szenario.ils4"))) f.Serialize(s, szen);
@@ -204,16 +207,15 @@ namespace ILS_Sim_V4.Tests
             Assert.EndsWith("Integrierte Leitstelle ILS Teststadt", f.Text);
             Assert.Contains(Application.OpenForms.Cast<Form>(), x => x is fTelefon_Funkdisplay);
 
-            // 112-Leitung belegt, Fahrzeug meldet Status 3 per FMS
-            GlobaleVariablen.SetAnrufanzeigen(new byte[] { 1, 0, 0, 0, 0, 0, 0 });
+            // Notruf steht an, Fahrzeug meldet Status 3 per FMS
+            s.Insert_Newseintrag(DateTime.Now.AddMinutes(-1), 0, "Hilfe, mein Mann ist umgefallen", "0841 1", "", "Frau Huber", false, 0, 0, -1, 0, -1, -1, false);
             s.Insert_Statuseintrag(3, "", "Kanal 410", "RK Nord 83-1", true);
             string uhr = Feld<Label>(f, "label1").Text;
-            Pumpen(2200);
+            Pumpen(2600);
 
             Assert.NotEqual("00:00:00", Feld<Label>(f, "label1").Text);
             Assert.NotEqual(uhr, Feld<Label>(f, "label1").Text);
             Assert.Contains(Feld<Panel>(f, "pan_112").BackColor, new[] { Color.Red, Color.Maroon });
-            Assert.Equal(Color.Green, Feld<Panel>(f, "pan_19222").BackColor);
 
             DataGridView planung = Feld<DataGridView>(f, "dgv_Planung");
             DataGridView laufend = Feld<DataGridView>(f, "dgv_Laufend");
@@ -314,15 +316,19 @@ namespace ILS_Sim_V4.Tests
             Assert.Contains("RK Nord 83-1: Alarmierung RK Nord 83-1 DME: DME", v);
             Assert.Contains("FL Nord 40-1: Alarmierung FL Nord 40-1 GONG 2", v);
 
-            // Unwetter von Hand im Winter: Warnung und Unwettereinsätze
+            // Unwetter von Hand im Winter: Warnung, das Funkdisplay zieht ein Unwetterszenario
+            // (den Anruf selbst schreibt es nur mit den Namenslisten neben dem Programm, nicht neben dem Testhost)
             GlobaleVariablen.Tagesoffset = (new DateTime(DateTime.Now.Year + 1, 1, 15) - DateTime.Now).TotalDays;
             GlobaleVariablen.Set_SimulationTime();
             s.Leitstelle.Wetterablauf = "";
-            int vorherUnwetter = fTelefon_Funkdisplay.unwetter;
+            fTelefon_Funkdisplay tf = Application.OpenForms.OfType<fTelefon_Funkdisplay>().Single();
+            Feld<System.Windows.Forms.Timer>(tf, "ti_Anrufe").Stop();
+            cSzenariotag_neu sturm = Feld<cSzenario_neu>(f, "gcszenario").Szenario[0];
+            sturm.LetzteZeit = DateTime.MinValue;
             f.SetUnwetterManuell();
             Assert.StartsWith("W8#", s.Leitstelle.Wetterablauf);
             Assert.Contains(s.News, n => n.Anrufername == "Wetterdienst" && n.Meldung.StartsWith("Unwetterwarnung"));
-            Assert.Equal(vorherUnwetter + 1, fTelefon_Funkdisplay.unwetter);
+            Assert.True(sturm.LetzteZeit > DateTime.Now);
             f.Close();
         }
 

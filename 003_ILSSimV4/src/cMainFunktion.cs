@@ -163,7 +163,6 @@ namespace ILS_Sim_V4
                             Einsatzgenerator();
                         }
 
-                        Application.DoEvents();
 
                         // i is reset to 0 here, so it never passes 419 and weather runs every 420
                         // ticks of 5 s, which is 35 minutes. Because i is then 0, the condition
@@ -174,7 +173,6 @@ namespace ILS_Sim_V4
                             i = 0;
                         }
 
-                        Application.DoEvents();
 
                         // Fires at i = 0, 108, 216 and 324 within each 420-tick weather cycle.
                         if (i % 108 == 0 || firstrun)
@@ -850,7 +848,6 @@ namespace ILS_Sim_V4
                                     ablauf = ei.Statusablauf_RDNA;
                                 }
                             
-                                Application.DoEvents();
 
                                 if (ablauf.Length > 0)
                                 {                                
