@@ -418,6 +418,19 @@ namespace ILS_Sim_V4.Tests
             Assert.Equal("Wache Süd", s.Fahrzeuge[1].Standort_wache);
             Assert.True(s.Fahrzeuge[1].Hat_fms);
 
+            // Telefon-/Funkdisplay geschlossen: das Menü öffnet ein neues; Einsatz erfassen (auch Strg+E)
+            fTelefon_Funkdisplay alt = Application.OpenForms.OfType<fTelefon_Funkdisplay>().Single();
+            alt.Close();
+            Klick(f, "anrufmonitorLadenToolStripMenuItem");
+            fTelefon_Funkdisplay neuTf = Application.OpenForms.OfType<fTelefon_Funkdisplay>().Single();
+            Assert.NotSame(alt, neuTf);
+            Assert.Same(neuTf, Feld<fTelefon_Funkdisplay>(f, "anrufemonitor"));
+            Klick(f, "einsatzdatenErfassenToolStripMenuItem");
+            Taste(f, "Hauptbild_KeyDown", Keys.ControlKey);
+            Taste(f, "Hauptbild_KeyDown", Keys.E);
+            Taste(f, "Hauptbild_KeyUp", Keys.ControlKey);
+            Assert.Equal(2, Application.OpenForms.OfType<fEinsatzdaten>().Count());
+
             // Einstellungen aus dem Menü
             bool einstellungen = false;
             dialog = d => { einstellungen = d is Einstellungen; d.Close(); };
