@@ -291,11 +291,11 @@ namespace ILS_Sim_V4
         }
 
         /// <summary>
-        /// Alarmierung abgearbeitet: Status "C" in der laufenden Liste, FME-Liste im Funkdisplay
+        /// Alarmierung abgearbeitet: Status "C" in der laufenden Liste und im FMS Tableau, FME-Liste im Funkdisplay
         /// </summary>
         private void fme_RefreshFME(object sender, EventArgs e)
         {
-            Refresh_Einsatz();
+            Refresh_Status();
             try
             {
                 anrufemonitor.Refresh_FME();
