@@ -29,11 +29,7 @@ namespace ILS_Sim_V4.Tests
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Directory.CreateDirectory(mods);
-            foreach (string d in dateien)
-            {
-                string p = Path.Combine(mods, d);
-                vorher[d] = File.Exists(p) ? File.ReadAllBytes(p) : null;
-            }
+            foreach (string d in dateien) vorher[d] = File.Exists(Path.Combine(mods, d)) ? File.ReadAllBytes(Path.Combine(mods, d)) : null;
             GlobaleVariablen.FillParameter();
             GlobaleVariablen.SetFreeFlag(true);
             GlobaleVariablen.Set_SimulationTime();
@@ -64,14 +60,10 @@ namespace ILS_Sim_V4.Tests
         public void Dispose()
         {
             bediener.Stop();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                f.Close();
-            }
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
             foreach (string d in dateien)
             {
-                string p = Path.Combine(mods, d);
-                if (vorher[d] != null) File.WriteAllBytes(p, vorher[d]); else File.Delete(p);
+                if (vorher[d] != null) File.WriteAllBytes(Path.Combine(mods, d), vorher[d]); else File.Delete(Path.Combine(mods, d));
             }
             GlobaleVariablen.Tagesoffset = 0;
             GlobaleVariablen.SetAnrufanzeigen(new byte[7]);
@@ -141,52 +133,28 @@ namespace ILS_Sim_V4.Tests
 
         private static void Pumpen(int ms)
         {
-            DateTime ende = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < ende)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            for (DateTime ende = DateTime.Now.AddMilliseconds(ms); DateTime.Now < ende; Thread.Sleep(20)) Application.DoEvents();
         }
 
-        private static T Feld<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
+        private static T Feld<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
-        private static object Aufruf(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+        private static object Aufruf(object o, string name, params object[] args) =>
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
-        }
 
-        private static void Klick(fHauptbild f, string item)
-        {
-            Feld<ToolStripMenuItem>(f, item).PerformClick();
-            Pumpen(100);
-        }
+        private static void Klick(fHauptbild f, string item) { Feld<ToolStripMenuItem>(f, item).PerformClick(); Pumpen(100); }
 
-        private static void Taste(fHauptbild f, string handler, Keys k)
-        {
-            Aufruf(f, handler, f, new KeyEventArgs(k));
-        }
+        private static void Taste(fHauptbild f, string handler, Keys k) => Aufruf(f, handler, f, new KeyEventArgs(k));
 
-        // Zeile der laufenden Liste wählen wie mit der Maus
-        private static void ZeileWaehlen(fHauptbild f, string grid, int zeile)
-        {
-            DataGridView g = Feld<DataGridView>(f, grid);
-            Aufruf(f, grid + "_CellClick", g, new DataGridViewCellEventArgs(1, zeile));
-        }
+        // Zeile einer Liste anklicken
+        private static void ZeileWaehlen(fHauptbild f, string grid, int zeile) =>
+            Aufruf(f, grid + "_CellClick", Feld<DataGridView>(f, grid), new DataGridViewCellEventArgs(1, zeile));
 
-        private static string Zelle(fHauptbild f, int zeile, int spalte)
-        {
-            return Convert.ToString(Feld<DataGridView>(f, "dgv_Statusleiste").Rows[zeile].Cells[spalte].Value);
-        }
+        private static string Zelle(fHauptbild f, int zeile, int spalte) =>
+            Convert.ToString(Feld<DataGridView>(f, "dgv_Statusleiste").Rows[zeile].Cells[spalte].Value);
 
-        private static List<string> Verlauf(cSpiel s)
-        {
-            return s.Verlauf.Verlauf.Select(v => v.fahrzeugname + ": " + v.meldung).ToList();
-        }
+        private static List<string> Verlauf(cSpiel s) => s.Verlauf.Verlauf.Select(v => v.fahrzeugname + ": " + v.meldung).ToList();
 
         // Simulation anhalten, damit der Test die Schritte selbst ausführt
         private static cMainFunktion Angehalten(fHauptbild f)
