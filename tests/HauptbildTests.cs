@@ -136,6 +136,12 @@ namespace ILS_Sim_V4.Tests
             for (DateTime ende = DateTime.Now.AddMilliseconds(ms); DateTime.Now < ende; Thread.Sleep(20)) Application.DoEvents();
         }
 
+        private static bool Warten(Func<bool> bedingung, int ms)
+        {
+            for (DateTime ende = DateTime.Now.AddMilliseconds(ms); !bedingung() && DateTime.Now < ende; Thread.Sleep(20)) Application.DoEvents();
+            return bedingung();
+        }
+
         private static T Feld<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
@@ -276,8 +282,7 @@ namespace ILS_Sim_V4.Tests
             s.Alarm.NeuerEintrag("23451", "FL Nord 40-1", "Kanal 410", 103, 3, false);
             s.Alarm.NeuerEintrag("DME", "RK Nord 83-1", "--", 101, 1, false);
             s.Alarm.NeuerEintrag("GONG 2", "FL Nord 40-1", "Wache Nord", 103, 3, false);
-            DateTime ende = DateTime.Now.AddSeconds(30);
-            while (s.Alarm.Alarmliste.Any(a => !a.erledigt) && DateTime.Now < ende) Pumpen(200);
+            Warten(() => s.Alarm.Alarmliste.All(a => a.erledigt), 30000);
 
             List<string> v = Verlauf(s);
             Assert.Single(v, x => x.Contains("Alarmierung FL Nord 40-1 FME: 23451"));
@@ -422,9 +427,8 @@ namespace ILS_Sim_V4.Tests
         {
             foreach (string d in dateien) File.Delete(Path.Combine(mods, d));
             fHauptbild f = Starten();
-            Pumpen(300);
+            Assert.True(Warten(() => !f.Visible, 3000));
             Assert.Contains("Fehler", meldungen);
-            Assert.False(f.Visible);
             Assert.False(File.Exists(Path.Combine(mods, "akt_mod.ils4")));
 
             Schreiben(NeueSchicht());
