@@ -5,6 +5,9 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
+// Forms, GlobaleVariablen and ~/ILS-SimV4 are shared by all tests: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ILS_Sim_V4.Tests
 {
     public class Funktion1Tests
