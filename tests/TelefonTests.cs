@@ -51,8 +51,11 @@ namespace ILS_Sim_V4.Tests
         // Gesprochener Dialog: was schon im Anzeigefeld steht und was noch wartet
         private string Dialog()
         {
+            // Erst die wartenden Zeilen kopieren (ohne Aufzählung: die Ausgabe entfernt sie nebenher),
+            // dann das Anzeigefeld: eine Zeile verlässt die Warteliste erst, wenn sie dort steht.
+            string[] wartend = ((List<string>)Feld(f, "text")).ToArray();
             var zeilen = Ctl<ListView>("lv_Telefonanruf").Items.Cast<ListViewItem>().Select(i => i.Text).ToList();
-            lock (Feld(f, "text")) zeilen.AddRange(((List<string>)Feld(f, "text")).Where(z => z != null));
+            zeilen.AddRange(wartend.Where(z => z != null));
             return string.Join("\n", zeilen);
         }
 
