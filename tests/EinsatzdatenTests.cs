@@ -330,13 +330,22 @@ namespace ILS_Sim_V4.Tests
             Assert.Equal("Musterstadt", sp.Einsaetze[2].Einsaetze[0].Zielort);
 
             // Abschluss (F12): ohne Fahrzeug ist der Einsatz sofort beendet, ein gebundenes Fahrzeug fährt heim
+            // (danach schließt das Fenster; "Auftrag abschließen" im Hauptfenster lädt mit Aktion 4 in ein neues)
             Rufe("Einsatzdaten_KeyDown", f, new KeyEventArgs(Keys.F12));
             Assert.True(sp.Einsaetze[2].Beendet);
+            Application.DoEvents();
+            Assert.True(f.IsDisposed || !f.Visible);
+            f = new fEinsatzdaten(ref sp, ref sz, null, null);
+            f.Show();
             f.Einsatz_laden(nr, 4);
             Assert.Contains("BE#", sp.Fahrzeuge[1].Statusablauf);
             Assert.True(sp.Einsaetze[0].Beendet);
+            Application.DoEvents();
+            Assert.True(f.IsDisposed || !f.Visible);
 
             // Löschen nach Rückfrage schließt das Fenster
+            f = new fEinsatzdaten(ref sp, ref sz, null, null);
+            f.Show();
             f.Einsatz_laden(sp.Einsaetze[1].Einsaetze[0].Einsatznummer, 0);
             MitDialog(d => !(d is fEinsatzdaten) && Antwort(d, DialogResult.Yes), () => Rufe("btn_Loeschen_Click"));
             Assert.True(sp.Einsaetze[1].Beendet);

@@ -196,7 +196,7 @@ namespace ILS_Sim_V4.Tests
             Ctl<ToolStripMenuItem>("bMAAlarmEinspielenToolStripMenuItem").PerformClick();
             Assert.Equal(3, sp.News.Last().Alarmweg);
             Assert.True(sp.Orte[0].Status_BMA);
-            Assert.Equal(System.Drawing.Color.Red, Ctl<DataGridView>("dgv_BMA").Rows[0].DefaultCellStyle.BackColor);
+            Assert.Equal(true, Ctl<DataGridView>("dgv_BMA").Rows[0].Cells["cBMABmastatus"].Value);
             Assert.Equal(new[] { "ILS Nachbar", "Adorf, Hauptstrasse" }, Ctl<DataGridView>("dgv_Anrufe").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cTelefonAnrufername"].Value));
             byte[] anzeige = GlobaleVariablen.GetAnrufanzeigen();
             Assert.Equal(new[] { 1, 1 }, new[] { anzeige[0] + anzeige[1], anzeige[3] });

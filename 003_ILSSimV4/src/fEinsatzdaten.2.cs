@@ -82,7 +82,7 @@ namespace ILS_Sim_V4
                     bool vorhanden = false;
                     foreach (cEinsatzMain em in gcspiel.Einsaetze)
                     {
-                        if (!em.Beendet && em.Einsatzort.Contains(tb_OrtEinsatzort.Text) && em.Einsatzstrasse.Contains(tb_OrtStrasse.Text))
+                        if (!em.Beendet && tb_OrtEinsatzort.Text.Length > 0 && em.Einsatzort.Contains(tb_OrtEinsatzort.Text) && em.Einsatzstrasse.Contains(tb_OrtStrasse.Text))
                         {
                             vorhanden = true;
                         }
@@ -200,7 +200,7 @@ namespace ILS_Sim_V4
 
         /// <summary>
         /// Schließt den Einsatz ab (F12): gebundene Fahrzeuge werden entbunden, ohne Fahrzeuge
-        /// wird der Einsatz direkt beendet.
+        /// wird der Einsatz direkt beendet. Danach schließt das Fenster.
         /// </summary>
         private void btn_Abschluss_Click(object sender, EventArgs e)
         {
@@ -215,12 +215,14 @@ namespace ILS_Sim_V4
                     }
                     else
                     {
-                        Einsatz_abschliessen(einsatzid, einsatznummer, 0);
+                        gcspiel.Einsatz_beenden(einsatznummer, einsatzid);
                     }
                     beendetflag = true;
                     Refresh_Fahrzeuge();
                     Refresh_Verlauf();
                     this.OnRefreshEinsatz(null);
+                    // erst nach dem Aufrufer schließen (Einsatz_laden arbeitet danach noch mit der Form)
+                    this.BeginInvoke(new MethodInvoker(this.Close));
                 }
             }
             catch (Exception)

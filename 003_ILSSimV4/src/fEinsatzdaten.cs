@@ -752,7 +752,7 @@ namespace ILS_Sim_V4 {
                         }
 
                         if (NEF > 0) {
-                            if (FZOrt.ToUpper() == "NEF") {
+                            if (FZOrt.ToUpper().Contains("NEF")) {
                                 NEF = NEF - 1;
                             }
                         }

@@ -11,7 +11,6 @@ namespace ILS_Sim_V4
     public partial class fFahrzeugsuchen : Form
     {
         private cSpiel gcspiel;
-        private cSzenario_neu gcszenario;
         private int ortsindex;
         // während des Ladens keine Liste aufbauen
         private bool laden = true;
@@ -27,7 +26,6 @@ namespace ILS_Sim_V4
         public fFahrzeugsuchen(ref cSpiel spiel, ref cSzenario_neu szen, int ortsIndex)
         {
             gcspiel = spiel;
-            gcszenario = szen;
             ortsindex = ortsIndex;
 
             InitializeComponent();

@@ -36,8 +36,8 @@ namespace ILS_Sim_V4
                 tb_Meldung.Text = "Status " + status.ToString() + " - " + Statustext(status);
             }
 
-            // Status 5 ist ein Sprechwunsch und wird nicht übernommen
-            bt_Status.Enabled = status >= 1 && status <= 9 && status != 5;
+            // Status 5 und 9 (bei Sonderrechten) sind Sprechwünsche und werden nicht übernommen
+            bt_Status.Enabled = status >= 1 && status <= 9 && status != 5 && status != 9;
         }
 
         private string Statustext(short status)
@@ -52,7 +52,7 @@ namespace ILS_Sim_V4
                 case 6: return "Nicht einsatzbereit";
                 case 7: return "Patient aufgenommen";
                 case 8: return "Am Transportziel";
-                case 9: return "Fremdanmeldung";
+                case 9: return "Sprechwunsch (Sonderrechte)";
                 default: return "";
             }
         }

@@ -102,9 +102,10 @@ namespace ILS_Sim_V4
                 tDemo.Stop();
             }
 
-            // Threads beenden
+            // Threads beenden, erst nach der laufenden Statusberechnung (die Schicht wird danach gespeichert)
             if (fu_main != null)
             {
+                while (GlobaleVariablen.GetStatusberechnungsflag()) Thread.Sleep(100);
                 fu_main.ThreadClose();
             }
             try

@@ -830,9 +830,7 @@ namespace ILS_Sim_V4
                 {
                     if (o.BMA)
                     {
-                        int zeile = dgv_BMA.Rows.Add(o.Name, o.Strasse, o.Gemeinde, o.Objekttyp, o.Status_BMA);
-                        if (o.Status_BMA)
-                            dgv_BMA.Rows[zeile].DefaultCellStyle.BackColor = System.Drawing.Color.Red;
+                        dgv_BMA.Rows.Add(o.Name, o.Strasse, o.Gemeinde, o.Objekttyp, o.Status_BMA);
                     }
                 }
             }

@@ -53,7 +53,6 @@ namespace Un4seen.Bass
             public long Laenge;
             public int BytesProSekunde;
             public Sample Quelle;           // null bei einem Datei-Stream
-            public float Lautstaerke = 1f;
             public Stopwatch Uhr = new Stopwatch();
 
             public bool Laeuft
@@ -102,8 +101,6 @@ namespace Un4seen.Bass
             {
                 if (kanal == null || !initialisiert)
                     return 0;
-                if (length > 0 && length < kanal.Laenge)
-                    kanal.Laenge = length;
                 kanaele[++letzterHandle] = kanal;
                 return letzterHandle;
             }
@@ -154,8 +151,7 @@ namespace Un4seen.Bass
         }
 
         /// <summary>
-        /// Gibt einen Kanal für das Sample. Sind schon max Kanäle vergeben, wird der älteste ersetzt
-        /// (bei onlynew gibt es dann 0).
+        /// Gibt einen Kanal für das Sample. Sind schon max Kanäle vergeben, wird der älteste ersetzt.
         /// </summary>
         public static int BASS_SampleGetChannel(int handle, bool onlynew)
         {
@@ -166,8 +162,6 @@ namespace Un4seen.Bass
                     return 0;
                 if (sample.Kanaele.Count >= sample.Max)
                 {
-                    if (onlynew)
-                        return 0;
                     kanaele.Remove(sample.Kanaele[0]);
                     sample.Kanaele.RemoveAt(0);
                 }
@@ -242,11 +236,7 @@ namespace Un4seen.Bass
         {
             lock (sperre)
             {
-                Kanal kanal;
-                if (!kanaele.TryGetValue(handle, out kanal) || attrib != BASSAttribute.BASS_ATTRIB_VOL)
-                    return false;
-                kanal.Lautstaerke = value;
-                return true;
+                return kanaele.ContainsKey(handle) && attrib == BASSAttribute.BASS_ATTRIB_VOL;
             }
         }
 
