@@ -559,6 +559,8 @@ namespace ILS_Sim_V4.Tests
             Fahrzeug("Rotkreuz 1/83");
             C<CheckBox>("cb_FzTel").Checked = true;
             Klick("btnFahrzeugSpeichern");
+            Zeile("dataGridView1", 0);
+            Klick("btnFahrzeugSpeichern");
             Assert.True(Spiel.Fahrzeuge.Single().Telefon);
 
             Tab(4);
