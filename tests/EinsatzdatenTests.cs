@@ -178,6 +178,17 @@ namespace ILS_Sim_V4.Tests
         }
 
         [Fact]
+        public void DispoVorschlagNimmtEineDlVomTypDl()
+        {
+            sp.AAO.Add(Neu<cAAO>(a => { a.Stichwort = "B2"; a.LF = 2; a.DL = 1; }));
+            Fz("Florian Musterstadt 30-1", "DL", "FW Musterstadt").Organisation = 1;
+            Erfassen();
+            C<TextBox>("tb_SchlagwortBrand").Text = "B2";
+            Rufe("btn_Dispovorschlag_Click");
+            Assert.Contains("Florian Musterstadt 30-1", Grid());
+        }
+
+        [Fact]
         public void FahrzeugeVonHandSucheUndDragDrop()
         {
             Assert.Contains("Polizei", C<ComboBox>("cb_Vorplanung").Items.Cast<string>());
@@ -243,6 +254,29 @@ namespace ILS_Sim_V4.Tests
             Rufe("Einsatzdaten_KeyDown", f, new KeyEventArgs(Keys.F6));
             Assert.Contains(sp.Verlauf.Verlauf, v => v.meldung == "Nachalarmierung" && v.fahrzeugname == fz.Name);
             Assert.Contains(C<DataGridView>("dgv_Verlauf").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[1].Value == fz.Name + " - Zum Einsatz zugefügt");
+        }
+
+        [Fact]
+        public void AbschlussEntbindetAlleFahrzeugeMitIhrenUnternummern()
+        {
+            // LF (Feuerwehr), RTW und NEF (Rettungsdienst) alarmiert: jedes Fahrzeug bekommt eine eigene Unternummer
+            Fz("RTW 1", "RTW", "FW Musterstadt");
+            Fz("NEF 1", "NEF", "FW Musterstadt");
+            Erfassen();
+            Rufe("btn_Speichern_Click");
+            Rufe("btn_Dispovorschlag_Click");
+            C<ComboBox>("cb_Vorplanung").Text = "RTW 1";
+            Rufe("btn_FZzufuegen_Click");
+            C<ComboBox>("cb_Vorplanung").Text = "NEF 1";
+            Rufe("btn_FZzufuegen_Click");
+            Rufe("Einsatzdaten_KeyDown", f, new KeyEventArgs(Keys.F4));
+            List<cFahrzeug> gebunden = sp.Fahrzeuge.FindAll(z => z.Einsatzid == sp.Einsaetze[0].Einsatzid);
+            Assert.Equal(3, gebunden.Select(z => z.Einsatznummer).Distinct().Count());
+
+            // "Ja" auf "Einsatz für alle Fahrzeuge (Bereich Rettungsdienst) beenden?": das NEF wird nicht noch einmal entbunden
+            MitDialog(d => !(d is fEinsatzdaten) && Antwort(d, DialogResult.Yes) && false, () => Rufe("Einsatzdaten_KeyDown", f, new KeyEventArgs(Keys.F12)));
+            Assert.All(gebunden, z => Assert.Contains("BE#", z.Statusablauf));
+            Assert.All(gebunden, z => Assert.Single(sp.Verlauf.Verlauf, v => v.meldung == z.Name + " - Telegramm LST->FZ, Einsatz beendet"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
@@ -209,11 +210,16 @@ namespace ILS_Sim_V4
                 if (einsatzid != 0)
                 {
                     gcspiel.Verlauf.NeuerEintrag("Einsatz manuell abgeschlossen", "", einsatznummer, einsatzid);
-                    if (gcspiel.Fahrzeuge.Exists(delegate(cFahrzeug fz) { return fz.Einsatznummer == einsatznummer; }))
-                    {
-                        Fahrzeuge_entbinden(einsatznummer, id);
-                    }
-                    else
+                    // jedes weitere alarmierte Fahrzeug trägt eine eigene Untereinsatznummer: alle entbinden,
+                    // außer denen, die schon mit ihrem ganzen Bereich ("für alle Fahrzeuge beenden?") entbunden sind
+                    int beginn = gcspiel.Verlauf.Verlauf.Count;
+                    List<int> nummern = new List<int>();
+                    foreach (cFahrzeug fz in gcspiel.Fahrzeuge)
+                        if (fz.Einsatzid == einsatzid && !nummern.Contains(fz.Einsatznummer)) nummern.Add(fz.Einsatznummer);
+                    foreach (int nr in nummern)
+                        if (gcspiel.Verlauf.Verlauf.FindIndex(beginn, delegate(verlauftag v) { return v.einsatznummer == nr && v.meldung.EndsWith("Einsatz beendet"); }) < 0)
+                            Fahrzeuge_entbinden(nr, id);
+                    if (nummern.Count == 0)
                     {
                         gcspiel.Einsatz_beenden(einsatznummer, einsatzid);
                     }
@@ -221,8 +227,9 @@ namespace ILS_Sim_V4
                     Refresh_Fahrzeuge();
                     Refresh_Verlauf();
                     this.OnRefreshEinsatz(null);
-                    // erst nach dem Aufrufer schließen (Einsatz_laden arbeitet danach noch mit der Form)
-                    this.BeginInvoke(new MethodInvoker(this.Close));
+                    // erst nach dem Aufrufer schließen (Einsatz_laden arbeitet danach noch mit der Form);
+                    // nach einer Rückfrage ist das modale Hauptfenster aktiv, und Mono schließt die Form erst, wenn sie aktiv ist
+                    this.BeginInvoke(new MethodInvoker(delegate { this.Activate(); this.Close(); }));
                 }
             }
             catch (Exception)

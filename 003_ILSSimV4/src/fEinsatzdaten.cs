@@ -1052,7 +1052,7 @@ namespace ILS_Sim_V4 {
                                     }
 
                                     if (DL > 0) {
-                                        if (FZ.FZTyp.Length > 2) {
+                                        if (FZ.FZTyp.Length >= 2) {
                                             if (FZ.FZTyp.Contains("DL")) {
                                                 // As in the grid check, the type must begin with
                                                 // "DL".
