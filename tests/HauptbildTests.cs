@@ -443,6 +443,31 @@ namespace ILS_Sim_V4.Tests
         }
 
         [Fact]
+        public void PlanungsansichtenNachSonderrechtenFeuerwehrUndTermin()
+        {
+            // in der Planung: KTP 102 (Termin in 5 min), Notfall 103, Brand 105 (Feuerwehr)
+            cSpiel neu = NeueSchicht();
+            neu.Einsaetze.Add(Einsatz(3, 103, true, "Sturz", DateTime.Now));
+            cEinsatzMain brand = Einsatz(5, 105, true, "Brand Wohnung", DateTime.Now);
+            brand.FW_Einsatz = true;
+            neu.Einsaetze.Add(brand);
+            Schreiben(neu);
+            fHauptbild f = Starten();
+            Angehalten(f);
+            Func<string, IEnumerable<object>> ansicht = item =>
+            {
+                Klick(f, item);
+                return Feld<DataGridView>(f, "dgv_Planung").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cVID"].Value);
+            };
+            Assert.Equal(new object[] { "102" }, ansicht("nurKTPToolStripMenuItem"));
+            Assert.Equal(new object[] { "103", "105" }, ansicht("nurNotfälleToolStripMenuItem"));
+            Assert.Equal(new object[] { "105" }, ansicht("nurFeuerwehrToolStripMenuItem"));
+            Assert.Equal(new object[] { "102" }, ansicht("nurTerminierteToolStripMenuItem"));
+            Assert.Equal(new object[] { "103", "105", "102" }, ansicht("alleEinsätzeToolStripMenuItem"));
+            f.Close();
+        }
+
+        [Fact]
         public void AnsichtenOhneDoppelteZeilen_ErledigterSprechwunschUeberschreibtNichts_StatusProtokollNenntFahrzeug()
         {
             cSpiel neu = NeueSchicht();

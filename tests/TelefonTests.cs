@@ -408,10 +408,13 @@ namespace ILS_Sim_V4.Tests
         {
             Ctl<ToolStripMenuItem>("bMAAlarmEinspielenToolStripMenuItem").PerformClick();
             Assert.True(sp.Orte[0].Status_BMA);
+            // ausgelöste Anlage rot, nach dem Rücksetzen nicht mehr
+            Assert.Equal(System.Drawing.Color.Red, Ctl<DataGridView>("dgv_BMA").Rows[0].DefaultCellStyle.BackColor);
             Aufruf("dgv_BMA_CellClick", Ctl<DataGridView>("dgv_BMA"), new DataGridViewCellEventArgs(0, 0));
             Antworten(d => d.DialogResult = DialogResult.Yes);
             Ctl<ToolStripMenuItem>("bMARücksetzenToolStripMenuItem").PerformClick();
             Assert.False(sp.Orte[0].Status_BMA);
+            Assert.NotEqual(System.Drawing.Color.Red, Ctl<DataGridView>("dgv_BMA").Rows[0].DefaultCellStyle.BackColor);
 
             Antworten(d => d.DialogResult = DialogResult.Yes);
             Aufruf("dgv_Probealarm_CellClick", Ctl<DataGridView>("dgv_Probealarm"), new DataGridViewCellEventArgs(0, 0));

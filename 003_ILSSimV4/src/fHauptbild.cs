@@ -102,7 +102,9 @@ namespace ILS_Sim_V4
                 foreach(cEinsatzMain e in gcspiel.Einsaetze)
                 {
                     // Anzeigen nur wenn nicht beendet, nicht im laufenden Dauerauftrag, nicht im laufenden Einsatz und ist auch SORE bzw nicht SORE und noch nicht und in der Vorwarnzeit (-> Überprüfen von Einsatz)
-                    if (!e.Beendet && e.Aktiv && e.SoRe == soreplan)
+                    // Ansicht: 0=alle, 1=Notfälle (SoRe), 2=KTP (NoRe), 3=Feuerwehr, 4=THW (kein Merkmal am Einsatz: alle), 5=Terminierte
+                    if (!e.Beendet && e.Aktiv && e.SoRe == soreplan && (ansicht_planung == 0 || ansicht_planung == 4 || (e.SoRe == true && ansicht_planung == 1) || (e.SoRe == false && ansicht_planung == 2)
+                        || (e.FW_Einsatz && ansicht_planung == 3) || ((e.Dauerauftrag || e.Terminzeit > e.Aufnahmezeit) && ansicht_planung == 5)))
                     {
                         foreach (cEinsatz z in e.Einsaetze)
                         {

@@ -830,7 +830,9 @@ namespace ILS_Sim_V4
                 {
                     if (o.BMA)
                     {
-                        dgv_BMA.Rows.Add(o.Name, o.Strasse, o.Gemeinde, o.Objekttyp, o.Status_BMA);
+                        int zeile = dgv_BMA.Rows.Add(o.Name, o.Strasse, o.Gemeinde, o.Objekttyp, o.Status_BMA);
+                        if (o.Status_BMA)
+                            dgv_BMA.Rows[zeile].DefaultCellStyle.BackColor = System.Drawing.Color.Red;
                     }
                 }
             }
