@@ -443,6 +443,31 @@ namespace ILS_Sim_V4.Tests
         }
 
         [Fact]
+        public void OnlinesupportStartetDenSupportStandInUndDieSchichtLaeuftWeiter()
+        {
+            // im Test ist Application.StartupPath der Ordner des Testhosts: dort liegt der Support-Ordner für diesen Test
+            string ordner = Path.Combine(Application.StartupPath, "support");
+            bool da = Directory.Exists(ordner);
+            string programm = Path.Combine(ordner, "NV_Support_Participant.exe");
+            Directory.CreateDirectory(ordner);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NV_Support_Participant.exe"), programm, true);
+            try
+            {
+                Schreiben(NeueSchicht());
+                fHauptbild f = Starten();
+                Klick(f, "onlinesupportStartenToolStripMenuItem");
+                Assert.NotEmpty(Kindprozesse.Beenden(programm));
+                Assert.True(f.Visible);
+                f.Close();
+            }
+            finally
+            {
+                File.Delete(programm);
+                if (!da) Directory.Delete(ordner);
+            }
+        }
+
+        [Fact]
         public void PlanungsansichtenNachSonderrechtenFeuerwehrUndTermin()
         {
             // in der Planung: KTP 102 (Termin in 5 min), Notfall 103, Brand 105 (Feuerwehr)

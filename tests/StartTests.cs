@@ -170,18 +170,47 @@ namespace ILS_Sim_V4.Tests
         public void UpdateKnopfStartetDenUpdaterUndBeendenSchliesst()
         {
             Starten();
-            Func<int[]> updater = () => Directory.GetDirectories("/proc").Select(p => Path.GetFileName(p))
-                .Where(p => p.All(char.IsDigit) && File.Exists("/proc/" + p + "/cmdline")
-                    && File.ReadAllText("/proc/" + p + "/cmdline").Contains("wyUpdate.exe")).Select(int.Parse).ToArray();
             C<Button>("bUpdate").PerformClick();
-            int[] laeuft = updater();
-            for (int i = 0; i < 50 && laeuft.Length == 0; i++) { Thread.Sleep(100); laeuft = updater(); }
-            Assert.NotEmpty(laeuft);
-            foreach (int pid in laeuft) System.Diagnostics.Process.GetProcessById(pid).Kill();
+            Assert.NotEmpty(Kindprozesse.Beenden("wyUpdate.exe"));
 
             Assert.Same(C<Button>("bEnde"), boot.CancelButton);
             C<Button>("bEnde").PerformClick();
             Assert.True(boot.IsDisposed || !boot.Visible);
+        }
+
+        [Fact]
+        public void UpdateModsStartetDenUpdaterImHomeverzeichnis()
+        {
+            // der Start hat wyUpdate.exe dorthin verschoben (im Test liegt es im Testordner)
+            string updater = Path.Combine(Sim, "wyUpdate.exe");
+            bool da = File.Exists(updater);
+            if (!da) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wyUpdate.exe"), updater);
+            try
+            {
+                Starten();
+                C<Button>("btUpdateMods").PerformClick();
+                Assert.NotEmpty(Kindprozesse.Beenden(updater));
+                Assert.True(boot.Visible);
+            }
+            finally
+            {
+                if (!da) File.Delete(updater);
+            }
+        }
+    }
+
+    // gestartete Programme: wartet bis zu 5 s auf die Prozesse, deren Befehlszeile den Text enthält, und beendet sie
+    public static class Kindprozesse
+    {
+        public static int[] Beenden(string befehl)
+        {
+            Func<int[]> suchen = () => Directory.GetDirectories("/proc").Select(p => Path.GetFileName(p))
+                .Where(p => p.All(char.IsDigit) && File.Exists("/proc/" + p + "/cmdline")
+                    && File.ReadAllText("/proc/" + p + "/cmdline").Contains(befehl)).Select(int.Parse).ToArray();
+            int[] laeuft = suchen();
+            for (int i = 0; i < 50 && laeuft.Length == 0; i++) { Thread.Sleep(100); laeuft = suchen(); }
+            foreach (int pid in laeuft) System.Diagnostics.Process.GetProcessById(pid).Kill();
+            return laeuft;
         }
     }
 }

@@ -340,7 +340,7 @@ namespace ILS_Sim_V4
         private void btUpdateMods_Click(object sender, EventArgs e)
         {
             // This starts the copy that the constructor moves into the documents folder.
-            System.Diagnostics.Process.Start(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\ILS-SimV4\wyUpdate.exe");
+            System.Diagnostics.Process.Start(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "ILS-SimV4", "wyUpdate.exe"));
         }
 
         private class ILS

@@ -617,7 +617,7 @@ namespace ILS_Sim_V4
 
         private void onlinesupportStartenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\support\\NV_Support_Participant.exe");
+            System.Diagnostics.Process.Start(System.IO.Path.Combine(Application.StartupPath, "support", "NV_Support_Participant.exe"));
         }
 
         private void einstellungenToolStripMenuItem1_Click(object sender, EventArgs e)
