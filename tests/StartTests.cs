@@ -51,7 +51,7 @@ namespace ILS_Sim_V4.Tests
             return null;
         }
 
-        // Merkt sich jedes modale Fenster und schließt es wieder; die Dateiauswahl bekommt "datei"
+        // Merkt sich jedes weitere Fenster und schließt es wieder; die Dateiauswahl bekommt "datei"
         private void Bedienen(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != boot && f.Visible).ToList())
@@ -84,6 +84,15 @@ namespace ILS_Sim_V4.Tests
             boot.Show();
             Application.DoEvents();
             return boot;
+        }
+
+        // das Hauptbild läuft nicht modal: der Klick kehrt zurück, während es offen und der Startbildschirm verborgen ist;
+        // wenn es geschlossen ist, ist der Startbildschirm wieder da
+        private void HauptbildAbwarten()
+        {
+            Assert.True(boot.hauptbild.Visible);
+            Assert.False(boot.Visible);
+            for (DateTime ende = DateTime.Now.AddSeconds(10); !boot.Visible && DateTime.Now < ende; Thread.Sleep(20)) Application.DoEvents();
         }
 
         private T C<T>(string name) where T : Control { return (T)boot.Controls.Find(name, true).Single(); }
@@ -130,6 +139,7 @@ namespace ILS_Sim_V4.Tests
 
             datei = Path.Combine(modordner, "mod.ils4");
             C<Button>("bSchichtneu").PerformClick();
+            HauptbildAbwarten();
             Assert.Contains("fHauptbild", fenster);
             Assert.Empty(meldungen);
             using (FileStream fs = File.OpenRead(Path.Combine(Mods, "akt_mod.ils4")))
@@ -139,6 +149,7 @@ namespace ILS_Sim_V4.Tests
             Assert.True(C<Button>("bSchichtfort").Enabled);
             fenster.Clear();
             C<Button>("bSchichtfort").PerformClick();
+            HauptbildAbwarten();
             Assert.Contains("fHauptbild", fenster);
             Assert.Empty(meldungen);
         }

@@ -207,14 +207,13 @@ namespace ILS_Sim_V4
         {
             try
             {
-            // The start screen is hidden while the main window runs modally and is shown again
+            // The start screen is hidden while the main window runs and is shown again
             // once it closes.
             this.Hide();
             media md1 = new media();                   
             hauptbild = new ILS_Sim_V4.fHauptbild(ref md1);
-            hauptbild.ShowDialog();
-            this.Show();
-            LoadSettings();
+            hauptbild.FormClosed += hauptbild_FormClosed;
+            hauptbild.Show();
             }
             catch(Exception ex)
             {
@@ -265,9 +264,8 @@ namespace ILS_Sim_V4
                     
                     media md1 = new media();                   
                     hauptbild = new ILS_Sim_V4.fHauptbild(ref md1);
-                    hauptbild.ShowDialog();
-                    this.Show();
-                    LoadSettings();
+                    hauptbild.FormClosed += hauptbild_FormClosed;
+                    hauptbild.Show();
 
                 }
                 
@@ -280,6 +278,12 @@ namespace ILS_Sim_V4
         }
 
 
+
+        private void hauptbild_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            this.Show();
+            LoadSettings();
+        }
 
         private void bEinstellungen_Click(object sender, EventArgs e)
         {

@@ -227,9 +227,8 @@ namespace ILS_Sim_V4
                     Refresh_Fahrzeuge();
                     Refresh_Verlauf();
                     this.OnRefreshEinsatz(null);
-                    // erst nach dem Aufrufer schließen (Einsatz_laden arbeitet danach noch mit der Form);
-                    // nach einer Rückfrage ist das modale Hauptfenster aktiv, und Mono schließt die Form erst, wenn sie aktiv ist
-                    this.BeginInvoke(new MethodInvoker(delegate { this.Activate(); this.Close(); }));
+                    // erst nach dem Aufrufer schließen (Einsatz_laden arbeitet danach noch mit der Form)
+                    this.BeginInvoke(new MethodInvoker(this.Close));
                 }
             }
             catch (Exception)

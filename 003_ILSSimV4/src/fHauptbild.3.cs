@@ -168,9 +168,7 @@ namespace ILS_Sim_V4
             anrufemonitor = new fTelefon_Funkdisplay(ref gcspiel, ref gcszenario, this);
             anrufemonitor.RefreshEinsatz += new EventHandler(einsatz_RefreshEinsatz);
             anrufemonitor.RefreshStatus += new EventHandler(status_RefreshStatus);
-            // Mono sperrt beim ShowDialog des Hauptbilds jedes Fenster, das vor dessen Nachrichtenschleife
-            // angezeigt wurde: das Display erst aus der Schleife heraus anzeigen
-            this.BeginInvoke(new MethodInvoker(anrufemonitor.Show));
+            anrufemonitor.Show();
         }
 
         /// <summary>
@@ -188,7 +186,7 @@ namespace ILS_Sim_V4
             fKarte.Controls.Add(gmap);
             fKarte.Controls.Add(lb_GISStatus);
             fKarte.FormClosed += delegate { gis = null; };
-            this.BeginInvoke(new MethodInvoker(fKarte.Show));
+            fKarte.Show();
 
             gis = new GIS(gmap, ref gcspiel, GlobaleVariablen.GetGISStartstr(), "", GlobaleVariablen.GetGISStartort(), lb_GISStatus);
             Refresh_GIS_Karte();
