@@ -211,11 +211,14 @@ namespace ILS_Sim_V4.Tests
             neu.Orte.Add(new cOrte { Name = "RW Nord", Strasse = "Ring", LAT = 48.1, LON = 11.5, Rettungswache = true });
             neu.Einsaetze.ForEach(e => { e.Einsatz_Lat = 48.11; e.Einsatz_Lon = 11.51; });
             Schreiben(neu);
+            // ohne Startort, was immer die ini des Benutzers sagt
+            FieldInfo startort = typeof(GlobaleVariablen).GetField("gis_startort", BindingFlags.Static | BindingFlags.NonPublic);
+            startort.SetValue(null, "");
             fHauptbild ohne = Starten();
             Assert.Null(Feld<GIS>(ohne, "gis"));
             ohne.Close();
 
-            typeof(GlobaleVariablen).GetField("gis_startort", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "Teststadt");
+            startort.SetValue(null, "Teststadt");
             fHauptbild f = Starten();
             GIS gis = Feld<GIS>(f, "gis");
             Assert.Single(gis.mo_RD_Wache.Markers);

@@ -237,6 +237,8 @@ namespace ILS_Sim_V4.Tests
             Assert.True(Warten(() => Convert.ToInt32(grid.Rows[0].Cells["cTelefonStatus"].Value) == 10));
             Aufruf("dgv_Anrufe_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
             Assert.Equal(2, sp.News[0].Status);
+            // der Anrufer spricht wieder (Ausgabe_Anruf läuft im eigenen Thread), dann auflegen
+            Assert.True(Warten(() => Dialog().Contains("Mein Mann ist umgefallen")));
 
             Ctl<Button>("btnAuflegen").PerformClick();
             Assert.Empty(sp.News);
