@@ -306,6 +306,16 @@ namespace ILS_Sim_V4.Tests
             Assert.True(em.Aktiv);
         }
 
+        [Fact]
+        public void AutotelefonistNimmtZweiAnrufeOhneEinsatzNacheinanderUndGibtBeideFrei()
+        {
+            Gv("AutotelefonistZahl", 1); Gv("AutotelefonistVorlauf", 5);
+            foreach (string nummer in new[] { "0891 1", "0891 2" })
+                sp.Insert_Newseintrag(GlobaleVariablen.Get_SimulationTime().AddMinutes(-1), 0, "Auskunft", nummer, "Meier", "Meier", true, 0, 0, -1, 7, -1, -1, false);
+            for (int i = 0; i < 20 && sp.News.Count > 0; i++) f.Autotelefonist();
+            Assert.Empty(sp.News);
+        }
+
         private void Einsatz(int nummer, bool sore)
         {
             cEinsatzMain em = new cEinsatzMain { Einsatzort = "Adorf", Einsatzstrasse = "Hauptstrasse", Einsatzhausnummer = "1", Einsatzstation = "", Melder = "Meier", Stichwort = "Sturz", SoRe = sore };

@@ -555,12 +555,11 @@ namespace ILS_Sim_V4
                                 }
 
                                 // Scenarios without an incident type are not turned into
-                                // incidents; the seat waits three passes and the next call is
-                                // checked.
+                                // incidents; the seat stays busy for three passes.
                                 if (einsatztyp == 0)
                                 {
                                     count_autotel[platz] = 3;
-                                    continue;
+                                    break;
                                 }
 
                                 //Einsatzort
