@@ -363,9 +363,17 @@ namespace ILS_Sim_V4.Tests
             Assert.Equal(new[] { "Beatmung", "Trage" }, ktw.Optionen);
 
             Klick("btFahrzeugeExport", "OK");
-            string[] zellen = Clipboard.GetText().Split('\n')[1].Split('\t');
+            string[] zellen = Clipboard.GetText().Split(new[] { "\r\n" }, StringSplitOptions.None)[1].Split('\t');
             Assert.Equal(27, zellen.Length);
             Assert.Equal(new[] { "Rotkreuz 1/84", "KTW", "True", "5", "Beatmung^Trage^" }, new[] { zellen[3], zellen[4], zellen[22], zellen[24], zellen[26] });
+            // Der Export lässt sich direkt wieder einlesen
+            Klick("btFahrzeugeImport");
+            Assert.Equal(4, Spiel.Fahrzeuge.Count);
+            // Eine Zeile ohne Optionen-Zelle hält den Export nicht auf
+            Clipboard.SetText("RW Nord\tLK Test\tILS Test\tRotkreuz 1/85\trtw\tTrue\tFalse\t\t\t\tTrue\tK1\t\t2" + new string('\t', 12) + "\r\n");
+            Klick("btFahrzeugeImport");
+            Klick("btFahrzeugeExport", "OK");
+            Assert.Equal("Die Datensätze stehen zum Export in der Zwischenablage bereit", meldungen.Last());
             ed.Dispose();
 
             // Eine geschützte Mod (Export gesetzt) lässt sich nicht exportieren

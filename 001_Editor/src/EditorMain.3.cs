@@ -663,9 +663,9 @@ namespace Editor
                     }
                     catch (Exception)
                     {
-                        // On failure Optionen is null, not an empty list. Refresh_Fahrzeuge and
-                        // the export then fail on that vehicle when they iterate it.
-                        fz.Optionen = null;
+                        // On failure Optionen is an empty list, so Refresh_Fahrzeuge and the
+                        // export can still iterate it.
+                        fz.Optionen = new List<string>();
                     }
 
                     // Runtime fields are set to the same idle values as a reset.
@@ -774,16 +774,15 @@ namespace Editor
                         fz += einFz.GPS.ToString();
                         fz += "\t";
                         String options = "";
-                        // Options keep the trailing '^' per entry, matching the grid format. A
-                        // null Optionen throws here and stops the whole export.
+                        // Options keep the trailing '^' per entry, matching the grid format.
                         foreach (String s in einFz.Optionen)
                             options = options + s + "^";
                         fz += options;
 
 
-                        // Rows end with LF only. The import splits rows on CR, so this text does
-                        // not split into rows when read back directly.
-                        fz += "\n";
+                        // Rows end with CRLF. The import splits rows on CR and removes the LF, so
+                        // this text splits into rows when read back directly.
+                        fz += "\r\n";
                     }
                     Clipboard.SetText(fz);
                     MessageBox.Show("Die Datensätze stehen zum Export in der Zwischenablage bereit");
