@@ -226,6 +226,15 @@ namespace ILS_Sim_V4.Tests
             Assert.Equal(new[] { "Wollen sie den Editor beenden?", "Alle Änderungen in Mod-Datei speichern?" }, meldungen);
             Assert.True(ed.IsDisposed || !ed.Visible);
             Assert.Empty(Lesen<cSpiel>(Path.Combine(ordner, "mod.ils4")).Orte);
+
+            // Scheitert das Speichern, bleibt der Editor offen
+            string pfad = TestMod("");
+            Starten("Bestehende Modifikation bearbeiten", pfad);
+            File.Delete(pfad);
+            Directory.CreateDirectory(pfad);
+            Menue("beendenToolStripMenuItem", "Yes", "Yes");
+            Assert.Equal("Fehler beim Speichern in Datei", meldungen.Last());
+            Assert.True(ed.Visible);
         }
 
         private void Ort(string name, string strasse, string merkmal)

@@ -255,6 +255,8 @@ namespace Editor
             }
             catch (Exception)
             {
+                if (sender == this)
+                    throw;
                 MessageBox.Show("Fehler beim Speichern in Datei", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
