@@ -191,9 +191,8 @@ namespace ILS_Sim_V4 {
 				mo = mo_RD_Fzg;
 			else
 				mo = mo_FW_Fzg;
-			// The alarmfahrt parameter is not passed on here; the route is always created as an
-			// emergency drive with status 0.
-			Routen.Add(new Route(ptStart, ptEnd, Fahrzeug, gmap, mo, AusureckeZeitinSekunden, 0, true, hatGPS));
+			// The route is created with status 0 and the given alarmfahrt flag.
+			Routen.Add(new Route(ptStart, ptEnd, Fahrzeug, gmap, mo, AusureckeZeitinSekunden, 0, alarmfahrt, hatGPS));
 			Status(false);
 		}
 		public void stopFahrzeugRoute(cFahrzeug Fahrzeug) {
