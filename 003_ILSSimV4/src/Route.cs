@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using GMap.NET;
 using GMap.NET.MapProviders;
@@ -34,7 +35,7 @@ namespace ILS_Sim_V4 {
 			alarmfahrt = alarmfahrt_;
 			sichtbar = MarkerSichtbar;
 			fahrzeug = fzg;
-			r = new GMapRoute(rt.Points, "");
+			r = new GMapRoute(rt != null ? rt.Points : new List<PointLatLng> { ptStart, ptEnd }, "");
 			marker = new GMarkerGoogle(ptStart, GMarkerGoogleType.pink);
 			marker.ToolTip = new GMapRoundedToolTip(marker);
 			marker.ToolTipText = fzg.Name;
