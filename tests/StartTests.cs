@@ -157,12 +157,15 @@ namespace ILS_Sim_V4.Tests
         [Fact]
         public void ModOhneSzenarioGibtDieFehlermeldung()
         {
+            foreach (string d in Schicht) File.WriteAllText(Path.Combine(Mods, d), "alte Schicht");
             ModSchreiben(false);
             Starten();
             datei = Path.Combine(modordner, "mod.ils4");
             C<Button>("bSchichtneu").PerformClick();
             Assert.DoesNotContain("fHauptbild", fenster);
             Assert.StartsWith("Fehler beim starten einer neuen Schicht.", Assert.Single(meldungen));
+            // die bestehende Schicht bleibt erhalten
+            foreach (string d in Schicht) Assert.Equal("alte Schicht", File.ReadAllText(Path.Combine(Mods, d)));
         }
 
         [Fact]

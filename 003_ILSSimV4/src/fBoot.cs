@@ -217,6 +217,7 @@ namespace ILS_Sim_V4
             }
             catch(Exception ex)
             {
+            this.Show();
             System.Windows.Forms.MessageBox.Show("Fehler beim laden der bestehenden Schicht. " + ex.ToString());    
             }
         }
@@ -232,6 +233,8 @@ namespace ILS_Sim_V4
                     // ...\mods\Stadt\mod.ils4 becomes ...\mods\Stadt\szenario.ils4. Replace
                     // changes every "mod.ils4" in the full path.
                     string szen = mod.Replace("mod.ils4", "szenario.ils4");
+                    if (!System.IO.File.Exists(szen))
+                        throw new System.IO.FileNotFoundException("Szenario nicht gefunden: " + szen, szen);
                     pBar1.Visible = true;
                     // pBar1.Maximum is 5, and the steps below add 2 + 2 + 1 to reach exactly 5.
                     // Changing a step means changing Maximum too.
@@ -250,8 +253,8 @@ namespace ILS_Sim_V4
 
                     if(System.IO.File.Exists(mod))
                         System.IO.File.Copy(mod, System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\ILS-SimV4\mods\akt_mod.ils4");
-                    // Unlike the mod file, the scenario file is copied without an existence check.
-                    // A missing scenario throws here after the old shift files are already
+                    // Unlike the mod file, the scenario file is copied without an existence check here.
+                    // Its existence was checked before the old shift files were
                     // deleted.
                     System.IO.File.Copy(szen, System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\ILS-SimV4\mods\akt_szenario.ils4");
                     pBar1.Value = pBar1.Value + 1;
@@ -272,6 +275,7 @@ namespace ILS_Sim_V4
             }
             catch (Exception ex)
             {
+                this.Show();
                 System.Windows.Forms.MessageBox.Show("Fehler beim starten einer neuen Schicht. " + ex.ToString());  
             }
 
