@@ -200,6 +200,12 @@ namespace ILS_Sim_V4.Tests
             Assert.Equal(new[] { "ILS Nachbar", "Adorf, Hauptstrasse" }, Ctl<DataGridView>("dgv_Anrufe").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cTelefonAnrufername"].Value));
             byte[] anzeige = GlobaleVariablen.GetAnrufanzeigen();
             Assert.Equal(new[] { 1, 1 }, new[] { anzeige[0] + anzeige[1], anzeige[3] });
+
+            // Terminfahrt: ein Transport ohne '#' im Autotelefonisten-Feld hält die Auswahl nicht auf
+            Gv("terminfahrtenmoeglich", true);
+            cSzenariotag_neu termin = Sz(3, "Termin von #ort#"); termin.Autotelefonist_Mod = "KTP#Dialyse";
+            sz.Szenario.Add(termin);
+            Assert.Equal(0, Aufruf("ErzeugeKTP", true));
         }
 
         [Fact]

@@ -508,13 +508,13 @@ namespace ILS_Sim_V4
 					List<cSzenariotag_neu> list = new List<cSzenariotag_neu>();
 					// Appointment transports need the text after the last '#' in
 					// Autotelefonist_Mod to be longer than two characters. A value without '#'
-					// makes Substring throw, and the outer catch returns 1.
+					// is skipped and does not qualify.
 					if (termin && GlobaleVariablen.GetTerminfahrtenmoeglich())
 					{
 						list = this.gcszenario.Szenario.FindAll(delegate (cSzenariotag_neu s)
 						{
 							bool result2;
-							if (s.Einsatztyp == 3 && s.Autotelefonist_Mod.Substring(s.Autotelefonist_Mod.LastIndexOf('#')).Length > 2 && (s.Tageszeit == tageszeit || s.Tageszeit == 0))
+							if (s.Einsatztyp == 3 && s.Autotelefonist_Mod.LastIndexOf('#') >= 0 && s.Autotelefonist_Mod.Substring(s.Autotelefonist_Mod.LastIndexOf('#')).Length > 2 && (s.Tageszeit == tageszeit || s.Tageszeit == 0))
 							{
 								result2 = ((s.Jahreszeit & jahreszeit) != 0);
 							}
