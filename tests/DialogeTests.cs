@@ -132,7 +132,7 @@ namespace ILS_Sim_V4.Tests
             return sp;
         }
 
-        // Die Anrufer in fEinsatzdaten.2.cs übergeben 14 Argumente: Spiel, 12 Modi, Suchtext.
+        // Die Anrufer in fEinsatzdaten.Bedienung.cs übergeben 14 Argumente: Spiel, 12 Modi, Suchtext.
         private static fSuchen Suche(cSpiel sp, int modus, string text)
         {
             bool[] m = new bool[12];
