@@ -182,7 +182,7 @@ namespace ILS_Sim_V4 {
 		public void addFahrzeugRoute (PointLatLng ptStart,
 		                              PointLatLng ptEnd,
 		                              cFahrzeug Fahrzeug,
-		                              int AusureckeZeitinSekunden,
+		                              int AusrueckzeitInSekunden,
 		                              bool alarmfahrt,
 		                              bool hatGPS) {
 			Status(true);
@@ -192,7 +192,7 @@ namespace ILS_Sim_V4 {
 			else
 				mo = mo_FW_Fzg;
 			// The route is created with status 0 and the given alarmfahrt flag.
-			Routen.Add(new Route(ptStart, ptEnd, Fahrzeug, gmap, mo, AusureckeZeitinSekunden, 0, alarmfahrt, hatGPS));
+			Routen.Add(new Route(ptStart, ptEnd, Fahrzeug, gmap, mo, AusrueckzeitInSekunden, 0, alarmfahrt, hatGPS));
 			Status(false);
 		}
 		public void stopFahrzeugRoute(cFahrzeug Fahrzeug) {

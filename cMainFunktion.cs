@@ -695,7 +695,7 @@ namespace ILS_Sim_V4
                             else if (status == "XM")
                             {
                                 // Status ausblenden, wenn per Alarm dem Fzg. Stärkemeldung gesetzt wurde
-                                bool packmal = false;
+                                bool nachalarmiert = false;
                                 foreach (cNews n in gcspiel.News)
                                 {
                                     if (n.Anrufername == fz.Name && n.Einsatznummer == fz.Einsatznummer)
@@ -703,11 +703,11 @@ namespace ILS_Sim_V4
                                         if (n.Alarmweg == 5 || n.Alarmweg == 6)
                                         {
                                             // nachalarmiert, kein erneutes Packmeldung senden!
-                                            packmal = true;
+                                            nachalarmiert = true;
                                         }
                                     }
                                 }
-                                if (!packmal)
+                                if (!nachalarmiert)
                                 {
                                     status = "ME";
                                 }
@@ -1400,7 +1400,7 @@ namespace ILS_Sim_V4
                                         else if (status.Contains("WRTH"))
                                         {
                                             bool isnacheintrag = false;
-                                            bool dusolleststbremsen = false;
+                                            bool rth_auf_anfahrt = false;
                                             // prüfen ob RTH am Einsatzort ist
                                             foreach (cFahrzeug fz in gcspiel.Fahrzeuge)
                                             {
@@ -1418,7 +1418,7 @@ namespace ILS_Sim_V4
                                                     {
                                                         if (fz.Fz_status == 3)
                                                         {
-                                                            dusolleststbremsen = true;
+                                                            rth_auf_anfahrt = true;
                                                         }
                                                     }
                                                 }
@@ -1428,7 +1428,7 @@ namespace ILS_Sim_V4
                                             {
                                                 status = "";
                                             }
-                                            else if(dusolleststbremsen)
+                                            else if(rth_auf_anfahrt)
                                             {
                                                 // Rth ist in der Anzeige, aber noch nicht am Ziel angekommen
                                                 status = "WRTH";

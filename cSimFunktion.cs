@@ -581,16 +581,16 @@ namespace ILS_Sim_V4
                                 // The draw picks the acute list most often, then MinNF, MaxNF and
                                 // paediatric. Up to ten draws are tried until a list gives a
                                 // non-empty street and name.
-                                int site21trauma = Zufallszahl(10);
-                                if (site21trauma < 6)
+                                int klinikwahl = Zufallszahl(10);
+                                if (klinikwahl < 6)
                                 {
                                     zielkrankenhaus = liste_krankenhaeuser_akut;
                                 }
-                                else if (site21trauma < 8)
+                                else if (klinikwahl < 8)
                                 {
                                     zielkrankenhaus = liste_krankenhaeuser_MinNF;
                                 }
-                                else if (site21trauma == 9)
+                                else if (klinikwahl == 9)
                                 {
                                     zielkrankenhaus = liste_krankenhaeuser_MaxNF;
                                 }
@@ -2408,12 +2408,12 @@ namespace ILS_Sim_V4
                             }
                             else
                             {
-                                int site21trauma = Zufallszahl(50);
-                                if (site21trauma < 10)
+                                int zufall = Zufallszahl(50);
+                                if (zufall < 10)
                                 {
                                     ablauf = "S5#Wieder einsatzklar zum Standort#S1#" + Wartezeit(Zufallszahl(10) + zeit_abfahrt) + "S2#";
                                 }
-                                else if (site21trauma < 30)
+                                else if (zufall < 30)
                                 {
                                     ablauf = "S5#Wir wären wieder einsatzklar#S1#" + Wartezeit(Zufallszahl(10) + zeit_abfahrt) + "S2#";
                                 }
@@ -2842,12 +2842,12 @@ namespace ILS_Sim_V4
                                         // A negative span means the shift starts before it ends on
                                         // the same day, e.g. 07:00–19:00. A positive span means it
                                         // runs over midnight, e.g. 19:00–07:00.
-                                        TimeSpan tittime = DateTime.ParseExact(sst_1_start, "HH:mm", null) - DateTime.ParseExact(sst_1_ende, "HH:mm", null);
+                                        TimeSpan schichtspanne = DateTime.ParseExact(sst_1_start, "HH:mm", null) - DateTime.ParseExact(sst_1_ende, "HH:mm", null);
                                         // For a same-day shift the vehicle is on duty when the
                                         // start has passed and the end is still ahead. For an
                                         // overnight shift it is on duty when either is true. On
                                         // duty sets result to false.
-                                        if ((tstart_in.TotalMinutes < 0 && tende_in.TotalMinutes > 0 && tittime.TotalMinutes < 0) || ((tende_in.TotalMinutes > 0 || tstart_in.TotalMinutes < 0) && tittime.TotalMinutes > 0))
+                                        if ((tstart_in.TotalMinutes < 0 && tende_in.TotalMinutes > 0 && schichtspanne.TotalMinutes < 0) || ((tende_in.TotalMinutes > 0 || tstart_in.TotalMinutes < 0) && schichtspanne.TotalMinutes > 0))
                                         {
                                             result = false;
                                         }
@@ -2865,8 +2865,8 @@ namespace ILS_Sim_V4
                                         {
                                             TimeSpan tstart_in = DateTime.ParseExact(sst_2_start, "HH:mm", null) - DateTime.ParseExact(jetztzeit, "HH:mm", null);
                                             TimeSpan tende_in = DateTime.ParseExact(sst_2_ende, "HH:mm", null) - DateTime.ParseExact(jetztzeit, "HH:mm", null);
-                                            TimeSpan tittime = DateTime.ParseExact(sst_2_start, "HH:mm", null) - DateTime.ParseExact(sst_2_ende, "HH:mm", null);
-                                            if ((tstart_in.TotalMinutes < 0 && tende_in.TotalMinutes > 0 && tittime.TotalMinutes < 0) || ((tende_in.TotalMinutes > 0 || tstart_in.TotalMinutes < 0) && tittime.TotalMinutes > 0))
+                                            TimeSpan schichtspanne = DateTime.ParseExact(sst_2_start, "HH:mm", null) - DateTime.ParseExact(sst_2_ende, "HH:mm", null);
+                                            if ((tstart_in.TotalMinutes < 0 && tende_in.TotalMinutes > 0 && schichtspanne.TotalMinutes < 0) || ((tende_in.TotalMinutes > 0 || tstart_in.TotalMinutes < 0) && schichtspanne.TotalMinutes > 0))
                                             {
                                                 result = false;
                                             }
@@ -2882,8 +2882,8 @@ namespace ILS_Sim_V4
                                         {
                                             TimeSpan tstart_in = DateTime.ParseExact(sst_3_start, "HH:mm", null) - DateTime.ParseExact(jetztzeit, "HH:mm", null);
                                             TimeSpan tende_in = DateTime.ParseExact(sst_3_ende, "HH:mm", null) - DateTime.ParseExact(jetztzeit, "HH:mm", null);
-                                            TimeSpan tittime = DateTime.ParseExact(sst_3_start, "HH:mm", null) - DateTime.ParseExact(sst_3_ende, "HH:mm", null);
-                                            if ((tstart_in.TotalMinutes < 0 && tende_in.TotalMinutes > 0 && tittime.TotalMinutes < 0) || ((tende_in.TotalMinutes > 0 || tstart_in.TotalMinutes < 0) && tittime.TotalMinutes > 0))
+                                            TimeSpan schichtspanne = DateTime.ParseExact(sst_3_start, "HH:mm", null) - DateTime.ParseExact(sst_3_ende, "HH:mm", null);
+                                            if ((tstart_in.TotalMinutes < 0 && tende_in.TotalMinutes > 0 && schichtspanne.TotalMinutes < 0) || ((tende_in.TotalMinutes > 0 || tstart_in.TotalMinutes < 0) && schichtspanne.TotalMinutes > 0))
                                             {
                                                 result = false;
                                             }

@@ -949,16 +949,16 @@ namespace ILS_Sim_V4
 
                                             // All fields of the struct are assigned before use, as
                                             // definite assignment requires.
-                                            telalarm ttta;
-                                            ttta.fahrzeug = fz1.Name;
-                                            ttta.leitstelle = fz1.Leitstelle;
-                                            ttta.fremd = fremdleitst;
-                                            ttta.verfuegbar = verfuegbar;
+                                            telalarm alarmeintrag;
+                                            alarmeintrag.fahrzeug = fz1.Name;
+                                            alarmeintrag.leitstelle = fz1.Leitstelle;
+                                            alarmeintrag.fremd = fremdleitst;
+                                            alarmeintrag.verfuegbar = verfuegbar;
                                             // Data-terminal vehicles are alerted by "DAT" and are
                                             // not phoned.
                                             if (fz1.Dat == false)
                                             {
-                                                fahrzeug_liste.Add(ttta);
+                                                fahrzeug_liste.Add(alarmeintrag);
                                             }
                                         }
                                         else
@@ -1050,13 +1050,13 @@ namespace ILS_Sim_V4
                             else
                             {
                                 List<telalarm> fahrzeug_liste = new List<telalarm>();
-                                telalarm ttta;
+                                telalarm alarmeintrag;
 
-                                ttta.fahrzeug = "Polizei";
-                                ttta.fremd = false;
-                                ttta.leitstelle = "";
-                                ttta.verfuegbar = true;
-                                fahrzeug_liste.Add(ttta);
+                                alarmeintrag.fahrzeug = "Polizei";
+                                alarmeintrag.fremd = false;
+                                alarmeintrag.leitstelle = "";
+                                alarmeintrag.verfuegbar = true;
+                                fahrzeug_liste.Add(alarmeintrag);
                                 gcspiel.Verlauf.NeuerEintrag("Polizei alarmiert", "Polizei", einsatznummer, einsatzid);
 
                                 

@@ -1152,7 +1152,7 @@ namespace ILS_Sim_V4
         /// <returns></returns>
         private int Fahrzeuge_pruefen(int fz_index)
         {
-            int prgon = 1;
+            int hinzufuegen = 1;
             try
             {
                 // Polizei-Fahrzeug anlegen
@@ -1163,10 +1163,10 @@ namespace ILS_Sim_V4
                         if (dgv_Alarm.Rows[x].Cells["cEDFahrzeug"].Value != null &&
                             dgv_Alarm.Rows[x].Cells["cEDFahrzeug"].Value.ToString().Contains("Polizei-"))
                         {
-                            prgon = 0;
+                            hinzufuegen = 0;
                         }
                     }
-                    if (prgon == 1)
+                    if (hinzufuegen == 1)
                     {
                         int tmp_index = dgv_Alarm.Rows.Add();
                         if (GlobaleVariablen.GetPolizeiAlarm())
@@ -1187,7 +1187,7 @@ namespace ILS_Sim_V4
                 else
                 {
                     // A vehicle counts as already alerted when a row holds exactly its name. In
-                    // that case prgon becomes 0 and no second row is added. The return value is 1
+                    // that case hinzufuegen becomes 0 and no second row is added. The return value is 1
                     // when a row was added or the vehicle was new, and 0 for a duplicate.
                     for (int x = 0; x < dgv_Alarm.Rows.Count; x++)
                     {
@@ -1196,7 +1196,7 @@ namespace ILS_Sim_V4
                             string tmpstring = dgv_Alarm.Rows[x].Cells["cEDFahrzeug"].Value.ToString();
                             if (gcspiel.Fahrzeuge[fz_index].Name == dgv_Alarm.Rows[x].Cells["cEDFahrzeug"].Value.ToString())
                             {
-                                prgon = 0;
+                                hinzufuegen = 0;
                             }
                         }
                     }
@@ -1211,7 +1211,7 @@ namespace ILS_Sim_V4
                     {
                         ueberleitung = true;
                     }
-                    if (prgon == 1)
+                    if (hinzufuegen == 1)
                     {
                         int tmp_index = dgv_Alarm.Rows.Add();
                         dgv_Alarm.Rows[tmp_index].Cells["cEDFahrzeug"].Value = gcspiel.Fahrzeuge[fz_index].Name;
@@ -1264,13 +1264,13 @@ namespace ILS_Sim_V4
                         }
                     }
                 }
-                return prgon;
+                return hinzufuegen;
             }
             catch (Exception)
             {
-                // On an exception the current prgon is returned, so a failure part way through can
+                // On an exception the current hinzufuegen is returned, so a failure part way through can
                 // still report 1 even though no row was added.
-                return prgon;
+                return hinzufuegen;
             }
         }
 

@@ -76,7 +76,7 @@ namespace ILS_Sim_V4
 
 				gcspiel.Einsatz_beenden(temp_einsatznummer, temp_einsatzid);
 
-				bool vollermix = false;
+				bool mehrere_fahrzeuge = false;
 				bool mitallen = false;
 
 				// wenn mehrere Fahrzeuge im Einsatz sind, fragen, ob der Einsatz im Vollen abgeschlossen werden soll
@@ -86,7 +86,7 @@ namespace ILS_Sim_V4
 				// both are -1 and no question is asked.
 				if (ersterindex != letzterindex)
 				{
-					vollermix = true;
+					mehrere_fahrzeuge = true;
 					if (DialogResult.Yes == MessageBox.Show(this, "Einsatz für alle Fahrzeuge " + orgtitel + " beenden?", "Einsatz abschliessen...", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)) mitallen = true;
 				}
 
@@ -97,7 +97,7 @@ namespace ILS_Sim_V4
 				{
 					// After a Yes, every vehicle of the service on this incident is closed.
 					// Otherwise only the vehicles with this exact incident number are closed.
-					if ((cf.Einsatzid == temp_einsatzid && cf.Organisation == organisation && mitallen && vollermix) || (cf.Einsatzid == temp_einsatzid && cf.Einsatznummer == temp_einsatznummer && cf.Organisation == organisation && !mitallen))
+					if ((cf.Einsatzid == temp_einsatzid && cf.Organisation == organisation && mitallen && mehrere_fahrzeuge) || (cf.Einsatzid == temp_einsatzid && cf.Einsatznummer == temp_einsatznummer && cf.Organisation == organisation && !mitallen))
 					{
 						// passende Fahrzeuge in diesem Einsatz => nach Status einrichten, wird im Hauptprogramm "ausgewertet"
 						string statusab = "S1#BE#" + fu1.ErzeugeWartezeit(fu1.Zufallszahl(100) + 15);

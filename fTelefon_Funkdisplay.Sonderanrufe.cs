@@ -22,7 +22,7 @@ namespace ILS_Sim_V4 {
                     bool skip;
                     int dowNow;
                     bool istFerien;
-                    List<cSzenariotag_neu> responselistl;
+                    List<cSzenariotag_neu> passendeSzenarien;
                     int n;
                     int j;
                     int szenariogefunden;
@@ -59,11 +59,11 @@ namespace ILS_Sim_V4 {
                     if (GlobaleVariablen.GetFeiertag()) {
                         dowNow = dowNow + 1;
                     }
-                    responselistl = new List<cSzenariotag_neu>();
+                    passendeSzenarien = new List<cSzenariotag_neu>();
                     // Filter rule shared by all generators here. The type must match. Tageszeit 0
                     // means "any time of day". Jahreszeit is a bit mask, and one shared bit with
                     // the current season is enough.
-                    responselistl = gcszenario.Szenario.FindAll((s) => {
+                    passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                         if (s.Einsatztyp == 8) {
                             if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                 return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -73,7 +73,7 @@ namespace ILS_Sim_V4 {
                     });
                     // An empty candidate list means this call kind has nothing fitting the current
                     // time. The caller sees 1.
-                    if (responselistl.Count == 0) {
+                    if (passendeSzenarien.Count == 0) {
                         return 1;
                     }
                     n = 0;
@@ -81,8 +81,8 @@ namespace ILS_Sim_V4 {
                     // can repeat, a fitting candidate may never be drawn, and the method then
                     // gives up with 1.
                     do {
-                        x = Zufallszahl(responselistl.Count);
-                        wk = responselistl[x].Wochentag;
+                        x = Zufallszahl(passendeSzenarien.Count);
+                        wk = passendeSzenarien[x].Wochentag;
                         // Passes only when every bit of the current weekday value is also set in
                         // the scenario mask. For example, dowNow 4 with wk 6 gives 4 & 6 = 4 and
                         // passes, while wk 3 gives 0 and fails.
@@ -91,11 +91,11 @@ namespace ILS_Sim_V4 {
                         }
                         else {
                             n = n + 1;
-                            if (n == responselistl.Count) {
+                            if (n == passendeSzenarien.Count) {
                                 return 1;
                             }
                         }
-                    } while (!(n >= responselistl.Count));
+                    } while (!(n >= passendeSzenarien.Count));
                     szenariogefunden = -1;
                     einsatzortid = -1;
                     zielortid = -1;
@@ -108,7 +108,7 @@ namespace ILS_Sim_V4 {
                     // one wins.
                     for (i = 0; i < fSzenarioList.Count; i++) {
                         var szenariotag = fSzenarioList[i];
-                        if (szenariotag.Text == responselistl[x].Text && szenariotag.Lagemeldungrd == responselistl[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == responselistl[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == responselistl[x].Lagemeldungfw) {
+                        if (szenariotag.Text == passendeSzenarien[x].Text && szenariotag.Lagemeldungrd == passendeSzenarien[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == passendeSzenarien[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == passendeSzenarien[x].Lagemeldungfw) {
                             szenariogefunden = j;
                             break;
                         }
@@ -160,8 +160,8 @@ namespace ILS_Sim_V4 {
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
-                List<cSzenariotag_neu> responselistl = new List<cSzenariotag_neu>();
-                responselistl = gcszenario.Szenario.FindAll((s) => {
+                List<cSzenariotag_neu> passendeSzenarien = new List<cSzenariotag_neu>();
+                passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                     if (s.Einsatztyp == 0) {
                         if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                             return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -169,23 +169,23 @@ namespace ILS_Sim_V4 {
                     }
                     return false;
                 });
-                if (responselistl.Count == 0) {
+                if (passendeSzenarien.Count == 0) {
                     return 1;
                 }
                 j = 0;
                 do {
-                    x = Zufallszahl(responselistl.Count);
-                    wk = responselistl[x].Wochentag;
+                    x = Zufallszahl(passendeSzenarien.Count);
+                    wk = passendeSzenarien[x].Wochentag;
                     if ((Convert.ToByte(dowNow) & wk) >= Convert.ToByte(dowNow)) {
                         break;
                     }
                     else {
                         j = j + 1;
-                        if (j == responselistl.Count) {
+                        if (j == passendeSzenarien.Count) {
                             return 1;
                         }
                     }
-                } while (!(j >= responselistl.Count));
+                } while (!(j >= passendeSzenarien.Count));
                 int szenariogefunden = -1;
                 einsatzortid = -1;
                 zielortid = -1;
@@ -194,7 +194,7 @@ namespace ILS_Sim_V4 {
                 var fSzenarioList = gcszenario.Szenario;
                 for (i = 0; i < fSzenarioList.Count; i++) {
                     var szenariotag = fSzenarioList[i];
-                    if (szenariotag.Text == responselistl[x].Text && szenariotag.Lagemeldungrd == responselistl[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == responselistl[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == responselistl[x].Lagemeldungfw) {
+                    if (szenariotag.Text == passendeSzenarien[x].Text && szenariotag.Lagemeldungrd == passendeSzenarien[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == passendeSzenarien[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == passendeSzenarien[x].Lagemeldungfw) {
                         szenariogefunden = k;
                         break;
                     }
@@ -212,7 +212,7 @@ namespace ILS_Sim_V4 {
                 anzahlInsert = 1;
                 // Multiple-call scenarios queue several copies of the same report, as if different
                 // people called about the same incident.
-                if (responselistl[x].Mehrfachanruf == true) {
+                if (passendeSzenarien[x].Mehrfachanruf == true) {
                     anzahlInsert = Zufallszahl(5);
                 }
                 if (Zufallszahl(10) > 5) {
@@ -269,8 +269,8 @@ namespace ILS_Sim_V4 {
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
-                var responselistl = new List<cSzenariotag_neu>();
-                responselistl = gcszenario.Szenario.FindAll((s) => {
+                var passendeSzenarien = new List<cSzenariotag_neu>();
+                passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                     if (s.Einsatztyp == 5) {
                         if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                             return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -278,23 +278,23 @@ namespace ILS_Sim_V4 {
                     }
                     return false;
                 });
-                if (responselistl.Count == 0) {
+                if (passendeSzenarien.Count == 0) {
                     return 1;
                 }
                 var j = 0;
                 do {
-                    x = Zufallszahl(responselistl.Count);
-                    wk = responselistl[x].Wochentag;
+                    x = Zufallszahl(passendeSzenarien.Count);
+                    wk = passendeSzenarien[x].Wochentag;
                     if ((Convert.ToByte(dowNow) & wk) >= Convert.ToByte(dowNow)) {
                         break;
                     }
                     else {
                         j = j + 1;
-                        if (j == responselistl.Count) {
+                        if (j == passendeSzenarien.Count) {
                             return 1;
                         }
                     }
-                } while (!(j >= responselistl.Count));
+                } while (!(j >= passendeSzenarien.Count));
                 var szenariogefunden = -1;
                 var einsatzortid = -1;
                 var zielortid = -1;
@@ -303,7 +303,7 @@ namespace ILS_Sim_V4 {
                 var fSzenarioList = gcszenario.Szenario;
                 for (i = 0; i < fSzenarioList.Count; i++) {
                     var szenariotag = fSzenarioList[i];
-                    if (szenariotag.Text == responselistl[x].Text && szenariotag.Lagemeldungrd == responselistl[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == responselistl[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == responselistl[x].Lagemeldungfw) {
+                    if (szenariotag.Text == passendeSzenarien[x].Text && szenariotag.Lagemeldungrd == passendeSzenarien[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == passendeSzenarien[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == passendeSzenarien[x].Lagemeldungfw) {
                         szenariogefunden = k;
                         break;
                     }
@@ -382,10 +382,10 @@ namespace ILS_Sim_V4 {
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
-                var responselistl = new List<cSzenariotag_neu>();
+                var passendeSzenarien = new List<cSzenariotag_neu>();
                 if (gcspiel.Leitstelle.Leitstellenart != "RLST") {
                     if (Zufallszahl(10) < 3) {
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Unwettereinsatz == true) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -395,7 +395,7 @@ namespace ILS_Sim_V4 {
                         });
                     }
                     else {
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Sanitaetsdiensteinsatz == true) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -406,7 +406,7 @@ namespace ILS_Sim_V4 {
                     }
                 }
                 else {
-                    responselistl = gcszenario.Szenario.FindAll((s) => {
+                    passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                         if (s.Einsatztyp == 2 && s.Sanitaetsdiensteinsatz == true) {
                             if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                 return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -418,28 +418,28 @@ namespace ILS_Sim_V4 {
                 // Lets the form process pending window messages before the draw loop, so UI events
                 // can run at this point.
                 Application.DoEvents();
-                if (responselistl.Count == 0) {
+                if (passendeSzenarien.Count == 0) {
                     return 1;
                 }
                 var j = 0;
-                var umtz = new TimeSpan();
+                var abstand = new TimeSpan();
                 do {
-                    x = Zufallszahl(responselistl.Count);
-                    wk = responselistl[x].Wochentag;
-                    umtz = responselistl[x].LetzteZeit - GlobaleVariablen.Get_SimulationTime();
+                    x = Zufallszahl(passendeSzenarien.Count);
+                    wk = passendeSzenarien[x].Wochentag;
+                    abstand = passendeSzenarien[x].LetzteZeit - GlobaleVariablen.Get_SimulationTime();
                     // Unlike the other generators, one shared bit between weekday and mask is
                     // enough here. The scenario's last use must also be more than 3 hours away, in
                     // either direction, from the current simulation time.
-                    if ((Convert.ToByte(dowNow) & wk) != 0 && (Math.Abs(umtz.TotalHours) > 3)) {
+                    if ((Convert.ToByte(dowNow) & wk) != 0 && (Math.Abs(abstand.TotalHours) > 3)) {
                         break;
                     }
                     else {
                         j = j + 1;
-                        if (j == responselistl.Count) {
+                        if (j == passendeSzenarien.Count) {
                             return 1;
                         }
                     }
-                } while (!(j >= responselistl.Count));
+                } while (!(j >= passendeSzenarien.Count));
                 var szenariogefunden = -1;
                 var einsatzortid = -1;
                 var zielortid = -1;
@@ -449,7 +449,7 @@ namespace ILS_Sim_V4 {
                 var fSzenarioList = gcszenario.Szenario;
                 for (i = 0; i < fSzenarioList.Count; i++) {
                     var szenariotag = fSzenarioList[i];
-                    if (szenariotag.Text == responselistl[x].Text && szenariotag.Lagemeldungrd == responselistl[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == responselistl[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == responselistl[x].Lagemeldungfw) {
+                    if (szenariotag.Text == passendeSzenarien[x].Text && szenariotag.Lagemeldungrd == passendeSzenarien[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == passendeSzenarien[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == passendeSzenarien[x].Lagemeldungfw) {
                         szenariogefunden = k;
                         break;
                     }
@@ -461,7 +461,7 @@ namespace ILS_Sim_V4 {
                     fu_sim.Suche_Zielort(einsatzortid, ref zielortid, gcszenario.Szenario[szenariogefunden].ZielKHS, gcszenario.Szenario[szenariogefunden].ZielPraxis, gcszenario.Szenario[szenariogefunden].ZielHeim, gcszenario.Szenario[szenariogefunden].ZielAllg);
                 }
                 var anzahlInsert = 1;
-                if (responselistl[x].Mehrfachanruf == true) {
+                if (passendeSzenarien[x].Mehrfachanruf == true) {
                     anzahlInsert = Zufallszahl(5);
                 }
                 if (Zufallszahl(10) > 2) {
@@ -513,7 +513,7 @@ namespace ILS_Sim_V4 {
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
-                List<cSzenariotag_neu> responselistl = new List<cSzenariotag_neu>();
+                List<cSzenariotag_neu> passendeSzenarien = new List<cSzenariotag_neu>();
                 x = Zufallszahl(9);
                 switch (x) {
                     case 0:
@@ -524,7 +524,7 @@ namespace ILS_Sim_V4 {
                         else {
                             meldeweg = "AMT";
                         }
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Einsatztyp == 7) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -541,7 +541,7 @@ namespace ILS_Sim_V4 {
                         else {
                             meldeweg = "AMT";
                         }
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Einsatztyp == 4) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -557,7 +557,7 @@ namespace ILS_Sim_V4 {
                         else {
                             meldeweg = "AMT";
                         }
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Einsatztyp == 12) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -569,7 +569,7 @@ namespace ILS_Sim_V4 {
                     case 5:
                         // Types 14 and 13 are always reported by radio.
                         meldeweg = "FUNK";
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Einsatztyp == 14) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -580,7 +580,7 @@ namespace ILS_Sim_V4 {
                         break;
                     case 6:
                         meldeweg = "FUNK";
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Einsatztyp == 13) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -596,7 +596,7 @@ namespace ILS_Sim_V4 {
                         else {
                             meldeweg = "AMT";
                         }
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Einsatztyp == 11) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -612,7 +612,7 @@ namespace ILS_Sim_V4 {
                         else {
                             meldeweg = "AMT";
                         }
-                        responselistl = gcszenario.Szenario.FindAll((s) => {
+                        passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                             if (s.Einsatztyp == 6) {
                                 if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                                     return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -625,23 +625,23 @@ namespace ILS_Sim_V4 {
                         return 1;
                 }
                 System.Windows.Forms.Application.DoEvents();
-                if (responselistl.Count == 0) {
+                if (passendeSzenarien.Count == 0) {
                     return 1;
                 }
                 var j = 0;
                 do {
-                    x = Zufallszahl(responselistl.Count);
-                    wk = responselistl[x].Wochentag;
+                    x = Zufallszahl(passendeSzenarien.Count);
+                    wk = passendeSzenarien[x].Wochentag;
                     if ((Convert.ToByte(dowNow) & wk) >= Convert.ToByte(dowNow)) {
                         break;
                     }
                     else {
                         j = j + 1;
-                        if (j == responselistl.Count) {
+                        if (j == passendeSzenarien.Count) {
                             return 1;
                         }
                     }
-                } while (!(j >= responselistl.Count));
+                } while (!(j >= passendeSzenarien.Count));
                 var szenariogefunden = -1;
                 var einsatzortid = -1;
                 var zielortid = -1;
@@ -652,7 +652,7 @@ namespace ILS_Sim_V4 {
                 var fSzenarioList = gcszenario.Szenario;
                 for (i = 0; i < fSzenarioList.Count; i++) {
                     var szenariotag = fSzenarioList[i];
-                    if (szenariotag.Text == responselistl[x].Text && szenariotag.Lagemeldungrd == responselistl[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == responselistl[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == responselistl[x].Lagemeldungfw) {
+                    if (szenariotag.Text == passendeSzenarien[x].Text && szenariotag.Lagemeldungrd == passendeSzenarien[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == passendeSzenarien[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == passendeSzenarien[x].Lagemeldungfw) {
                         szenariogefunden = k;
                         break;
                     }
@@ -727,7 +727,7 @@ namespace ILS_Sim_V4 {
                     istFerien = true;
                 }
                 var anzahlInsert = 1;
-                if (responselistl[x].Mehrfachanruf == true) {
+                if (passendeSzenarien[x].Mehrfachanruf == true) {
                     anzahlInsert = Zufallszahl(5);
                 }
                 var szenariotext = Textmarken_einsetzen(einsatzortid, zielortid, fahrzeugid, gcszenario.Szenario[szenariogefunden].Text, "M");
@@ -835,8 +835,8 @@ namespace ILS_Sim_V4 {
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
-                List<cSzenariotag_neu> responselistl = new List<cSzenariotag_neu>();
-                responselistl = gcszenario.Szenario.FindAll((s) => {
+                List<cSzenariotag_neu> passendeSzenarien = new List<cSzenariotag_neu>();
+                passendeSzenarien = gcszenario.Szenario.FindAll((s) => {
                     if (s.Einsatztyp == 10) {
                         if (s.Tageszeit == tagesZeit || s.Tageszeit == 0) {
                             return Convert.ToBoolean((s.Jahreszeit & jahresZeit)) == true;
@@ -844,23 +844,23 @@ namespace ILS_Sim_V4 {
                     }
                     return false;
                 });
-                if (responselistl.Count == 0) {
+                if (passendeSzenarien.Count == 0) {
                     return 1;
                 }
                 int j = 0;
                 do {
-                    x = Zufallszahl(responselistl.Count);
-                    wk = responselistl[x].Wochentag;
+                    x = Zufallszahl(passendeSzenarien.Count);
+                    wk = passendeSzenarien[x].Wochentag;
                     if ((Convert.ToByte(dowNow) & wk) >= Convert.ToByte(dowNow)) {
                         break;
                     }
                     else {
                         j = j + 1;
-                        if (j == responselistl.Count) {
+                        if (j == passendeSzenarien.Count) {
                             return 1;
                         }
                     }
-                } while (!(j >= responselistl.Count));
+                } while (!(j >= passendeSzenarien.Count));
                 int szenariogefunden = -1;
                 int einsatzortid = -1;
                 int zielortid = -1;
@@ -869,7 +869,7 @@ namespace ILS_Sim_V4 {
                 var fSzenarioList = gcszenario.Szenario;
                 for (i = 0; i < fSzenarioList.Count; i++) {
                     var szenariotag = fSzenarioList[i];
-                    if (szenariotag.Text == responselistl[x].Text && szenariotag.Lagemeldungrd == responselistl[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == responselistl[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == responselistl[x].Lagemeldungfw) {
+                    if (szenariotag.Text == passendeSzenarien[x].Text && szenariotag.Lagemeldungrd == passendeSzenarien[x].Lagemeldungrd && szenariotag.Lagemeldungrdna == passendeSzenarien[x].Lagemeldungrdna && szenariotag.Lagemeldungfw == passendeSzenarien[x].Lagemeldungfw) {
                         szenariogefunden = k;
                         break;
                     }

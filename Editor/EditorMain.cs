@@ -84,9 +84,9 @@ namespace Editor
                         FileStream fs = new FileStream(file,
                             FileMode.Open,
                             FileAccess.Read);
-                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatterxx
+                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter
                             = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        gcszenario_sammlung = (ILS_Sim_V4.cSzenario_neu)binaryFormatterxx.Deserialize(fs);
+                        gcszenario_sammlung = (ILS_Sim_V4.cSzenario_neu)binaryFormatter.Deserialize(fs);
                         fs.Close();
                     }
                     catch (Exception) { }
@@ -99,9 +99,9 @@ namespace Editor
                         FileStream fs = new FileStream(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\ILS-SimV4\\szenarioeditor\\szenario_gesamt.ils4",
                             FileMode.Create,
                             FileAccess.Write);
-                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatterxx
+                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter
                             = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        binaryFormatterxx.Serialize(fs, gcszenario_sammlung);
+                        binaryFormatter.Serialize(fs, gcszenario_sammlung);
                         fs.Close();
                     }
                     catch (Exception) { }
@@ -243,9 +243,9 @@ namespace Editor
                     FileStream fs = new FileStream(filepath,
                         FileMode.OpenOrCreate,
                         FileAccess.Write);
-                    System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatterxx
+                    System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter
                         = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                    binaryFormatterxx.Serialize(fs, gcspiel);
+                    binaryFormatter.Serialize(fs, gcspiel);
                     fs.Close();
                 }
                 else
