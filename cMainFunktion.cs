@@ -215,11 +215,11 @@ namespace ILS_Sim_V4
         /// <summary>
         /// Advances each vehicle's status sequence by one step. The sequence is a "#"-separated
         /// string. Only the first four tokens are parsed, and the rest is carried through unchanged
-        /// in purename.
+        /// in restablauf.
         /// </summary>
         private void Statusgenerator()
         {
-            string ablauf,status,status2,status3,status4,purename;
+            string ablauf,status,status2,status3,status4,restablauf;
             bool flag_refresh_status = false;
             bool flag_refresh_einsatz = false;
             bool so_re = GlobaleVariablen.GetSprechwunschSoRe();
@@ -243,7 +243,7 @@ namespace ILS_Sim_V4
                             status2 = "";
                             status3 = "";
                             status4 = "";
-                            purename = "";
+                            restablauf = "";
 
                             // Parsing needs a "#" after every token. Without one IndexOf gives -1
                             // and Substring throws. The catch below then leaves this vehicle's
@@ -259,24 +259,24 @@ namespace ILS_Sim_V4
                                 // evt Doppelzeichen löschen                                
 
                                 status = ablauf.Substring(0, ablauf.IndexOf("#"));
-                                purename = ablauf.Substring(ablauf.IndexOf("#") + 1, ablauf.Length - ablauf.IndexOf("#") - 1);
+                                restablauf = ablauf.Substring(ablauf.IndexOf("#") + 1, ablauf.Length - ablauf.IndexOf("#") - 1);
 
-                                if (purename.Length > 0)
+                                if (restablauf.Length > 0)
                                 {
-                                    status2 = purename.Substring(0, purename.IndexOf("#"));
-                                    purename = purename.Substring(purename.IndexOf("#") + 1, purename.Length - purename.IndexOf("#") - 1);
+                                    status2 = restablauf.Substring(0, restablauf.IndexOf("#"));
+                                    restablauf = restablauf.Substring(restablauf.IndexOf("#") + 1, restablauf.Length - restablauf.IndexOf("#") - 1);
                                 }
 
-                                if (purename.Length > 0)
+                                if (restablauf.Length > 0)
                                 {
-                                    status3 = purename.Substring(0, purename.IndexOf("#"));
-                                    purename = purename.Substring(purename.IndexOf("#") + 1, purename.Length - purename.IndexOf("#") - 1);
+                                    status3 = restablauf.Substring(0, restablauf.IndexOf("#"));
+                                    restablauf = restablauf.Substring(restablauf.IndexOf("#") + 1, restablauf.Length - restablauf.IndexOf("#") - 1);
                                 }
 
-                                if (purename.Length > 0)
+                                if (restablauf.Length > 0)
                                 {
-                                    status4 = purename.Substring(0, purename.IndexOf("#"));
-                                    purename = purename.Substring(purename.IndexOf("#") + 1, purename.Length - purename.IndexOf("#") - 1);
+                                    status4 = restablauf.Substring(0, restablauf.IndexOf("#"));
+                                    restablauf = restablauf.Substring(restablauf.IndexOf("#") + 1, restablauf.Length - restablauf.IndexOf("#") - 1);
                                 }
                             }
 
@@ -746,23 +746,23 @@ namespace ILS_Sim_V4
                             // clearing a variable removes that step.
                             if (status4.Length > 0)
                             {
-                                purename = status4 + "#" + purename;
+                                restablauf = status4 + "#" + restablauf;
                             }
                             if (status3.Length > 0)
                             {
-                                purename = status3 + "#" + purename;
+                                restablauf = status3 + "#" + restablauf;
                             }
                             if (status2.Length > 0)
                             {
-                                purename = status2 + "#" + purename;
+                                restablauf = status2 + "#" + restablauf;
                             }
                             if (status.Length > 0)
                             {
-                                purename = status + "#" + purename;
+                                restablauf = status + "#" + restablauf;
                             }
 
                             
-                            gcspiel.Fahrzeug_Ablauf_setzen(fz.Name, purename);                            
+                            gcspiel.Fahrzeug_Ablauf_setzen(fz.Name, restablauf);                            
                         }
                         catch (Exception) 
                         {                             
@@ -803,7 +803,7 @@ namespace ILS_Sim_V4
             {
                 string ablauf;
                 string status = "", status2 = "", status3 = "", status4 = "";
-                string purename = "";                
+                string restablauf = "";                
 
                 // Einsaetze abarbeiten
                 foreach (cEinsatzMain ei in gcspiel.Einsaetze)
@@ -857,7 +857,7 @@ namespace ILS_Sim_V4
                                         status2 = "";
                                         status3 = "";
                                         status4 = "";
-                                        purename = "";
+                                        restablauf = "";
 
                                         if (ablauf.Length > 0)
                                         {
@@ -868,24 +868,24 @@ namespace ILS_Sim_V4
 
                                             // evt Doppelzeichen löschen                                
                                             status = ablauf.Substring(0, ablauf.IndexOf("#"));
-                                            purename = ablauf.Substring(ablauf.IndexOf("#") + 1, ablauf.Length - ablauf.IndexOf("#") - 1);
+                                            restablauf = ablauf.Substring(ablauf.IndexOf("#") + 1, ablauf.Length - ablauf.IndexOf("#") - 1);
 
-                                            if (purename.Length > 0)
+                                            if (restablauf.Length > 0)
                                             {
-                                                status2 = purename.Substring(0, purename.IndexOf("#"));
-                                                purename = purename.Substring(purename.IndexOf("#") + 1, purename.Length - purename.IndexOf("#") - 1);
+                                                status2 = restablauf.Substring(0, restablauf.IndexOf("#"));
+                                                restablauf = restablauf.Substring(restablauf.IndexOf("#") + 1, restablauf.Length - restablauf.IndexOf("#") - 1);
                                             }
 
-                                            if (purename.Length > 0)
+                                            if (restablauf.Length > 0)
                                             {
-                                                status3 = purename.Substring(0, purename.IndexOf("#"));
-                                                purename = purename.Substring(purename.IndexOf("#") + 1, purename.Length - purename.IndexOf("#") - 1);
+                                                status3 = restablauf.Substring(0, restablauf.IndexOf("#"));
+                                                restablauf = restablauf.Substring(restablauf.IndexOf("#") + 1, restablauf.Length - restablauf.IndexOf("#") - 1);
                                             }
 
-                                            if (purename.Length > 0)
+                                            if (restablauf.Length > 0)
                                             {
-                                                status4 = purename.Substring(0, purename.IndexOf("#"));
-                                                purename = purename.Substring(purename.IndexOf("#") + 1, purename.Length - purename.IndexOf("#") - 1);
+                                                status4 = restablauf.Substring(0, restablauf.IndexOf("#"));
+                                                restablauf = restablauf.Substring(restablauf.IndexOf("#") + 1, restablauf.Length - restablauf.IndexOf("#") - 1);
                                             }
                                         }
 
@@ -1040,10 +1040,10 @@ namespace ILS_Sim_V4
                                             List<int> fzindex = new List<int>();
                                             int counter = -1;
 
-                                            int ein_1 = 0;
-                                            int ein_2 = 0;
-                                            int ein_3 = 0;
-                                            int org = 0;
+                                            int wache_id = 0;
+                                            int zeit_einsatzort = 0;
+                                            int zeit_heimfahrt = 0;
+                                            int zeit_abfahrt = 0;
 
                                             string statusmeldung = "";
 
@@ -1067,20 +1067,20 @@ namespace ILS_Sim_V4
 
                                             for (int p = 0; p < fzindex.Count; p++)
                                             {
-                                                fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[p], ref ein_2, ref ein_3, ref org);
+                                                fu_sim.WachID_ermitteln(ref wache_id, ei.Einsatzort, ei.Einsatzstrasse, fzindex[p], ref zeit_einsatzort, ref zeit_heimfahrt, ref zeit_abfahrt);
 
                                                 // Aktuelles Fahrzeug zurückordern
                                                 if (gcspiel.Fahrzeuge[fzindex[p]].Masterfahrzeug && status == "EX")
                                                 {
-                                                    statusmeldung = "S5#Patient ex - in Kürze wieder zum Standort.#" + fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[p], -1, org, ein_3, ei.SoRe,ei.Szenarionummer);
+                                                    statusmeldung = "S5#Patient ex - in Kürze wieder zum Standort.#" + fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[p], -1, zeit_abfahrt, zeit_heimfahrt, ei.SoRe,ei.Szenarionummer);
                                                 }
                                                 else if (gcspiel.Fahrzeuge[fzindex[p]].Masterfahrzeug && status == "VW")
                                                 {
-                                                    statusmeldung = "S5#Patient verweigert - wieder einsatzklar zum Standort#" + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[p], -1, org, ein_3, ei.SoRe, ei.Szenarionummer);
+                                                    statusmeldung = "S5#Patient verweigert - wieder einsatzklar zum Standort#" + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[p], -1, zeit_abfahrt, zeit_heimfahrt, ei.SoRe, ei.Szenarionummer);
                                                 }
                                                 else
                                                 {
-                                                    statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[p], -1, org, ein_3, ei.SoRe, ei.Szenarionummer);
+                                                    statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[p], -1, zeit_abfahrt, zeit_heimfahrt, ei.SoRe, ei.Szenarionummer);
                                                 }
 
                                                 // Patient transport vehicles of type KIT get an
@@ -1108,7 +1108,7 @@ namespace ILS_Sim_V4
                                         else if (status == "EE")
                                         {
                                             // Einsatzende..Trupps zurückordern
-                                            int ein_1 = 0, ein_2 = 0, ein_3 = 0, org = 0;
+                                            int wache_id = 0, zeit_einsatzort = 0, zeit_heimfahrt = 0, zeit_abfahrt = 0;
                                             string statusmeldung = "";
                                             List<int> fzindex = new List<int>();
                                             int counter = -1;
@@ -1221,9 +1221,9 @@ namespace ILS_Sim_V4
                                                             }
                                                         }
                                                     }                                                    
-                                                    fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, ziel_fz_index, ref ein_2, ref ein_3, ref org);
-                                                    statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(ziel_fz_index,gcspiel.Fahrzeuge[ziel_fz_index].Zielort_Index, org, ein_3, ei.SoRe, ei.Szenarionummer);
-                                                    statusmeldung += fu_sim.Fahrzeugablauf_Zielort(ziel_fz_index, ein_3, ei.Szenarionummer);
+                                                    fu_sim.WachID_ermitteln(ref wache_id, ei.Einsatzort, ei.Einsatzstrasse, ziel_fz_index, ref zeit_einsatzort, ref zeit_heimfahrt, ref zeit_abfahrt);
+                                                    statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(ziel_fz_index,gcspiel.Fahrzeuge[ziel_fz_index].Zielort_Index, zeit_abfahrt, zeit_heimfahrt, ei.SoRe, ei.Szenarionummer);
+                                                    statusmeldung += fu_sim.Fahrzeugablauf_Zielort(ziel_fz_index, zeit_heimfahrt, ei.Szenarionummer);
                                                     gcspiel.Fahrzeuge[ziel_fz_index].Statusablauf = statusmeldung;
                                                 }
                                             }
@@ -1271,9 +1271,9 @@ namespace ILS_Sim_V4
                                                     if (!gcspiel.Fahrzeuge[fzindex[l]].Statusablauf.Contains("S7#") && !gcspiel.Fahrzeuge[fzindex[l]].Statusablauf.Contains("ZT#"))
                                                     {
                                                         // Nur wenn Fahrzeug am Transportort noch nicht Status 7 hat...
-                                                        fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], ref ein_2, ref ein_3, ref org);
-                                                        statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[l], gcspiel.Fahrzeuge[fzindex[l]].Zielort_Index, org, ein_3, ei.SoRe, ei.Szenarionummer);
-                                                        statusmeldung += fu_sim.Fahrzeugablauf_Zielort(fzindex[l], ein_3, ei.Szenarionummer);
+                                                        fu_sim.WachID_ermitteln(ref wache_id, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], ref zeit_einsatzort, ref zeit_heimfahrt, ref zeit_abfahrt);
+                                                        statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[l], gcspiel.Fahrzeuge[fzindex[l]].Zielort_Index, zeit_abfahrt, zeit_heimfahrt, ei.SoRe, ei.Szenarionummer);
+                                                        statusmeldung += fu_sim.Fahrzeugablauf_Zielort(fzindex[l], zeit_heimfahrt, ei.Szenarionummer);
 
                                                         if (gcspiel.Fahrzeuge[fzindex[l]].NA_FZIndex >= 0)
                                                         {
@@ -1288,8 +1288,8 @@ namespace ILS_Sim_V4
                                                 {
                                                     // Ohne Zielort direkt zum Standort zurück
                                                     gcspiel.Fahrzeuge[fzindex[l]].Zielort_Index = -1;
-                                                    fu_sim.WachID_ermitteln(ref ein_1, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], ref ein_2, ref ein_3, ref org);
-                                                    statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[l], -1, org, ein_3, ei.SoRe, ei.Szenarionummer);                                                                                                      
+                                                    fu_sim.WachID_ermitteln(ref wache_id, ei.Einsatzort, ei.Einsatzstrasse, fzindex[l], ref zeit_einsatzort, ref zeit_heimfahrt, ref zeit_abfahrt);
+                                                    statusmeldung = fu.ErzeugeWartezeit(Zufallszahl(10)) + fu_sim.Fahrzeugablauf_Abfahrt(fzindex[l], -1, zeit_abfahrt, zeit_heimfahrt, ei.SoRe, ei.Szenarionummer);                                                                                                      
                                                     gcspiel.Fahrzeuge[fzindex[l]].Statusablauf = statusmeldung;
                                                 }
 
@@ -1623,19 +1623,19 @@ namespace ILS_Sim_V4
 
                                         if (status4.Length > 0)
                                         {
-                                            purename = status4 + "#" + purename;
+                                            restablauf = status4 + "#" + restablauf;
                                         }
                                         if (status3.Length > 0)
                                         {
-                                            purename = status3 + "#" + purename;
+                                            restablauf = status3 + "#" + restablauf;
                                         }
                                         if (status2.Length > 0)
                                         {
-                                            purename = status2 + "#" + purename;
+                                            restablauf = status2 + "#" + restablauf;
                                         }
                                         if (status.Length > 0)
                                         {
-                                            purename = status + "#" + purename;
+                                            restablauf = status + "#" + restablauf;
                                         }
 
                                         // Writes back to the sequence that matches k. k = 1 is
@@ -1643,14 +1643,14 @@ namespace ILS_Sim_V4
                                         // is then empty.
                                         if (k == 1)
                                         {
-                                            ei.Statusablauf_RD = purename;
+                                            ei.Statusablauf_RD = restablauf;
                                         }else if (k == 2)
                                         {
-                                            ei.Statusablauf_RDNA = purename;
+                                            ei.Statusablauf_RDNA = restablauf;
                                     }
                                         else
                                         {
-                                            ei.Statusablauf_FW = purename;
+                                            ei.Statusablauf_FW = restablauf;
                                          }
                                         
                                     }

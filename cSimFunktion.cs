@@ -1375,46 +1375,46 @@ namespace ILS_Sim_V4
             byte organisation = gcspiel.Fahrzeuge[fahrzeugindex].Organisation;
             string lst_status = gcspiel.Fahrzeuge[fahrzeugindex].Lst_status;
 
-            decimal minmeldezeit_wache;
-            decimal maxmeldezeitnichtwache;
-            decimal minmeldezeit_wachet;
-            decimal maxmeldezeitnichtwachet;
+            decimal spanne_wache;
+            decimal spanne_nichtwache;
+            decimal min_wache;
+            decimal min_nichtwache;
             if (organisation == 2)
             {
-                minmeldezeit_wache = GlobaleVariablen.GetMeldezeitRDWache() - GlobaleVariablen.GetMinMeldezeitRDWache();
-                maxmeldezeitnichtwache = GlobaleVariablen.GetMeldezeitRDNichtWache() - GlobaleVariablen.GetMinMeldezeitRDNichtWache();
-                minmeldezeit_wachet = GlobaleVariablen.GetMinMeldezeitRDWache();
-                maxmeldezeitnichtwachet = GlobaleVariablen.GetMinMeldezeitRDNichtWache();
+                spanne_wache = GlobaleVariablen.GetMeldezeitRDWache() - GlobaleVariablen.GetMinMeldezeitRDWache();
+                spanne_nichtwache = GlobaleVariablen.GetMeldezeitRDNichtWache() - GlobaleVariablen.GetMinMeldezeitRDNichtWache();
+                min_wache = GlobaleVariablen.GetMinMeldezeitRDWache();
+                min_nichtwache = GlobaleVariablen.GetMinMeldezeitRDNichtWache();
             }
             else
             {
-                minmeldezeit_wache = GlobaleVariablen.GetMeldezeitFWWache() - GlobaleVariablen.GetMinMeldezeitFWWache();
-                maxmeldezeitnichtwache = GlobaleVariablen.GetMeldezeitFWNichtWache() - GlobaleVariablen.GetMinMeldezeitFWNichtWache();
-                minmeldezeit_wachet = GlobaleVariablen.GetMinMeldezeitFWWache();
-                maxmeldezeitnichtwachet = GlobaleVariablen.GetMinMeldezeitFWNichtWache();
+                spanne_wache = GlobaleVariablen.GetMeldezeitFWWache() - GlobaleVariablen.GetMinMeldezeitFWWache();
+                spanne_nichtwache = GlobaleVariablen.GetMeldezeitFWNichtWache() - GlobaleVariablen.GetMinMeldezeitFWNichtWache();
+                min_wache = GlobaleVariablen.GetMinMeldezeitFWWache();
+                min_nichtwache = GlobaleVariablen.GetMinMeldezeitFWNichtWache();
             }
             // The configured report times are multiplied by 6 and clamped to at least 3. For
             // example, an RD station time of 5 with a minimum of 2 gives a random range of (5−2)·6
             // = 18 and a floor of 2·6 = 12.
-            minmeldezeit_wache = minmeldezeit_wache * 6;
-            maxmeldezeitnichtwache = maxmeldezeitnichtwache * 6;
-            minmeldezeit_wachet = minmeldezeit_wachet * 6;
-            maxmeldezeitnichtwachet = maxmeldezeitnichtwachet * 6;
-            if (minmeldezeit_wache < 3)
+            spanne_wache = spanne_wache * 6;
+            spanne_nichtwache = spanne_nichtwache * 6;
+            min_wache = min_wache * 6;
+            min_nichtwache = min_nichtwache * 6;
+            if (spanne_wache < 3)
             {
-                minmeldezeit_wache = 3;
+                spanne_wache = 3;
             }
-            if (maxmeldezeitnichtwache < 3)
+            if (spanne_nichtwache < 3)
             {
-                maxmeldezeitnichtwache = 3;
+                spanne_nichtwache = 3;
             }
-            if (minmeldezeit_wachet < 3)
+            if (min_wache < 3)
             {
-                minmeldezeit_wachet = 3;
+                min_wache = 3;
             }
-            if (maxmeldezeitnichtwachet < 3)
+            if (min_nichtwache < 3)
             {
-                maxmeldezeitnichtwachet = 3;
+                min_nichtwache = 3;
             }
 
             
@@ -1452,20 +1452,20 @@ namespace ILS_Sim_V4
                                 // A draw below the floor gets the floor added to it rather than
                                 // being replaced by it. For example, with floor 12 a draw of 4
                                 // becomes 16, so short waits never go below the floor.
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             else
                             {
                                 // Without special rights the random range is 3 wider, so the crew
                                 // report can come later.
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache + 3);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache + 3);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             // In the night band the wait gets an extra 3.
@@ -1475,18 +1475,18 @@ namespace ILS_Sim_V4
                         {
                             if (sore)
                             {
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             else
                             {
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache + 3);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache + 3);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             alarmablauf = temp + Wartezeit(wartezeit) + "ME#";
@@ -1498,19 +1498,19 @@ namespace ILS_Sim_V4
                         {
                             if (sore)
                             {
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             else
                             {
 
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache + 3);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache + 3);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             alarmablauf = temp + Wartezeit(wartezeit + 3) + "ME#";
@@ -1519,18 +1519,18 @@ namespace ILS_Sim_V4
                         {
                             if (sore)
                             {
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             else
                             {
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache + 3);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache + 3);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             alarmablauf = temp + Wartezeit(wartezeit) + "ME#";
@@ -1545,18 +1545,18 @@ namespace ILS_Sim_V4
                         {
                             if (sore)
                             {
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             else
                             {
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache + 3);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache + 3);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             alarmablauf = Wartezeit(wartezeit + 3) + "ME#";
@@ -1565,18 +1565,18 @@ namespace ILS_Sim_V4
                         {
                             if (sore)
                             {
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             else
                             {
-                                wartezeit = Zufallszahl((int)minmeldezeit_wache + 3);
-                                if (wartezeit < (int)minmeldezeit_wachet)
+                                wartezeit = Zufallszahl((int)spanne_wache + 3);
+                                if (wartezeit < (int)min_wache)
                                 {
-                                    wartezeit += (int)minmeldezeit_wachet;
+                                    wartezeit += (int)min_wache;
                                 }
                             }
                             alarmablauf = Wartezeit(wartezeit) + "ME#";
@@ -1588,18 +1588,18 @@ namespace ILS_Sim_V4
                         {
                             if (sore)
                             {
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             else
                             {
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache + 3);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache + 3);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             alarmablauf = Wartezeit(wartezeit + 3) + "ME#";
@@ -1608,18 +1608,18 @@ namespace ILS_Sim_V4
                         {
                             if (sore)
                             {
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             else
                             {
-                                wartezeit = Zufallszahl((int)maxmeldezeitnichtwache + 3);
-                                if (wartezeit < (int)maxmeldezeitnichtwachet)
+                                wartezeit = Zufallszahl((int)spanne_nichtwache + 3);
+                                if (wartezeit < (int)min_nichtwache)
                                 {
-                                    wartezeit += (int)maxmeldezeitnichtwachet;
+                                    wartezeit += (int)min_nichtwache;
                                 }
                             }
                             alarmablauf = Wartezeit(wartezeit) + "ME#";
@@ -1637,22 +1637,22 @@ namespace ILS_Sim_V4
                     {
                         if (sore)
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)minmeldezeit_wache) + 20) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_wache) + 20) + "ME#";
                         }
                         else
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)minmeldezeit_wache) + 25) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_wache) + 25) + "ME#";
                         }
                     }
                     else
                     {
                         if (sore)
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)minmeldezeit_wache) + 20) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_wache) + 20) + "ME#";
                         }
                         else
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)minmeldezeit_wache) + 30) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_wache) + 30) + "ME#";
                         }
                     }
                 }
@@ -1662,22 +1662,22 @@ namespace ILS_Sim_V4
                     {
                         if (sore)
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)maxmeldezeitnichtwache) + 60) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_nichtwache) + 60) + "ME#";
                         }
                         else
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)maxmeldezeitnichtwache) + 65) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_nichtwache) + 65) + "ME#";
                         }
                     }
                     else
                     {
                         if (sore)
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)maxmeldezeitnichtwache) + 50) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_nichtwache) + 50) + "ME#";
                         }
                         else
                         {
-                            alarmablauf = Wartezeit(Zufallszahl((int)maxmeldezeitnichtwache) + 55) + "ME#";
+                            alarmablauf = Wartezeit(Zufallszahl((int)spanne_nichtwache) + 55) + "ME#";
                         }
                     }
                 }
@@ -1769,7 +1769,7 @@ namespace ILS_Sim_V4
             // Non-vehicles always get this fixed sequence, whatever was built above.
             if (!ist_fahrzeug)
             {
-                return alarmablauf = Wartezeit(Zufallszahl((int)minmeldezeit_wache) + 130) + "S5#Wir wären einsatzbereit#S3#S4#";
+                return alarmablauf = Wartezeit(Zufallszahl((int)spanne_wache) + 130) + "S5#Wir wären einsatzbereit#S3#S4#";
             }
             // A centre status containing "1" replaces or extends the sequence last, so this
             // overrides all earlier steps except the non-vehicle case.

@@ -153,10 +153,10 @@ namespace ILS_Sim_V4
                                                 
                                                 bool fax_verbunden = false;
                                                 string Einsatzablauf = "";
-                                                int ort_indx = 0;
-                                                int auftrag_indx = 0;
+                                                int zeit_einsatzort = 0;
+                                                int zeit_abfahrt = 0;
                                                 int wache_indx = 0;
-                                                int orgit_element = 0;
+                                                int zeit_heimfahrt = 0;
                                                 string funk_Meldung = "";
 
                                                 // When the incident object type is
@@ -246,7 +246,7 @@ namespace ILS_Sim_V4
                                                     // Fills wache_indx and the other ref values from the
                                                     // incident location and vehicle index j. Only
                                                     // wache_indx is used afterwards.
-                                                    fu_sim.WachID_ermitteln(ref wache_indx, tb_OrtEinsatzort.Text, tb_OrtStrasse.Text, j, ref ort_indx, ref orgit_element, ref auftrag_indx);
+                                                    fu_sim.WachID_ermitteln(ref wache_indx, tb_OrtEinsatzort.Text, tb_OrtStrasse.Text, j, ref zeit_einsatzort, ref zeit_heimfahrt, ref zeit_abfahrt);
 
                                                     if (Convert.ToBoolean(this.dgv_Alarm.Rows[i].Cells["cEDFax"].Value) == true)
                                                     {
@@ -491,10 +491,10 @@ namespace ILS_Sim_V4
 
                                             bool fax_verbunden = false;
                                             string Einsatzablauf = "";
-                                            int ort_indx = 0;
-                                            int auftrag_indx = 0;
+                                            int zeit_einsatzort = 0;
+                                            int zeit_abfahrt = 0;
                                             int wache_indx = 0;
-                                            int orgit_element = 0;
+                                            int zeit_heimfahrt = 0;
                                             string funk_Meldung = "";
 
 
@@ -567,7 +567,7 @@ namespace ILS_Sim_V4
                                                     }
                                                 }
                                                 
-                                                fu_sim.WachID_ermitteln(ref wache_indx, tb_OrtEinsatzort.Text, tb_OrtStrasse.Text, j, ref ort_indx, ref orgit_element, ref auftrag_indx);
+                                                fu_sim.WachID_ermitteln(ref wache_indx, tb_OrtEinsatzort.Text, tb_OrtStrasse.Text, j, ref zeit_einsatzort, ref zeit_heimfahrt, ref zeit_abfahrt);
 
                                                 // The seventh argument differs by data terminal.
                                                 // Vehicles without one get the radio variant of the

@@ -999,11 +999,11 @@ namespace ILS_Sim_V4 {
                         }
 
                         // Each pass runs twice (t1 = 0 and 1) so that the RTW/KTW swap below can
-                        // take effect in the second round. vnef and vhvo hold the saved counts for
+                        // take effect in the second round. rtw_gemerkt and ktw_gemerkt hold the saved counts for
                         // that swap.
                         int t1 = 0;
-                        int vnef = 0;
-                        int vhvo = 0;
+                        int rtw_gemerkt = 0;
+                        int ktw_gemerkt = 0;
                         do {
                             // Reset so that FFG again equals the index of FZ in gcspiel.Fahrzeuge.
                             FFG = -1;
@@ -1695,25 +1695,25 @@ namespace ILS_Sim_V4 {
                             {
                                 // In the first round, open KTW demand is moved onto RTW so that
                                 // the second round fills it with RTWs. The old RTW count is kept
-                                // in vnef and the KTW count in vhvo. For example, with RTW 1 and
-                                // KTW 2 this gives RTW 2, KTW 0 and vnef 1.
+                                // in rtw_gemerkt and the KTW count in ktw_gemerkt. For example, with RTW 1 and
+                                // KTW 2 this gives RTW 2, KTW 0 and rtw_gemerkt 1.
                                 if (KTW > 0) {
-                                    vnef = RTW;
-                                    vhvo = KTW;
+                                    rtw_gemerkt = RTW;
+                                    ktw_gemerkt = KTW;
                                     RTW = KTW;
                                     KTW = 0;
                                 }
                             }
                             else if (t1 == 1)
                             {
-                                if (vhvo > 0)
+                                if (ktw_gemerkt > 0)
                                 {
                                     // After the second round, whatever RTW demand is left becomes
                                     // the KTW shortfall, and the saved RTW count is restored.
                                     // Continuing the example: if one RTW was found, KTW = 1 and
                                     // RTW = 1 for the next pass.
                                     KTW = RTW;
-                                    RTW = vnef;
+                                    RTW = rtw_gemerkt;
                                 }
                             }
                             

@@ -19,9 +19,9 @@ namespace ILS_Sim_V4 {
                     int x;
                     int i;
                     byte wk;
-                    bool skip;
+                    bool eigener_rth;
                     int dowNow;
-                    bool istFerien;
+                    bool autotelefonist;
                     List<cSzenariotag_neu> passendeSzenarien;
                     int n;
                     int j;
@@ -29,22 +29,22 @@ namespace ILS_Sim_V4 {
                     int einsatzortid;
                     int zielortid;
                     int fahrzeugid;
-                    skip = false;
-                    var fLstRtwList = gcspiel.Fahrzeuge;
+                    eigener_rth = false;
+                    var fahrzeuge = gcspiel.Fahrzeuge;
                     // Scans all vehicles. The flag ends up true if at least one RTH or ITH belongs
                     // to this centre, compared without regard to case. The loop does not stop
                     // early, so the result is the same whichever vehicle matches.
-                    for (i = 0; i < fLstRtwList.Count; i++) {
-                        var fzg = fLstRtwList[i];
+                    for (i = 0; i < fahrzeuge.Count; i++) {
+                        var fzg = fahrzeuge[i];
                         if (fzg.FZTyp.ToUpper() == "RTH" || fzg.FZTyp.ToUpper() == "ITH") {
                             if (fzg.Leitstelle.ToUpper() == gcspiel.Leitstelle.Name.ToUpper()) {
-                                skip = true;
+                                eigener_rth = true;
                             }
                         }
                     }
                     // A centre with no RTH/ITH of its own receives no such calls. That counts as
                     // "nothing to do" (0), not as a failure.
-                    if (!skip) {
+                    if (!eigener_rth) {
                         return 0;
                     }
                     // The caller is a neighbouring centre picked at random. Later it is passed as
@@ -120,14 +120,13 @@ namespace ILS_Sim_V4 {
                     else {
                         meldeweg = "19222";
                     }
-                    istFerien = false;
-                    // A non-empty Autotelefonist_Mod makes the call handled by the auto operator
-                    // (the istFerien flag is passed as the autotelefonist argument).
+                    autotelefonist = false;
+                    // A non-empty Autotelefonist_Mod makes the call handled by the auto operator.
                     if (gcszenario.Szenario[szenariogefunden].Autotelefonist_Mod.Length > 0) {
-                        istFerien = true;
+                        autotelefonist = true;
                     }
                     if (melder.Length > 0) {
-                        InsertNeuerAnruf(gcszenario.Szenario[szenariogefunden].Text, meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, "", istFerien, GlobaleVariablen.Get_SimulationTime(), melder, melder, false);
+                        InsertNeuerAnruf(gcszenario.Szenario[szenariogefunden].Text, meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, "", autotelefonist, GlobaleVariablen.Get_SimulationTime(), melder, melder, false);
                     }
                     return 0;
                 }
@@ -341,17 +340,17 @@ namespace ILS_Sim_V4 {
                     meldeweg = "AMT";
                 }
                 szenariotext = Textmarken_einsetzen(einsatzortid, zielortid, fahrzeugid, gcszenario.Szenario[szenariogefunden].Text, "M");
-                var istFerien = false;
+                var autotelefonist = false;
                 if (gcszenario.Szenario[szenariogefunden].Autotelefonist_Mod.Length > 0) {
-                    istFerien = true;
+                    autotelefonist = true;
                 }
                 if (szenariotext.Length > 0 && szenariogefunden != -1) {
                     while (anzahlInsert > 0) {
                         if (einsatzortid >= 0) {
-                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer(gcspiel.Orte[einsatzortid].Vorwahl, gcspiel.Orte[einsatzortid].Telefonnummer), istFerien, simzeit, fu_sim.Melder(), "", true);
+                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer(gcspiel.Orte[einsatzortid].Vorwahl, gcspiel.Orte[einsatzortid].Telefonnummer), autotelefonist, simzeit, fu_sim.Melder(), "", true);
                         }
                         else {
-                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer("", ""), istFerien, simzeit, fu_sim.Melder(), "", true);
+                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer("", ""), autotelefonist, simzeit, fu_sim.Melder(), "", true);
                         }
                         anzahlInsert = anzahlInsert - 1;
                         simzeit = GlobaleVariablen.Get_SimulationTime();
@@ -471,9 +470,9 @@ namespace ILS_Sim_V4 {
                     meldeweg = "19222";
                 }
                 szenariotext = Textmarken_einsetzen(einsatzortid, zielortid, fahrzeugid, gcszenario.Szenario[szenariogefunden].Text, gcszenario.Szenario[szenariogefunden].Geschlecht);
-                var istFerien = false;
+                var autotelefonist = false;
                 if (gcszenario.Szenario[szenariogefunden].Autotelefonist_Mod.Length > 0) {
-                    istFerien = true;
+                    autotelefonist = true;
                 }
                 if (szenariotext.Length > 0 && szenariogefunden != -1) {
                     while (anzahlInsert > 0) {
@@ -481,10 +480,10 @@ namespace ILS_Sim_V4 {
                         // check above reads next time.
                         gcszenario.Szenario[szenariogefunden].LetzteZeit = GlobaleVariablen.Get_SimulationTime();
                         if (einsatzortid == -1) {
-                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer("", ""), istFerien, simzeit, fu_sim.Melder(), "", false);
+                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer("", ""), autotelefonist, simzeit, fu_sim.Melder(), "", false);
                         }
                         else {
-                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer(gcspiel.Orte[einsatzortid].Vorwahl, gcspiel.Orte[einsatzortid].Telefonnummer), istFerien, simzeit, fu_sim.Melder(), "", false);
+                            InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer(gcspiel.Orte[einsatzortid].Vorwahl, gcspiel.Orte[einsatzortid].Telefonnummer), autotelefonist, simzeit, fu_sim.Melder(), "", false);
                         }
                         anzahlInsert = anzahlInsert - 1;
                         simzeit = GlobaleVariablen.Get_SimulationTime();
@@ -646,7 +645,7 @@ namespace ILS_Sim_V4 {
                 var einsatzortid = -1;
                 var zielortid = -1;
                 var fahrzeugid = -1;
-                var einsatzid = -1;
+                var einsatztyp = -1;
                 System.Windows.Forms.Application.DoEvents();
                 var k = 0;
                 var fSzenarioList = gcszenario.Szenario;
@@ -658,49 +657,49 @@ namespace ILS_Sim_V4 {
                     }
                     k = k + 1;
                 }
-                // einsatzid holds the scenario type here, not an incident id. It drives the check
-                // against the vehicle's organisation and the status sequence below.
-                einsatzid = gcszenario.Szenario[szenariogefunden].Einsatztyp;
+                // The scenario type drives the check against the vehicle's organisation and the
+                // status sequence below.
+                einsatztyp = gcszenario.Szenario[szenariogefunden].Einsatztyp;
                 if (gcszenario.Szenario[szenariogefunden].Text.Contains("#ort#") || gcszenario.Szenario[szenariogefunden].Text.Contains("#strasse")) {
                     fu_sim.Suche_Einsatzort(szenariogefunden, ref einsatzortid);
                 }
                 else {
                     einsatzortid = -1;
                 }
+                bool fw;
                 bool rd;
-                bool polrd;
-                bool fwfremd;
+                bool fremd;
                 if (Zufallszahl(10) > 7) {
-                    rd = true;
+                    fw = true;
                 }
                 else {
-                    rd = false;
+                    fw = false;
                 }
                 // A "#fahrzeugrd#" placeholder asks the vehicle search for this kind of vehicle. A
                 // "#fahrzeugfremd" placeholder asks for a vehicle from outside and forces the
                 // report onto the radio.
                 if (gcszenario.Szenario[szenariogefunden].Text.Contains("#fahrzeugrd#")) {
-                    polrd = true;
-                }
-                else {
-                    polrd = false;
-                }
-                // This sets rd from the "#fahrzeugfw" placeholder alone, so the random draw above
-                // has no effect on the search.
-                if (gcszenario.Szenario[szenariogefunden].Text.Contains("#fahrzeugfw")) {
                     rd = true;
                 }
                 else {
                     rd = false;
                 }
+                // This sets fw from the "#fahrzeugfw" placeholder alone, so the random draw above
+                // has no effect on the search.
+                if (gcszenario.Szenario[szenariogefunden].Text.Contains("#fahrzeugfw")) {
+                    fw = true;
+                }
+                else {
+                    fw = false;
+                }
                 if (gcszenario.Szenario[szenariogefunden].Text.Contains("#fahrzeugfremd")) {
-                    fwfremd = true;
+                    fremd = true;
                     meldeweg = "FUNK";
                 }
                 else {
-                    fwfremd = false;
+                    fremd = false;
                 }
-                var suchefahrzeug = fu_sim.Suche_Fahrzeug(rd, polrd, fwfremd, einsatzortid, ref fahrzeugid);
+                var suchefahrzeug = fu_sim.Suche_Fahrzeug(fw, rd, fremd, einsatzortid, ref fahrzeugid);
                 // Without a fitting vehicle, nothing is generated. fahrzeugid is used as an index
                 // from here on.
                 if (suchefahrzeug == false) {
@@ -708,7 +707,7 @@ namespace ILS_Sim_V4 {
                 }
                 // Vehicles of organisation 1 or 3 never get events of type 11, 13 or 14.
                 if (gcspiel.Fahrzeuge[fahrzeugid].Organisation == 1 || gcspiel.Fahrzeuge[fahrzeugid].Organisation == 3) {
-                    switch (einsatzid) {
+                    switch (einsatztyp) {
                         case 11:
                         case 13:
                         case 14:
@@ -717,14 +716,14 @@ namespace ILS_Sim_V4 {
                             break;
                     }
                 }
-                var istFerien = false;
+                var autotelefonist = false;
                 // The auto-operator flag is false only for radio reports whose scenario has an
                 // Autotelefonist_Mod. Every other case gets true.
                 if ((meldeweg == "FUNK") && (gcszenario.Szenario[szenariogefunden].Autotelefonist_Mod.Length > 0)) {
-                    istFerien = false;
+                    autotelefonist = false;
                 }
                 else {
-                    istFerien = true;
+                    autotelefonist = true;
                 }
                 var anzahlInsert = 1;
                 if (passendeSzenarien[x].Mehrfachanruf == true) {
@@ -737,7 +736,7 @@ namespace ILS_Sim_V4 {
                 if ((meldeweg != "FUNK") && (szenariotext.Length > 0) && (szenariogefunden != -1)) {
                     // The loop queues anzahlInsert copies, as the other generators do.
                     while (anzahlInsert > 0) {
-                        InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, gcspiel.Fahrzeuge[fahrzeugid].Name, istFerien, simzeit, gcspiel.Fahrzeuge[fahrzeugid].Funkkanal, gcspiel.Fahrzeuge[fahrzeugid].Name, false);
+                        InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), meldeweg, szenariogefunden, einsatzortid, zielortid, fahrzeugid, gcspiel.Fahrzeuge[fahrzeugid].Name, autotelefonist, simzeit, gcspiel.Fahrzeuge[fahrzeugid].Funkkanal, gcspiel.Fahrzeuge[fahrzeugid].Name, false);
                         anzahlInsert = anzahlInsert - 1;
                         simzeit = GlobaleVariablen.Get_SimulationTime();
                         simzeit = simzeit.AddMinutes(Zufallszahl(4));
@@ -882,12 +881,12 @@ namespace ILS_Sim_V4 {
                 }
                 string szenariotext;
                 szenariotext = Textmarken_einsetzen(einsatzortid, zielortid, fahrzeugid, gcszenario.Szenario[szenariogefunden].Text, gcszenario.Szenario[szenariogefunden].Geschlecht);
-                var istFerien = false;
+                var autotelefonist = false;
                 if (gcszenario.Szenario[szenariogefunden].Autotelefonist_Mod.Length > 0) {
-                    istFerien = true;
+                    autotelefonist = true;
                 }
                 if ((szenariotext.Length > 0) && (szenariogefunden != -1)) {
-                    InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), "Fax", szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer(gcspiel.Orte[einsatzortid].Vorwahl, gcspiel.Orte[einsatzortid].Telefonnummer), istFerien, simzeit, fu_sim.Melder(), "", false);
+                    InsertNeuerAnruf(Textmarken_Melder_einsetzen(szenariotext), "Fax", szenariogefunden, einsatzortid, zielortid, fahrzeugid, Erzeuge_Telefonnummer(gcspiel.Orte[einsatzortid].Vorwahl, gcspiel.Orte[einsatzortid].Telefonnummer), autotelefonist, simzeit, fu_sim.Melder(), "", false);
                 }
                 return 0;
             } catch (Exception ex) {

@@ -517,10 +517,10 @@ namespace Editor
 					stream_export.Close();
 					gcszenario_sammlung.Szenario.Clear();
 
-					FileStream debug_stream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ILS-SimV4\\szenarioeditor\\szenario_gesamt.ils4", FileMode.Open, FileAccess.Read);
-					BinaryFormatter debug_bf = new BinaryFormatter();
-					gcszenario_sammlung = (cSzenario_neu)debug_bf.Deserialize(debug_stream);
-					debug_stream.Close();
+					FileStream stream_import = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ILS-SimV4\\szenarioeditor\\szenario_gesamt.ils4", FileMode.Open, FileAccess.Read);
+					BinaryFormatter bf_import = new BinaryFormatter();
+					gcszenario_sammlung = (cSzenario_neu)bf_import.Deserialize(stream_import);
+					stream_import.Close();
 
 					if(System.Windows.Forms.DialogResult.Yes == MessageBox.Show("Alle derzeitigen Szenarien im Editor löschen", "Löschen", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
 					{
