@@ -170,7 +170,7 @@ namespace ILS_Sim_V4
             // Picks a line index from 0 to lines.Count - 1.
             int zz = Zufallszahl(lines.Count());
 
-            return lines[zz].ToString();
+            return lines[zz];
         }
 
         public string GetVornameW(string startuppath)
@@ -180,7 +180,7 @@ namespace ILS_Sim_V4
 
             int zz = Zufallszahl(lines.Count());
 
-            return lines[zz].ToString();
+            return lines[zz];
         }
 
         public string GetName(string startuppath)
@@ -190,7 +190,7 @@ namespace ILS_Sim_V4
 
             int zz = Zufallszahl(lines.Count());
 
-            return lines[zz].ToString();
+            return lines[zz];
         }
 
         public string GetText_Dienstbeginn(string uhrzeit)

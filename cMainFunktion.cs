@@ -402,8 +402,7 @@ namespace ILS_Sim_V4
                                             status4 = "";
                                         }
                                         gcspiel.Insert_Statuseintrag(5, status3, fz.Funkkanal, fz.Name, false);
-                                        string text = status3;
-                                        gcspiel.Insert_Newseintrag(GlobaleVariablen.Get_SimulationTime(), 6, text, "", fz.Name, fz.Funkkanal, false, 0, fz.Einsatzid, -1, -1, gcspiel.Fahrzeuge.FindIndex(fz1 => fz1.Name == fz.Name), fz.Einsatznummer, false);
+                                        gcspiel.Insert_Newseintrag(GlobaleVariablen.Get_SimulationTime(), 6, status3, "", fz.Name, fz.Funkkanal, false, 0, fz.Einsatzid, -1, -1, gcspiel.Fahrzeuge.FindIndex(fz1 => fz1.Name == fz.Name), fz.Einsatznummer, false);
                                     }
                                     else if (status == "S4" && status2 == "S1")
                                     {

@@ -3338,8 +3338,7 @@ namespace ILS_Sim_V4
         public string Familienname()
         {
             Funktion1 funk = new Funktion1();
-            string replacer = funk.GetName(Application.StartupPath);
-            return replacer;
+            return funk.GetName(Application.StartupPath);
         }
         #endregion
     }

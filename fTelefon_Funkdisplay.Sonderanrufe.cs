@@ -52,7 +52,7 @@ namespace ILS_Sim_V4 {
                     melder = gcspiel.Leitstelle.Nachbarleitstellen[Zufallszahl(gcspiel.Leitstelle.Nachbarleitstellen.Count)];
                     byte tagesZeit = Tageszeit();
                     byte jahresZeit = Jahreszeit();
-                    dowNow = Convert.ToInt32(Wochentag());
+                    dowNow = Wochentag();
                     // On a holiday the weekday value is raised by 1. In the test below this adds
                     // bit 0 to the weekday bits. For example, 4 becomes 5, so a scenario then
                     // needs both bit 4 and bit 1 set in its Wochentag mask.
@@ -155,7 +155,7 @@ namespace ILS_Sim_V4 {
                 System.DateTime simzeit = GlobaleVariablen.Get_SimulationTime();
                 byte tagesZeit = Tageszeit();
                 byte jahresZeit = Jahreszeit();
-                int dowNow = Convert.ToInt32(Wochentag());
+                int dowNow = Wochentag();
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
@@ -264,7 +264,7 @@ namespace ILS_Sim_V4 {
                 var simzeit = GlobaleVariablen.Get_SimulationTime();
                 var tagesZeit = Tageszeit();
                 var jahresZeit = Jahreszeit();
-                int dowNow = Convert.ToInt32(Wochentag());
+                int dowNow = Wochentag();
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
@@ -377,7 +377,7 @@ namespace ILS_Sim_V4 {
                 var simzeit = GlobaleVariablen.Get_SimulationTime();
                 var tagesZeit = Tageszeit();
                 var jahresZeit = Jahreszeit();
-                var dowNow = Convert.ToInt32(Wochentag());
+                var dowNow = Wochentag();
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
@@ -508,7 +508,7 @@ namespace ILS_Sim_V4 {
                 var simzeit = GlobaleVariablen.Get_SimulationTime();
                 var tagesZeit = Tageszeit();
                 var jahresZeit = Jahreszeit();
-                var dowNow = Convert.ToInt32(Wochentag());
+                var dowNow = Wochentag();
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }
@@ -830,7 +830,7 @@ namespace ILS_Sim_V4 {
                 System.DateTime simzeit = GlobaleVariablen.Get_SimulationTime();
                 byte tagesZeit = Tageszeit();
                 byte jahresZeit = Jahreszeit();
-                int dowNow = Convert.ToInt32(Wochentag());
+                int dowNow = Wochentag();
                 if (GlobaleVariablen.GetFeiertag()) {
                     dowNow = dowNow + 1;
                 }

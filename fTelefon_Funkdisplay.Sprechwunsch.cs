@@ -963,9 +963,7 @@ namespace ILS_Sim_V4
         private int Wochentag()
         {
 
-            int wochentag = 0;
-            wochentag = this.fu.GetTag(GlobaleVariablen.Get_SimulationTime());
-            return wochentag;
+            return this.fu.GetTag(GlobaleVariablen.Get_SimulationTime());
         }
         /// <summary>
         /// Builds a caller number from the area code and the number. The test goes ahead whenever
@@ -1044,10 +1042,8 @@ namespace ILS_Sim_V4
             // at index 0 is not replaced.
             if (telefonnummer.IndexOf('%') > 0)
             {
-                string t = telefonnummer;
-                string tr = "%";
                 test = Zufallszahl(9999);
-                telefonnummer = t.Replace(tr, test.ToString());
+                telefonnummer = telefonnummer.Replace("%", test.ToString());
             }
             // Numbers longer than 7 characters keep characters 1 to 7, so the first character is
             // dropped, e.g. "12345678" becomes "2345678".

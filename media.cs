@@ -478,8 +478,7 @@ namespace ILS_Sim_V4
         /// </summary>
         public int GetVolume()
         {
-            int x = ((int)((Lautstärke * 100)));
-            return x;
+            return (int)(Lautstärke * 100);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Editor
 {
     public partial class EditorMain : Form
     {
-        #region af locations methods
+        #region Orte
         /// <summary>
         /// Writes the form into gcspiel.Orte. If tb_OrtID holds an index, the location at that
         /// index is updated; otherwise a new one is appended. Name, street, district and at least

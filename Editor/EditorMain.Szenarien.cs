@@ -210,7 +210,7 @@ namespace Editor
                 // per line, so both "\r\n" text and single-line input work. A line made only of
                 // "\n" breaks, like the export produces, arrives as one piece and fails on the
                 // first missing column.
-                string[] lines = Convert.ToString(System.Windows.Forms.Clipboard.GetData(System.Windows.Forms.DataFormats.Text).ToString()).Split('\r');
+                string[] lines = System.Windows.Forms.Clipboard.GetData(System.Windows.Forms.DataFormats.Text).ToString().Split('\r');
                 
                 int k;
                 

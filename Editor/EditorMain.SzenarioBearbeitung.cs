@@ -386,15 +386,15 @@ namespace Editor
 
 				foreach(cStichworte stich in gcspiel.Stichworte)
 				{
-					this.cbSzenAutoStichwort.Items.Add((object)stich.Schlagwort);
+					this.cbSzenAutoStichwort.Items.Add(stich.Schlagwort);
 				}
 				foreach(cAAO aao in gcspiel.AAO)
 				{
-					this.cbSzenAutoBrand.Items.Add((object)aao.Stichwort);
-					this.cbSzenAutoTHL.Items.Add((object)aao.Stichwort);
-					this.cbSzenAutoRD.Items.Add((object)aao.Stichwort);
-					this.cbSzenAutoInfo.Items.Add((object)aao.Stichwort);
-					this.cbSzenAutoSonstige.Items.Add((object)aao.Stichwort);
+					this.cbSzenAutoBrand.Items.Add(aao.Stichwort);
+					this.cbSzenAutoTHL.Items.Add(aao.Stichwort);
+					this.cbSzenAutoRD.Items.Add(aao.Stichwort);
+					this.cbSzenAutoInfo.Items.Add(aao.Stichwort);
+					this.cbSzenAutoSonstige.Items.Add(aao.Stichwort);
 				}
 			}
 		}
