@@ -1905,9 +1905,9 @@ namespace ILS_Sim_V4
         /// </summary>
         public void Wetterlage(bool firstrun, bool unwetter_manuell)
         {
-            int wem = GlobaleVariablen.Get_SimulationTime().Month;
-            int weh = GlobaleVariablen.Get_SimulationTime().Hour;
-            int wem2 = GlobaleVariablen.Get_SimulationTime().Minute;
+            int monat = GlobaleVariablen.Get_SimulationTime().Month;
+            int stunde = GlobaleVariablen.Get_SimulationTime().Hour;
+            int minute = GlobaleVariablen.Get_SimulationTime().Minute;
 
             // Seeds a short start sequence so the first calls do not draw a full season pattern at
             // once. Tokens here start with S, but only the digit at position 1 is read later.
@@ -1924,9 +1924,9 @@ namespace ILS_Sim_V4
             }
 
             // RTH Dienstzeiten setzen...
-            if (wem < 4 || wem > 9)
+            if (monat < 4 || monat > 9)
             {
-                if (weh > 8 && weh < 16 && wem2 < 30)
+                if (stunde > 8 && stunde < 16 && minute < 30)
                 { 
                     GlobaleVariablen.SetRTHDienst(true);
                 }else
@@ -1936,7 +1936,7 @@ namespace ILS_Sim_V4
             }
             else
             {
-                if (wem > 3 && wem < 10 && weh > 6 && wem2 > 30 && weh < 21)
+                if (monat > 3 && monat < 10 && stunde > 6 && minute > 30 && stunde < 21)
                 {
                     GlobaleVariablen.SetRTHDienst(true);
                 }
@@ -1955,11 +1955,11 @@ namespace ILS_Sim_V4
             if (unwetter_manuell)
             {
                 // Monat auslosen
-                if (wem > 3 && wem < 7)
+                if (monat > 3 && monat < 7)
                 {
                      wn = Zufallszahl(22) + 88;
                 }
-                else if (wem >= 7 && wem < 10)
+                else if (monat >= 7 && monat < 10)
                 {
                     wn = Zufallszahl(7) + 93;
                 }else
@@ -1990,7 +1990,7 @@ namespace ILS_Sim_V4
                     #region 
 
                     // Januar bis März und November/Dezember
-                    if (wem <= 3 || wem >= 11)
+                    if (monat <= 3 || monat >= 11)
                     {
                         if (wn < 20 && !unwetter_manuell)
                         {
@@ -2098,7 +2098,7 @@ namespace ILS_Sim_V4
                     
                     }
                     // April bis Juni mit mehr Gewitter!!
-                    else if (wem > 3 && wem < 7)
+                    else if (monat > 3 && monat < 7)
                     {
                         if (wn < 30 && !unwetter_manuell)
                         {
@@ -2152,7 +2152,7 @@ namespace ILS_Sim_V4
                         
                     }
                     // Juli bis September..kaum Schnee...
-                    else if (wem >= 7 && wem < 10)
+                    else if (monat >= 7 && monat < 10)
                     {
                         if (wn < 60 && !unwetter_manuell)
                         {

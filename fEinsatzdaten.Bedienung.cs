@@ -132,7 +132,7 @@ namespace ILS_Sim_V4
                     tb_Einsatznummer.Text = einsatznummer.ToString();
                     tb_ID.Text = id.ToString();
                     tb_Aufnahmezeit.Text = GlobaleVariablen.Get_SimulationTime().ToString();
-                    Button(true);
+                    Knoepfe_freigeben(true);
                 }
                 else
                 {
@@ -301,7 +301,7 @@ namespace ILS_Sim_V4
                 patientenzahl = 0;
                 beendetflag = false;
                 lblSzenario.Text = "-1";
-                Button(false);
+                Knoepfe_freigeben(false);
             }
             catch (Exception)
             {
@@ -781,12 +781,12 @@ namespace ILS_Sim_V4
         }
         #endregion Modulbehandlung
 
-        #region Buttonsichtbarkeit
-        private void Button(bool einblenden)
+        #region Buttonfreigabe
+        private void Knoepfe_freigeben(bool freigeben)
         {
             try
             {
-                if (einblenden)
+                if (freigeben)
                 {
                     btn_Abschluss.Enabled = true;
                     btn_Kopieren.Enabled = true;
@@ -1125,7 +1125,7 @@ namespace ILS_Sim_V4
                             }
                             // The action buttons are enabled only after a successful load. A copy
                             // or return trip has already been saved by this point.
-                            Button(true);
+                            Knoepfe_freigeben(true);
                             Refresh_Verlauf();
                             tmp_id++;
                         }

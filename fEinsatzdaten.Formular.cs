@@ -174,7 +174,7 @@ namespace ILS_Sim_V4
                 this.lblSzenario.Text = "-1";
                 this.tb_Aufnahmezeit.Text = GlobaleVariablen.Get_SimulationTime().ToString();
                 this.dtp_Datum.Value = GlobaleVariablen.Get_SimulationTime();
-                Button(false);
+                Knoepfe_freigeben(false);
                 this.ti_Refresh.Start();
             }
             catch (System.Exception)
