@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 
 namespace ILS_Sim_V4
 {
@@ -930,6 +931,30 @@ namespace ILS_Sim_V4
 			}
 			
 			return false;
+		}
+	}
+	
+	/// <summary>
+	/// Lets a mod or shift file bring only the program's own classes and lists of them. Any other
+	/// type named in the file stops the loading before an object of it is made.
+	/// </summary>
+	public class cModBinder : SerializationBinder
+	{
+		public override Type BindToType(string assemblyName, string typeName)
+		{
+			Type typ = Type.GetType(typeName + ", " + assemblyName);
+			if (Zulaessig(typ))
+				return typ;
+			throw new SerializationException("Unzulässiger Typ in der Datei: " + typeName);
+		}
+		
+		private static bool Zulaessig(Type typ)
+		{
+			if (typ == null)
+				return false;
+			if (typ.Assembly == typeof(cSpiel).Assembly || typ == typeof(string))
+				return true;
+			return typ.IsGenericType && typ.GetGenericTypeDefinition() == typeof(List<>) && Zulaessig(typ.GetGenericArguments()[0]);
 		}
 	}
 }

@@ -29,6 +29,7 @@ namespace ILS_Sim_V4
 
                 // Schicht laden: akt_mod.ils4 und akt_szenario.ils4
                 BinaryFormatter f = new BinaryFormatter();
+                f.Binder = new cModBinder();
                 FileStream so = new FileStream(Schichtdatei("akt_mod.ils4"), FileMode.Open, FileAccess.Read);
                 try
                 {

@@ -178,6 +178,7 @@ namespace Editor
                         // Simulationsdatei neu laden
                         FileStream so = new FileStream(filepath, FileMode.Open, FileAccess.Read);
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter f = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        f.Binder = new ILS_Sim_V4.cModBinder();
                         gcspiel = (ILS_Sim_V4.cSpiel)f.Deserialize(so);
                         so.Close();
                     }

@@ -214,6 +214,12 @@ namespace ILS_Sim_V4.Tests
             Starten("Bestehende Modifikation bearbeiten", pfad);
             Assert.Equal("Rotkreuz 1/84", Spiel.Fahrzeuge[0].Name);
             Assert.Equal(2, Spiel.Orte.Count);
+
+            // Eine Mod-Datei mit einem Typ, der nicht zum Programm gehört: er wird nicht angelegt
+            ed.Dispose();
+            Schreiben(pfad, new Fremd());
+            Record.Exception(() => Starten("Bestehende Modifikation bearbeiten", pfad));
+            Assert.False(Fremd.angelegt);
         }
 
         [Fact]
@@ -589,5 +595,14 @@ namespace ILS_Sim_V4.Tests
             Klick("btnStichSpeichern");
             Assert.Equal(", UGOEL", Spiel.Stichworte.Single().Module);
         }
+    }
+
+    // Ein Typ, der nicht zum Programm gehört; merkt sich, ob das Laden einer Datei ihn angelegt hat
+    [Serializable]
+    public class Fremd
+    {
+        public static bool angelegt;
+        [System.Runtime.Serialization.OnDeserialized]
+        private void Angelegt(System.Runtime.Serialization.StreamingContext c) { angelegt = true; }
     }
 }

@@ -434,6 +434,13 @@ namespace ILS_Sim_V4.Tests
             Assert.Contains("Fehler", meldungen);
             Assert.False(File.Exists(Path.Combine(mods, "akt_mod.ils4")));
 
+            // eine Schichtdatei mit einem Typ, der nicht zum Programm gehört: er wird nicht angelegt
+            Schreiben(NeueSchicht());
+            using (FileStream s = File.Create(Path.Combine(mods, "akt_szenario.ils4"))) new BinaryFormatter().Serialize(s, new Fremd());
+            fHauptbild fremd = Starten();
+            Assert.True(Warten(() => !fremd.Visible, 3000));
+            Assert.False(Fremd.angelegt);
+
             Schreiben(NeueSchicht());
             GlobaleVariablen.SetFreeFlag(false);
             fHauptbild demo = Starten();
