@@ -2194,7 +2194,7 @@ namespace ILS_Sim_V4
                             {
                                 ablauf = "S5#Wir brauchen jetzt doch einen Notarzt - Patient trübt ein#WNA#" + Wartezeit(Zufallszahl(10) + 20) + "S7#" + Wartezeit(Zufallszahl(20)) + Wartezeit(zeit_abfahrt) + "S8#";
                             }
-                            else if (zufall < 40)
+                            else
                             {
                                 ablauf = "S5#Schickt uns bitte den Notarzt, Patient kollabiert#WNA#" + Wartezeit(Zufallszahl(10) + 20) + "S7#" + Wartezeit(Zufallszahl(20)) + Wartezeit(zeit_abfahrt) + "S8#";
                             }

@@ -161,6 +161,9 @@ namespace ILS_Sim_V4.Tests
             Assert.Matches("^S1#BE#W000[23]\\d#S2#$", sim.Fahrzeugablauf_Abfahrt(0, -1, 30, 20, false, 0));
             Assert.Matches("^S7#W000[34]\\d#S8#$", sim.Fahrzeugablauf_Abfahrt(1, 1, 30, 20, false, 0));
             Assert.Matches("^W\\d{5}#S1#S5#[^#]+#S1#BE#W\\d{5}#S2#$", sim.Fahrzeugablauf_Zielort(1, 20, 0));
+            // Notarzt nachgefordert: jeder Zufallswert gibt Anforderung, Abfahrt und Ankunft
+            spiel.Fahrzeuge[1].Ereignis = "NEF_A";
+            Assert.All(Enumerable.Range(0, 60).Select(i => sim.Fahrzeugablauf_Abfahrt(1, 1, 30, 20, false, 0)), a => Assert.Matches("^S5#[^#]+#WNA#W\\d{5}#S7#.*S8#$", a));
         }
 
         [Fact]
