@@ -509,12 +509,12 @@ namespace ILS_Sim_V4
                                     // The lead time is counted in passes of five seconds: a
                                     // setting of 30 gives 6 passes before the call is answered.
                                     vorlaufzeit[platz] = GlobaleVariablen.GetAutotelefonistVorlaufzeit() / 5;
-                                    continue;
+                                    break;
                                 }
                                 if (vorlaufzeit[platz] <= GlobaleVariablen.GetAutotelefonistVorlaufzeit() / 5 && vorlaufzeit[platz] > 0)
                                 {
                                     vorlaufzeit[platz]--;
-                                    continue;
+                                    break;
                                 }
                                 // A seat picks up a call only when its countdown has reached
                                 // exactly zero.

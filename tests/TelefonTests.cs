@@ -318,6 +318,10 @@ namespace ILS_Sim_V4.Tests
             Gv("AutotelefonistZahl", 1); Gv("AutotelefonistVorlauf", 5);
             foreach (string nummer in new[] { "0891 1", "0891 2" })
                 sp.Insert_Newseintrag(GlobaleVariablen.Get_SimulationTime().AddMinutes(-1), 0, "Auskunft", nummer, "Meier", "Meier", true, 0, 0, -1, 7, -1, -1, false);
+            // Die Vorlaufzeit läuft je Durchgang ab, nicht je wartendem Anruf
+            f.Autotelefonist();
+            f.Autotelefonist();
+            Assert.All(sp.News, n => Assert.True(n.Status < 20));
             for (int i = 0; i < 20 && sp.News.Count > 0; i++) f.Autotelefonist();
             Assert.Empty(sp.News);
         }
