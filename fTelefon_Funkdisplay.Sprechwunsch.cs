@@ -968,7 +968,7 @@ namespace ILS_Sim_V4
         /// <summary>
         /// Builds a caller number from the area code and the number. The test goes ahead whenever
         /// vorwahl is null or not empty, and for empty codes only on a random draw. Draws 1 to 17
-        /// choose a mobile prefix; any other draw leaves vorwahl as it was.
+        /// choose a mobile prefix; any other draw leaves vorwahl as it was, and a null one empty.
         /// </summary>
         private string Erzeuge_Telefonnummer(string vorwahl, string telefonnummer)
         {
@@ -1031,6 +1031,7 @@ namespace ILS_Sim_V4
                         break;
                 }
             }
+            if (vorwahl == null) vorwahl = "";
             // A missing number gets a random one, offset by 100 so that it always has at least
             // three digits.
             if (vorwahl.Length > 0 && telefonnummer.Length == 0)

@@ -166,6 +166,8 @@ namespace ILS_Sim_V4.Tests
             object sbp = Feld(ton, "sbp");
             Assert.True(Warten(() => ((string)Feld(sbp, "Pfad") ?? "").EndsWith("telefonanlage_klingeln.wav")));
             Assert.Contains(Ctl<DataGridView>("dgv_Anrufe").Rows[0].Cells["cTelefonLeitung"].Value, new[] { "112", "19222" });
+            // Ein Ort ohne Vorwahl gibt eine Nummer ohne Vorwahl oder mit Handyvorwahl
+            Assert.All(Enumerable.Range(0, 40).Select(i => (string)Aufruf("Erzeuge_Telefonnummer", null, "1234")), n => Assert.Matches("^(01\\d\\d)?1234$", n));
         }
 
         [Fact]
