@@ -482,7 +482,7 @@ namespace ILS_Sim_V4 {
                         }
 
                         if (RW > 0) {
-                            if (FZOrt.ToUpper().Contains("RW")) {
+                            if (FZOrt.ToUpper().TrimStart().StartsWith("RW")) {
                                 RW = RW - 1;
                             }
                         }
@@ -1066,7 +1066,7 @@ namespace ILS_Sim_V4 {
                                     }
 
                                     if (RW > 0) {
-                                        if (FZ.FZTyp.Contains("RW")) {
+                                        if (FZ.FZTyp.TrimStart().StartsWith("RW")) {
                                             if (Fahrzeuge_pruefen(FFG) == 1) {
                                                 RW = RW - 1;
                                             }

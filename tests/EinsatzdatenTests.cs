@@ -178,14 +178,21 @@ namespace ILS_Sim_V4.Tests
         }
 
         [Fact]
-        public void DispoVorschlagNimmtEineDlVomTypDl()
+        public void DispoVorschlagNimmtDlUndRwNurVomEigenenTyp()
         {
-            sp.AAO.Add(Neu<cAAO>(a => { a.Stichwort = "B2"; a.LF = 2; a.DL = 1; }));
+            sp.AAO.Add(Neu<cAAO>(a => { a.Stichwort = "B2"; a.LF = 2; a.DL = 1; a.RW = 1; }));
             Fz("Florian Musterstadt 30-1", "DL", "FW Musterstadt").Organisation = 1;
+            // ein Wasserrettungswagen ist kein RW: weder der am Einsatz noch der freie zählt dafür
+            Fz("Florian Musterstadt 59-1", "WRW", "FW Musterstadt").Organisation = 1;
+            Fz("Florian Musterstadt 52-1", "RW", "FW Musterstadt").Organisation = 1;
             Erfassen();
             C<TextBox>("tb_SchlagwortBrand").Text = "B2";
+            Rufe("btn_Speichern_Click");
+            Fz("Florian Musterstadt 59-2", "WRW", "FW Musterstadt").Einsatzid = sp.Einsaetze[0].Einsatzid;
             Rufe("btn_Dispovorschlag_Click");
             Assert.Contains("Florian Musterstadt 30-1", Grid());
+            Assert.Contains("Florian Musterstadt 52-1", Grid());
+            Assert.DoesNotContain("Florian Musterstadt 59-1", Grid());
         }
 
         [Fact]
