@@ -243,15 +243,14 @@ namespace Editor
 
                     //neu:   tmp[9] = Jahreszeit = Fshw
                     newtag.Jahreszeit = 0;
-                    // Season is a bit set: F=1, S=2, H=4, W=8. Because of the else-if chain, only
-                    // the first letter found counts, so "FS" gives 1, not 3. Any text without
-                    // these letters is read as the numeric mask, so "12" sets the Herbst and
-                    // Winter bits.
+                    // Season is a bit set: F=1, S=2, H=4, W=8. Every letter found sets its bit, so
+                    // "FS" gives 3. Any text without these letters is read as the numeric mask, so
+                    // "12" sets the Herbst and Winter bits.
                     if (tmp[9].Contains("F")) newtag.Jahreszeit = (byte)(newtag.Jahreszeit | 1);
-                    else if (tmp[9].Contains("S")) newtag.Jahreszeit = (byte)(newtag.Jahreszeit | 2);
-                    else if (tmp[9].Contains("H")) newtag.Jahreszeit = (byte)(newtag.Jahreszeit | 4);
-                    else if (tmp[9].Contains("W")) newtag.Jahreszeit = (byte)(newtag.Jahreszeit | 8);
-                    else newtag.Jahreszeit = ToByte(tmp[9]);
+                    if (tmp[9].Contains("S")) newtag.Jahreszeit = (byte)(newtag.Jahreszeit | 2);
+                    if (tmp[9].Contains("H")) newtag.Jahreszeit = (byte)(newtag.Jahreszeit | 4);
+                    if (tmp[9].Contains("W")) newtag.Jahreszeit = (byte)(newtag.Jahreszeit | 8);
+                    if (newtag.Jahreszeit == 0) newtag.Jahreszeit = ToByte(tmp[9]);
 
                     //neu:  tmp[10] = Tageszeit  = TN
                     if (tmp[10] == "TN") newtag.Tageszeit = 0;

@@ -532,8 +532,12 @@ namespace ILS_Sim_V4.Tests
             Tab(7);
 
             Klick("btExportSzenario", "OK");
-            // Über eine Tabelle zurück: Zeilen enden dann mit CR LF
-            Clipboard.SetText(Clipboard.GetText().Replace("\n", "\r\n"));
+            // Über eine Tabelle zurück: Zeilen enden dann mit CR LF; die Jahreszeiten der ersten als Buchstaben
+            string[] zeilen = Clipboard.GetText().Split('\n');
+            string[] zellen = zeilen[0].Split('\t');
+            zellen[9] = "FS";
+            zeilen[0] = string.Join("\t", zellen);
+            Clipboard.SetText(string.Join("\r\n", zeilen));
             Klick("btImportSzenario", "OK");
             Assert.Equal("Import erfolgreich", meldungen.Last());
             List<cSzenariotag_neu> pool = Lesen<cSzenario_neu>(Path.Combine(se, "temp_szenario.sz4")).Szenario;
@@ -541,6 +545,7 @@ namespace ILS_Sim_V4.Tests
             Assert.Equal(new[] { false, true }, pool.Select(z => z.Mehrfachanruf));
             Assert.Equal(new[] { true, false }, pool.Select(z => z.Desinfektion));
             Assert.Equal(new[] { false, true }, pool.Select(z => z.Reinigung));
+            Assert.Equal(3, pool[0].Jahreszeit);
 
             Klick("button5", "Yes", "No", "OK");
             Assert.Equal(4, Lesen<cSzenario_neu>(Path.Combine(se, "szenario_gesamt.ils4")).Szenario.Count);
