@@ -719,8 +719,9 @@ namespace ILS_Sim_V4
         {
             try
             {
-                // In category mode only the column of the set flag is read, so only that output
-                // changes. The other fields keep their earlier values.
+                // In category mode only the column of the first set flag is read, in the order the
+                // grid is filled, so only that output changes. The other fields keep their earlier
+                // values.
                 if (swbrandsuchen)
                 {
                     this.brand = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenBrand"].Value.ToString();
@@ -733,13 +734,13 @@ namespace ILS_Sim_V4
                 {
                     rd = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenRD"].Value.ToString();
                 }
-                else if (swinfosuchen)
-                {
-                    info = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenInfo"].Value.ToString();
-                }
                 else if (swsonstigesuchen)
                 {
                     sonstige = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenSonstige"].Value.ToString();
+                }
+                else if (swinfosuchen)
+                {
+                    info = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenInfo"].Value.ToString();
                 }
                 else
                 {
@@ -775,13 +776,13 @@ namespace ILS_Sim_V4
                 {
                     rd = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenRD"].Value.ToString();
                 }
-                else if (swinfosuchen)
-                {
-                    info = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenInfo"].Value.ToString();
-                }
                 else if (swsonstigesuchen)
                 {
                     sonstige = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenSonstige"].Value.ToString();
+                }
+                else if (swinfosuchen)
+                {
+                    info = dgv_Stichworte.Rows[e.RowIndex].Cells["cSuchenInfo"].Value.ToString();
                 }
                 else
                 {

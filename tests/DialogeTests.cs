@@ -214,6 +214,15 @@ namespace ILS_Sim_V4.Tests
                 f.Show();
                 Assert.Equal(new[] { "RD 1", "RD 2" }, Spalte(f, "dgv_Stichworte", "cSuchenRD"));
             }
+            // Sonstige und Info zugleich: ein Klick auf die Zeile liest die Spalte, die gefüllt wurde
+            sp.Stichworte[1].SW_Sonstige = "Tierrettung";
+            using (fSuchen f = new fSuchen(ref sp, false, false, false, false, false, false, false, false, false, true, true, false, "tier"))
+            {
+                f.Show();
+                typeof(fSuchen).GetMethod("dgv_Stichworte_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f, new object[] { f, new DataGridViewCellEventArgs(0, 0) });
+                Assert.Equal("Tierrettung", f.sonstige);
+            }
         }
 
         [Fact]
